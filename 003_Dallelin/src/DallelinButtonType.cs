@@ -1,0 +1,10 @@
+namespace Dallelin
+{
+    public enum DallelinButtonType
+    {
+        /// <summary>
+        /// The values follow declaration order from 0.
+        /// </summary>
+        Light, Dark, Red, Green, Facebook
+    }
+}

@@ -1,0 +1,21 @@
+namespace Dallelin
+{
+	/// <summary>
+	/// Defines what command message should be send to the API with the DeletionRequest object.
+	/// </summary>
+	public enum DeletionType
+	{
+		/// <summary>
+		/// Delete passenger command.
+		/// </summary>
+		Passenger,
+		/// <summary>
+		/// Delete reservation command.
+		/// </summary>
+		Reservation,
+		/// <summary>
+		/// Send a free form email request to the owner of the CarOffer for deletion. Delete the packets afterwards.
+		/// </summary>
+		PacketByRequester
+	}
+}

@@ -1,0 +1,18 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Dallelin.CustViews;
+
+namespace Dallelin
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class FindCarResultPage : DallelinPage
+    {
+        public FindCarResultPage ()
+        {
+			// MainList and the page resources exist only after this call.
+			InitializeComponent ();
+		}
+
+		
+	}
+}

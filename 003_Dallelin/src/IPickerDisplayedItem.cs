@@ -1,0 +1,10 @@
+namespace Dallelin
+{
+    /// <summary>
+    /// Text the picker shows for an item.
+    /// </summary>
+    public interface IPickerDisplayedItem
+	{
+		string DisplayValue{get;}
+	}
+}

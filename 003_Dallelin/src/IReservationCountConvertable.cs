@@ -1,0 +1,11 @@
+namespace Dallelin
+{
+    /// <summary>
+    /// Gives a reservation count together with an IsPacket flag.
+    /// </summary>
+    public interface IReservationCountConvertable
+    {
+        int ReservationCount { get; }
+        bool IsPacket { get; }
+    }
+}

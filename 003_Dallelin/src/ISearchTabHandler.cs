@@ -1,0 +1,10 @@
+namespace Dallelin
+{
+	public interface ISearchTabHandler
+	{
+        /// <summary>
+        /// Switches to the search tab, prefilled from the given template.
+        /// </summary>
+        void ActivateSearchTabWithTemplate(SearchTemplate template);
+	}
+}

@@ -1,0 +1,10 @@
+using Dallelin.Common;
+using Xamarin.Forms;
+
+namespace Dallelin
+{
+    public class ListViewExReservation : ListViewEx<Reservation>
+    {
+        public ListViewExReservation() : base() { }
+    }
+}

@@ -1,0 +1,85 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xamarin.Forms.PlatformConfiguration;
+using DallelinComponents.Pages;
+
+namespace Dallelin.Droid
+{
+	/// <summary>
+	/// Styles multi-line editors; ExpandableEditor may turn off the background decoration entirely.
+	/// </summary>
+	public class DallelinEditorRenderer : EditorRenderer
+	{
+		public DallelinEditorRenderer(Android.Content.Context cnt) : base(cnt)
+		{
+		}
+
+		public void SetBg(bool hasError)
+		{
+
+			// Plain editors are always decorated; only ExpandableEditor can opt out.
+			bool haveDecoration = true;
+			if (Element is ExpandableEditor)
+			{
+				haveDecoration = (Element as ExpandableEditor).IsDecorated;
+			}
+			if (haveDecoration)
+			{
+				if (hasError)
+				{
+					Control.SetBackgroundResource(2131230875);
+				}
+				else {
+					Control.SetBackgroundResource(2131230880);
+				}
+			}
+			else {
+				Control.SetBackground(null);
+			}
+		}
+
+		protected override void OnElementChanged(ElementChangedEventArgs<Editor> e)
+		{
+			base.OnElementChanged(e);
+			if (e.NewElement != null)
+			{
+				var nativeEntry = e.NewElement as DallelinEditor;
+				FontUtils.SetFont(Control);
+                Control.TextSize = (float)e.NewElement.FontSize;
+
+                // OR-ing keeps the existing input flags and adds multi-line entry.
+                Control.InputType |= Android.Text.InputTypes.TextFlagMultiLine;
+                // The view stops growing after six lines and scrolls instead.
+                Control.SetMaxLines(6);
+                Control.SetTextColor(StyleGuide.AndroidEntryMainColor.ToAndroid());
+                Control.SetHintTextColor(StyleGuide.EntryHintColor.ToAndroid());
+
+                if (nativeEntry != null)
+                {
+                    Control.Hint = nativeEntry.Placeholder;
+                }
+
+                if (e.NewElement is ExpandableEditor)
+				{
+					SetBg(((e.NewElement as ExpandableEditor) as DallelinEditor).HasError);
+				}else
+				{
+					SetBg(false);
+				}
+			}
+
+		}
+
+		protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+			base.OnElementPropertyChanged(sender, e);
+
+			// Assumes the element is an ExpandableEditor that is also a DallelinEditor when
+			// HasError changes.
+			if (e.PropertyName == "HasError")
+			{
+				SetBg(((Element as ExpandableEditor) as DallelinEditor).HasError);
+			}
+		}
+    }
+}

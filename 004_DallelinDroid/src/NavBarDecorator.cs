@@ -1,0 +1,23 @@
+using Xamarin.Forms;
+using Dallelin.Services;
+using Dallelin;
+
+namespace Dallelin.Droid
+{
+    public class NavBarDecorator : INavbarDecorator
+    {
+
+        public NavBarDecorator()
+        {
+        }
+
+        /// <summary>
+        /// Empty on Android, so calls through INavbarDecorator leave the navigation bar unchanged.
+        /// </summary>
+        public void SetNavigationBarToDefault()
+        {
+            
+        }
+
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+
+using Android.App;
+using Android.Telephony;
+using Android.Content;
+
+namespace Dallelin.Droid
+{
+    public class PhoneNumberProvider : IPhoneNumberProvider
+    {
+        /// <summary>
+        /// Returns true whenever TelephonyManager exists, even with number null. Both outputs are
+        /// null only on false.
+        /// </summary>
+        public bool GetNumber(out string countryCode, out string number)
+        {
+            try
+            {
+                TelephonyManager telephonyManager = (TelephonyManager)Application.Context.GetSystemService(Context.TelephonyService);
+                if (telephonyManager != null)
+                {
+                    countryCode = GetCountryZipCode(telephonyManager);
+                    string number2 = telephonyManager.Line1Number;
+
+                    // The country prefix is cut off by length. For example, "+4912345" with code
+                    // "49" gives "12345". Without "+", the number is assumed to start with the
+                    // code.
+                    if (!string.IsNullOrEmpty(number2))
+                        if (number2.StartsWith("+"))
+                            number = number2.Substring((1 + countryCode.Length));
+                        else
+                            number = number2.Substring((countryCode.Length));
+                    else
+                        number = null;
+
+                    return true;
+                }
+            }
+            catch (Exception e) { Logger.LogException<DefaultLogFilter>(e, "GetNumber"); }
+            number = null;
+            countryCode = null;
+
+            return false;
+        }
+
+        /// <summary>
+        /// Each CountryCodes entry is "code,ISO" and must contain a comma. The first entry matching
+        /// the upper-case SIM ISO wins; the result is empty when none matches.
+        /// </summary>
+        private string GetCountryZipCode(TelephonyManager manager)
+        {
+            string countryID = "";
+            string countryZipCode = "";
+
+            countryID = manager.SimCountryIso.ToUpper();
+            string[] rl = Application.Context.Resources.GetStringArray(Resource.Array.CountryCodes);
+            foreach (var g in rl)
+            {
+                var gem = g.Split(',');
+                if (gem[1].Trim().Equals(countryID.Trim()))
+                {
+                    countryZipCode = gem[0];
+                    break;
+                }
+            }
+            return countryZipCode;
+        }
+    }
+}
