@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;
-using Dallelin.Common;
+using Common;
 using System.Threading.Tasks;
 
 namespace Dallelin
@@ -248,7 +248,7 @@ namespace Dallelin
 			}
 			catch (Exception exception)
 			{
-				Logger.LogServerResponse(exception);
+				Logger.LogServerResponse<DefaultLogFilter>(exception);
 				ex = exception;
 				failed = true;
 			}

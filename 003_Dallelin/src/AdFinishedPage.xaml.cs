@@ -1,5 +1,5 @@
 using System.Threading.Tasks;
-using Dallelin.DTO;
+using Common;
 using Vernacular.Xaml;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

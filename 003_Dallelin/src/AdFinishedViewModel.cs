@@ -14,8 +14,6 @@ using System.Net.Http;
 using PCLStorage;
 using System.Text;
 using Vernacular;
-using Microsoft.AppCenter.Analytics;
-using Microsoft.AppCenter.Crashes;
 
 namespace Dallelin
 {

@@ -29,7 +29,7 @@ namespace Dallelin
 
 		public async Task<AlertList> GetAlerts()
 		{
-			HttpResponseMessage response;
+			ServerMessage response;
 
             response = await ServerCommunicator.Instance.ExecuteRequestAsync(
 				ServerCommunicator.ServerRequestType.GetRequest,
@@ -42,7 +42,7 @@ namespace Dallelin
 
 		public async Task<bool> SaveAlert(NewAlertMessage message)
         {
-            HttpResponseMessage response;
+            ServerMessage response;
 
             // Guests post with a null token; NewAlertViewModel puts their e-mail into the message
             // instead.
@@ -65,7 +65,7 @@ namespace Dallelin
 
 		public async Task<bool> DeleteAlert(int alertID)
 		{
-			HttpResponseMessage response;
+			ServerMessage response;
 
 			response = await ServerCommunicator.Instance.ExecuteRequestAsync(
 				ServerCommunicator.ServerRequestType.DeleteRequest,

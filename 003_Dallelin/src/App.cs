@@ -3,11 +3,12 @@ using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using System.Linq;
-using Dallelin.Tools;
 using Common;
 using Vernacular;
 
 using AppRater;
+
+[assembly: Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
 
 namespace Dallelin
 {
@@ -59,6 +60,15 @@ namespace Dallelin
 
 			MenuNavigator = null;
 			RefreshManager = null;
+
+			// Converters that pages look up at application level (RegularAdsPage.xaml,
+			// CarOfferDetailsCarouselPage.FindConverter).
+			Resources = new ResourceDictionary
+			{
+				{ "FromToConverter", new FromToConverter() },
+				{ "DateTimeConverter", new DateTimeConverter() },
+				{ "NegatingConverter", new NegatingConverter() }
+			};
 
 			MainPage = new SplashPage();
 		}

@@ -6,7 +6,7 @@ using Xamarin.Forms;
 
 using Newtonsoft.Json;
 
-using Dallelin.Common;
+using Common;
 
 namespace Dallelin
 {

@@ -1,13 +1,15 @@
 using System;
 using System.Linq;
 using ImageCircle.Forms.Plugin.Abstractions;
-using Vernacular.Catalog.XamarinForms;
 using Xamarin.Forms;
 
 namespace Dallelin
 {
     public partial class CarOfferDetailsCarouselPage : DallelinPage
     {
+        // The carousel of the page's XAML takes its item template from here.
+        public DataTemplate OfferDetailsTemplate => CreateOfferDetailsTemplate();
+
         internal DataTemplate CreateOfferDetailsTemplate()
         {
             // The template builds a fresh view tree for every carousel item, so no control is

@@ -137,7 +137,7 @@ namespace Dallelin
                 // the stacked offer's own index.
                 var id = this.SelectedStackedIndex == indexToLoad ? this.SelectedStackedCarOfferId : car.CarOfferID;
                 var loader = new CarOfferDetailsPageLoader();
-                var prepareresult = await loader.PrepareData(id, car.DriverUserName, forceinvisible:false);
+                var prepareresult = await loader.PrepareData(id, car.DriverUserName, isReservation:false);
                 if (prepareresult.OK)
                 {
                     LoadPage(loader, index, forwardOrBackwardNeighbour);

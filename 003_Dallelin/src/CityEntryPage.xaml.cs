@@ -1,12 +1,7 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Common.Location;
-using Common.Place;
-using Dallelin.ViewModels;
 using Common;
-using Common.Location.Address;
-using Common.WebService;
 
 namespace Dallelin
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PCLStorage;
-using Vernacular.Catalog.XamarinForms;
 
 namespace Dallelin
 {

@@ -120,11 +120,4 @@ namespace Dallelin
 
     }
 
-    public enum DallelinLabelType
-    {
-        Normal,
-        Title,
-        SmallTitle
-    }
-
 }

@@ -10,7 +10,7 @@ namespace Dallelin
     /// </summary>
     public enum TrackingStatus
     {
-        Unknown, Accepted, Denied
+        Unknown, Accepted, Denied, NotDetermined
     }
 
     public enum LastMessageType

@@ -54,7 +54,7 @@ namespace Dallelin
 		{
 			// Opens a single-line page without a save button, prefilled with the current Text. The
 			// edited value comes back through UpdateValue.
-			Navigation.PushAsync(new TextEntryPage(this.Text, this.VernacularPlaceholder, this.HintDetailText, keyboard: this.Keyboard, singleLineField: true, hasSaveButton: false, onValueChanged: UpdateValue));
+			Navigation.PushAsync(new TextEntryPage(this.Text, this.VernacularPlaceholder, this.HintDetailText, keyboard: this.Keyboard, isEditor: true, saveButton: false, onValueChanged: UpdateValue));
 		}
 		private void UpdateValue(string newValue)
 		{

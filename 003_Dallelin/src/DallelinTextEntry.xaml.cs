@@ -19,7 +19,7 @@ namespace Dallelin
 				CustomClickEvent(this, EventArgs.Empty);
 			}
 			else 
-			Navigation.PushAsync(new TextEntryPage(this.Text, this.VernacularPlaceholder, this.HintDetailText, keyboard: this.Keyboard, singleLineField: false, hasSaveButton: HasSaveButton, onValueChanged: UpdateValue));
+			Navigation.PushAsync(new TextEntryPage(this.Text, this.VernacularPlaceholder, this.HintDetailText, keyboard: this.Keyboard, isEditor: false, saveButton: HasSaveButton, onValueChanged: UpdateValue));
 
 		}
 

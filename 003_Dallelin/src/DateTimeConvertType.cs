@@ -20,6 +20,10 @@ namespace Dallelin
 		/// <summary>
 		/// Redefines the <c>Time</c> method to the arrival time independently of the departure type into a timestamp.
 		/// </summary>
-		ArrivalTime
+		ArrivalTime,
+		/// <summary>
+		/// The converters' name for DateAndTime.
+		/// </summary>
+		Full = DateAndTime
 	}
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Dallelin.Common;
+using Common;
 using Vernacular;
 using Xamarin.Forms;
 

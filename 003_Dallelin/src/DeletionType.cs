@@ -16,6 +16,14 @@ namespace Dallelin
 		/// <summary>
 		/// Send a free form email request to the owner of the CarOffer for deletion. Delete the packets afterwards.
 		/// </summary>
-		PacketByRequester
+		PacketByRequester,
+		/// <summary>
+		/// The requester deletes the packet: the same command as PacketByRequester.
+		/// </summary>
+		Packet = PacketByRequester,
+		/// <summary>
+		/// The driver deletes a passenger: the same command as Passenger.
+		/// </summary>
+		PassengerByRequester = Passenger
 	}
 }

@@ -23,6 +23,11 @@ namespace Dallelin
 		/// <summary>
 		/// Means a cancellation by the packet requester.
 		/// </summary>
-		CANCELLED = (1 << 2)
+		CANCELLED = (1 << 2),
+
+		/// <summary>
+		/// A new offer, still pending.
+		/// </summary>
+		DO_OFFER_NEW = PENDING
 	}
 }

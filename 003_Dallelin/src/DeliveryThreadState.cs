@@ -28,6 +28,11 @@ namespace Dallelin
 		/// <summary>
 		/// Driver has accepted the delivery but passenger has already rejected since. This case not counts into official list.
 		/// </summary>
-		DeliveryThreadPassengerCannotAccept
+		DeliveryThreadPassengerCannotAccept,
+
+		/// <summary>
+		/// A new conversation without a delivery request: the same state as NoDeliveryRequest.
+		/// </summary>
+		NewMessageThread = NoDeliveryRequest
 	}
 }

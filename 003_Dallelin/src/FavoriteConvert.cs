@@ -29,6 +29,10 @@ namespace Dallelin
 		/// <summary>
 		/// Formatted time schedule of the ride.
 		/// </summary>
-		FromToHours
+		FromToHours,
+		/// <summary>
+		/// The converter's name for FromToCity.
+		/// </summary>
+		FromTo = FromToCity
 	}
 }

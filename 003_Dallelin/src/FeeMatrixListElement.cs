@@ -1,5 +1,4 @@
 using Common;
-using Common.Validation;
 using System;
 using System.Threading.Tasks;
 

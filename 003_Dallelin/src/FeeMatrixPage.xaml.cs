@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 
 using Vernacular;
-using Vernacular.Catalog;
 
 namespace Dallelin
 {

@@ -1,4 +1,3 @@
-using Dallelin.Strings;
 using System;
 using Vernacular;
 using Xamarin.Forms;

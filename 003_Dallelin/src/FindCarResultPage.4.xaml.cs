@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Dallelin
 {
-    [XamlFilePath("Pages/FindCarResultPage.xaml")]
     public partial class FindCarResultPage : DallelinPage
     {
 		/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Dallelin.Common;
+using Common;
 using Vernacular;
 using Xamarin.Forms;
 using Xamarin.Essentials;

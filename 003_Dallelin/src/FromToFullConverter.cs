@@ -1,7 +1,7 @@
 using System;
 
 using System.Globalization;
-using Microsoft.Maui.Controls;
+using Xamarin.Forms;
 
 
 namespace Dallelin
@@ -18,7 +18,7 @@ namespace Dallelin
 		{
 			if (value is IFromToConvertable converable)
 			{
-				return GUIHelperTools.GetFromToString(converable.Departure.CityWithFullInfo, converable.Arrival.CityWithFullInfo);
+				return GUIHelperTools.GetFromToString(converable.Departure.CityFull, converable.Arrival.CityFull);
 			}
 			return "";
 		}

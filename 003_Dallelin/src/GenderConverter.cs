@@ -33,7 +33,7 @@ namespace Dallelin
                     return UserGender.UnSpecified;
                 if ((int)value == 0)
                     return UserGender.no; //female
-                return UserGender.male; //male
+                return UserGender.ffi; //male
             }
 
             // Any int other than -1 or 0 gives male; a non-int gives UserGender.no.

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 namespace Dallelin
 {
     using Newtonsoft.Json;
-    using ServerCommunicator;
+    using static ServerCommunicator;
     using Vernacular;
     using Xamarin.Forms;
 

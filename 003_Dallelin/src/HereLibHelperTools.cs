@@ -1,4 +1,3 @@
-using Dallelin.FeedItems;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Dallelin.FeedItems;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -52,7 +52,7 @@ namespace Dallelin
 			LocalSettingsManager.Instance.SaveWelcomeScreenFlag();
 			await LocalSettingsManager.Instance.SaveGlobalSettings();
 
-			await App.Instance.StartMaster(menuMode, isFirstStart: true);
+			await App.Instance.StartMaster(menuMode, showMenu: true);
 		}
 
 		#endregion

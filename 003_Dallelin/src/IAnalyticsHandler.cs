@@ -1,5 +1,4 @@
 namespace Dallelin {
-    using Dallelin.Api;
     using System.Collections.Generic;
 
     /// <summary>

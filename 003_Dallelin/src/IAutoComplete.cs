@@ -1,6 +1,5 @@
 namespace Dallelin
 {
-	using Dallelin.Tools;
 	using System;
 	using System.Collections.Generic;
 	using System.Net.Http;

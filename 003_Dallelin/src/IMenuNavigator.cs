@@ -1,4 +1,3 @@
-using Dallelin.Tools;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 

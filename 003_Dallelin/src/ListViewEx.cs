@@ -1,5 +1,5 @@
 using System;
-using Dallelin.Common;
+using Common;
 using Xamarin.Forms;
 
 namespace Dallelin

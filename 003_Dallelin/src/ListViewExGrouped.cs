@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Dallelin.Common;
+using Common;
 using Xamarin.Forms;
 
 namespace Dallelin

@@ -1,4 +1,4 @@
-using Dallelin.Common;
+using Common;
 using Xamarin.Forms;
 
 namespace Dallelin

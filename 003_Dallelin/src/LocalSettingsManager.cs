@@ -11,7 +11,6 @@ using Nito.AsyncEx;
 using Vernacular;
 using System.Globalization;
 using Xamarin.Essentials;
-using Dallelin.Tools;
 
 namespace Dallelin
 {
@@ -67,9 +66,9 @@ namespace Dallelin
         /// </summary>
         public static readonly AsyncLazy<IFolder> oldPublicSettingsFolder = new AsyncLazy<IFolder>(async () =>
         {
-            IFolder docs = await FileSystem.Current.GetFolderFromPathAsync(DependencyService.Get<ILocalStorageProvider>().GetDocumentsFolderPath());
+            IFolder docs = await PCLStorage.FileSystem.Current.GetFolderFromPathAsync(DependencyService.Get<ILocalStorageProvider>().GetDocumentsFolderPath());
 
-            return await docs.CreateFolderAsync(dataFolderPath, CreationCollisionOption.OpenIfExists);
+            return await docs.CreateFolderAsync(dataFolderPath, PCLStorage.CreationCollisionOption.OpenIfExists);
         });
 
         /// <summary>
@@ -79,7 +78,7 @@ namespace Dallelin
         public static readonly AsyncLazy<IFolder> privateCacheFolder = new AsyncLazy<IFolder>(async () =>
         {
             string dirName = DependencyService.Get<ILocalStorageProvider>().GetPrivateCacheFolder();
-            return await FileSystem.Current.GetFolderFromPathAsync(dirName);
+            return await PCLStorage.FileSystem.Current.GetFolderFromPathAsync(dirName);
         });
 
         private static LocalSettingsManager _Instance;
@@ -400,8 +399,8 @@ namespace Dallelin
                     // folder to act on.
                     string olddataFolderPath = RegionalSettings.PhoneSettingsFolder;
 
-                    IFolder docs = await FileSystem.Current.GetFolderFromPathAsync(DependencyService.Get<ILocalStorageProvider>().GetDocumentsFolderPath());
-                    IFolder olddataFolder = await docs.CreateFolderAsync(olddataFolderPath, CreationCollisionOption.OpenIfExists);
+                    IFolder docs = await PCLStorage.FileSystem.Current.GetFolderFromPathAsync(DependencyService.Get<ILocalStorageProvider>().GetDocumentsFolderPath());
+                    IFolder olddataFolder = await docs.CreateFolderAsync(olddataFolderPath, PCLStorage.CreationCollisionOption.OpenIfExists);
 
                     // At the time of writing PCL storage does not expose a way to check if a folder is empty, we wanted to try to delete in any case.
                     await olddataFolder.DeleteAsync();
@@ -767,7 +766,7 @@ namespace Dallelin
         /// </summary>
         public static async Task<Stream> CreateFileAsync(IFolder folder, string fileName)
         {
-            IFile file = await folder.CreateFileAsync(fileName, CreationCollisionOption.ReplaceExisting);
+            IFile file = await folder.CreateFileAsync(fileName, PCLStorage.CreationCollisionOption.ReplaceExisting);
 
             return await file.OpenAsync(PCLStorage.FileAccess.ReadAndWrite);
         }

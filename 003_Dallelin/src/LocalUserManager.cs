@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
-using Dallelin.Common;
+using Common;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Zen.Auth.Apple;
@@ -107,7 +107,7 @@ namespace Dallelin
             }
         }
 
-        public async Task<User> GetUserServerData(ErrorHandler handler, bool forceUpdate)
+        public async Task<User> GetUserServerData(ErrorHandler handler = null, bool forceUpdate = false)
         {
             if (CachedServerUser != null && !forceUpdate)
             {

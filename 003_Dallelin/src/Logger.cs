@@ -37,14 +37,14 @@ namespace Dallelin
 	{
 		public static LogFilterLevel GlobalFilter = LogFilterLevel.Verbose;
 
-		public static void LogServerResponse<T>(Exception e, [System.Runtime.CompilerServices.CallerMemberName] string memberName = null, [System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = 0) where T : LogFilter, new()
+		public static void LogServerResponse<T>(this Exception e, [System.Runtime.CompilerServices.CallerMemberName] string memberName = null, [System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = 0) where T : LogFilter, new()
 		{
 			// Server responses are logged at Info, not Error, even though they come in as
 			// exceptions.
 			Log<T>(LogLevel.Info, e.ToString(), memberName, lineNumber);
 		}
 
-		public static void LogException(Exception e, [System.Runtime.CompilerServices.CallerMemberName] string memberName = null, [System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = 0)
+		public static void LogException(this Exception e, [System.Runtime.CompilerServices.CallerMemberName] string memberName = null, [System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = 0)
 		{
 			Log<DefaultLogFilter>(LogLevel.Error, e.ToString(), memberName, lineNumber);
 		}

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Dallelin
 {
-    [XamlFilePath("Pages/LoginPage.xaml")]
     public partial class LoginPage : DallelinPage
     {
         public LoginViewModel viewModel;

@@ -5,6 +5,8 @@ namespace Dallelin
     /// </summary>
     public enum MenuMode
     {
-        Driver, Passenger
+        Driver, Passenger,
+        // Names the side menu uses for the same two modes.
+        Driver_3 = Driver, Passenger_1_2 = Passenger
     }
 }

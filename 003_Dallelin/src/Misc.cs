@@ -4,8 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using CSDK.Model;
-using Dallelin.Common;
+using Common;
 using Xamarin.Forms;
 
 namespace Dallelin

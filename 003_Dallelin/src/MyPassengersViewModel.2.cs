@@ -1,4 +1,3 @@
-using Misc;
 using System.Collections.Generic;
 using Common;
 using System.Threading.Tasks;

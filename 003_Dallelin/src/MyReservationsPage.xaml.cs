@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 using Xamarin.Forms;
 
-using ModernHttpClient;
+using Common;
 using Vernacular;
 using System.Net;
 

@@ -4,11 +4,9 @@
  using System.Text;
  using System.Threading.Tasks;
  using Common;
- using Dallelin.Services;
  using Xamarin.Forms;
  using System.Windows.Input;
  using Vernacular;
- using Microsoft.AppCenter.Crashes;
  
  namespace Dallelin
  {

@@ -1,5 +1,5 @@
 using System;
-using Microsoft.Maui.Controls;
+using Xamarin.Forms;
 using System.Threading.Tasks;
 
 namespace Dallelin

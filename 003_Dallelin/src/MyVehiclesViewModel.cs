@@ -1,4 +1,4 @@
-using Microsoft.Maui.Controls;
+using Xamarin.Forms;
 using Common;
 using System.Threading.Tasks;
 using System;

@@ -1,5 +1,4 @@
 using System;
-using Dallelin.Models;
 using System.Threading.Tasks;
 using System.ComponentModel;
 using Xamarin.Forms.Xaml;

@@ -5,7 +5,6 @@ using Common;
 
 namespace Dallelin
 {
-    [XamlFilePath("Pages/NewAlertPage.xaml")]
     public partial class NewAlertPage : DallelinPage
     {
         NewAlertViewModel viewModel;

@@ -111,7 +111,7 @@ namespace Dallelin
 				{
 					// Also fills luggageData and lastPacketMessage; when there is no thread both
 					// stay null, and the offer text and currency fall back to defaults.
-					messageThreadState = packetMessageThread.DeterminePacketState(packetOffer, out luggageData, out lastPacketMessage);
+					messageThreadState = packetMessageThread.DeterminePacketState(packetOffer, ref luggageData, ref lastPacketMessage);
 				}
 
 				DeliveryOffer = messageThreadState != DeliveryThreadState.NoDeliveryRequest;
@@ -312,7 +312,7 @@ namespace Dallelin
 
 				// A new delivery request pastes the last luggage message; every other state pastes
 				// the last normal message.
-				var asker = messageThreadState == DeliveryThreadState.NewDeliveryRequest ? LastMessageType.Luggage : LastMessageType.Default;
+				var asker = messageThreadState == DeliveryThreadState.NewDeliveryRequest ? LastMessageType.luggage : LastMessageType.other;
 
 				var result = await MessageManager.Instance.GetLastMessage(asker);
 

@@ -1,4 +1,3 @@
-using Microsoft.AppCenter.Analytics;
 using Newtonsoft.Json;
 using System;
 using System.Threading.Tasks;

@@ -1,6 +1,5 @@
 using CarouselView.FormsPlugin.Abstractions;
 using ImageCircle;
-using Misc;
 using PCLStorage;
 using Vernacular;
 using Xamarin.Forms;

@@ -6,8 +6,7 @@ using System.Threading.Tasks;
 using PCLStorage;
 using Xamarin.Forms;
 
-using Dallelin.Common;
-using Dallelin.Model;
+using Common;
 using Vernacular;
 
 namespace Dallelin

@@ -3,7 +3,7 @@ using Dallelin;
 using Xamarin.Forms;
 using Vernacular;
 using System.Windows.Input;
-using Dallelin.Common;
+using Common;
 
 namespace Dallelin
 {

@@ -135,7 +135,7 @@ namespace Dallelin
 			bool everythingAcceptedOrNotCompulsoryRequired = true;
 			foreach (var model in ContractModels)
 			{
-				if (model.AcceptanceMode == MandatoryMode.Compulsory)
+				if (model.AcceptanceMode == ContractAcceptanceMode.Compulsory)
 				{
 					if (!(model.IsAccepted == AcceptedEnum.Accepted))
 					{

@@ -12,7 +12,7 @@ namespace Dallelin
 
 		public RatingsPage(MissingRatingsPageType pageType)
 		{
-			Title = pageType == MissingRatingsPageType.Realised ? Catalog.GetString("Realised") : Catalog.GetString("Failed");
+			Title = pageType == MissingRatingsPageType.Realized ? Catalog.GetString("Realised") : Catalog.GetString("Failed");
 
 			viewModel = new RatingsViewModel(ErrorReturned, pageType);
 			BindingContext = viewModel;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dallelin.Common;
+using Common;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
@@ -88,8 +88,8 @@ namespace Dallelin
             {
                 // The first query's results are marked IsDriver = true and the second's false,
                 // whichever page type is shown.
-                var type1 = (PageType == MissingRatingsPageType.Driver ? RatingType.DriverMissing : RatingType.DriverReported);
-                var type2 = (PageType == MissingRatingsPageType.Driver ? RatingType.PassengerMissing : RatingType.PassengerReported);
+                var type1 = (PageType == MissingRatingsPageType.Realized ? RatingType.Driver : RatingType.FailedDriver);
+                var type2 = (PageType == MissingRatingsPageType.Realized ? RatingType.Passenger : RatingType.FailedPassenger);
 
                 List<MissingRating> newList = new List<MissingRating>();
 

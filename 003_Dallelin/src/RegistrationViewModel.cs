@@ -60,7 +60,7 @@ namespace Dallelin
                     IAppTrackingTransparency tracking = DependencyService.Resolve<IAppTrackingTransparency>();
                     // The tracking prompt appears only while the status is undetermined, so an
                     // earlier answer is never asked for again.
-                    if(await tracking.CheckStatusAsync() == AppTrackingStatus.NotDetermined)
+                    if(await tracking.CheckStatusAsync() == TrackingStatus.NotDetermined)
                     {
                         await tracking.ShowTrackingPrompt();
                     }
@@ -70,7 +70,7 @@ namespace Dallelin
                     Action afterSuccessLogin = async () =>
                     {
                         await navigation.PopAsync();
-                        var gdprAccepted = await App.Instance.CheckGDPR(completedRegistration: true);
+                        var gdprAccepted = await App.Instance.CheckGDPR(force: true);
                         //facebook, firebase start
                         if (gdprAccepted)
                         {
@@ -97,7 +97,7 @@ namespace Dallelin
 		{
             // Request authorization to track the users activity
             IAppTrackingTransparency tracking = DependencyService.Resolve<IAppTrackingTransparency>();
-            if(await tracking.CheckStatusAsync() == AppTrackingStatus.NotDetermined)
+            if(await tracking.CheckStatusAsync() == TrackingStatus.NotDetermined)
             {
                 await tracking.ShowTrackingPrompt();
             }

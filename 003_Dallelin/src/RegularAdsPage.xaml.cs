@@ -1,6 +1,4 @@
 using Common;
-using Common.Logging;
-using Dallelin.Web.Sso.CarOffer;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -195,7 +195,7 @@ namespace Dallelin
             Grid.SetRow(pictogramList, 2);
             Grid.SetColumn(pictogramList, 1);
             Grid.SetColumnSpan(pictogramList, 2);
-            pictogramList.SetValue(Layout.PaddingProperty, new Thickness(20, 4, 20, 0));
+            pictogramList.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(20, 4, 20, 0));
             pictogramList.ShowNoIconVersions = true;
             pictogramList.SetBinding(OfferPictogramList.OfferFlagProperty, new Binding("OfferFlag"));
             pictogramList.SetBinding(OfferPictogramList.VehicleFlagProperty, new Binding("VehicleFlag"));
@@ -484,7 +484,7 @@ namespace Dallelin
             Grid.SetRow(dateOfAdLabel, 16);
             dateOfAdLabel.VernacularText = "Date of ad";
             dateOfAdLabel.FontSize = 13;
-            dateOfAdLabel.SetValue(Layout.PaddingProperty, new Thickness(0, 30, 0, 10));
+            dateOfAdLabel.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(0, 30, 0, 10));
             dateOfAdLabel.SetBinding(BiLabel.Text2Property, new Binding("DateOfAd"));
             pageGrid.Children.Add(dateOfAdLabel);
 

@@ -1,4 +1,3 @@
-using Apps.Core.ViewModels;
 using Xamarin.Forms;
 
 namespace Dallelin

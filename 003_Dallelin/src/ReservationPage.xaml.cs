@@ -1,5 +1,4 @@
 using System;
-using Dallelin.Logic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -32,7 +31,7 @@ namespace Dallelin
 		{
 			bool invalid = false;
 
-			if (viewModel.Type == ReservationType.Payment)
+			if (viewModel.Type == ReservationViewModel.PageType.CashOrCardNowOrLater)
 			{
 				// The picker's first item is a hint (FirstItemIsHint), so index 0 or -1 means no
 				// real payment option was chosen.

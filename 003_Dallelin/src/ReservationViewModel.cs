@@ -402,8 +402,13 @@ namespace Dallelin
             }, price, Seats);
         }
 
-        public ReservationViewModel(INavigation nav, CarOfferWithDetails offer, ValidateHandler vhandler)
+        public ReservationViewModel(CarOfferWithDetails offer, IPageLoader loader, User driverUser, string phone, INavigation nav, ErrorHandler handler, ValidateHandler vhandler)
         {
+            pageLoader = loader;
+            _driverUser = driverUser;
+            myPhoneNumber = phone;
+            navigation = nav;
+            errorHandler = handler;
             Offer = offer;
 
             SendReservation = new Command(async () =>
@@ -418,9 +423,8 @@ namespace Dallelin
                 }
             });
 
-            // The initial result is stored now, and the callback updates it later when the
-            // authorisation status becomes known.
-            CalendarSupported = LocalSettingsManager.Instance.Calendar.CheckAccess(status =>
+            // CalendarSupported stays false until the callback reports the authorisation status.
+            LocalSettingsManager.Instance.Calendar.GetAuthStatus(status =>
             {
                 CalendarSupported = status != CalendarAuthStatus.Denied;
                 OnPropertyChanged(nameof(CalendarSupported));

@@ -439,7 +439,7 @@ namespace Dallelin
 
             this.LanguageDictionary = new Dictionary<string, string>();
             var appRegion = DependencyService.Get<IAppInfo>().GetAppRegion();
-            if (appRegion == AppRegions.TryGo)
+            if (appRegion == AppRegion.Europe)
             {
                 // TryGo languages
                 LanguageDictionary.Add("English", AppLanguages.English);

@@ -1,5 +1,4 @@
-using Microsoft.AppCenter.Analytics;
-using Dallelin.Common;
+using Common;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,6 @@
 using System;
 using Xamarin.Forms;
-using Dallelin.Common;
+using Common;
 
 namespace Dallelin
 {

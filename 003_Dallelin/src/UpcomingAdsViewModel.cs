@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
-using Dallelin.Common;
+using Common;
 using Xamarin.Forms;
 
 namespace Dallelin

@@ -1,4 +1,5 @@
 using System;
+using Common;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;

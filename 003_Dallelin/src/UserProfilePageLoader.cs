@@ -15,7 +15,7 @@ namespace Dallelin
                     errorString = str;
                     await Common.TaskExtensions.DoNothing();
                 }),
-                refreshImages: false);
+                forceUpdate: false);
 
 
             // Any reported error wins even if a user was also returned, and the page data carries
