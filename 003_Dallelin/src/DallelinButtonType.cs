@@ -7,6 +7,8 @@ namespace Dallelin
         /// </summary>
         Light, Dark, Red, Green, Facebook,
         // Marks a button that needs attention; DallelinButton shows it with the Light look.
-        DarkOnLight
+        DarkOnLight,
+        // The Android head's button renderer gives these no shadow (Transparent, TextOnly) or a friend icon.
+        Transparent, TextOnly, AddFriendButton
     }
 }

@@ -38,6 +38,11 @@ namespace Dallelin
 
         public static string GetLinkGDPR2 => ServerCommunicator.Instance.GeneralBaseUrl + "/misc/privacy.php";
 
+        /// <summary>
+        /// The address a map service is asked for, see NewAdCarOfferWayPoint.GetAddressForMap.
+        /// </summary>
+        public static string GetAddressForMap(NewAdCarOfferWayPoint wp) => wp.GetAddressForMap();
+
         public static string GetReservationFeeUrl()
         {
             return ServerCommunicator.Instance.GeneralBaseUrl + "/misc/bookingfee.php?iframe=1";

@@ -37,6 +37,9 @@ namespace Dallelin
         public static readonly Color ActivityIndicatorColor = DefaultBlueColor;
         // White at half opacity, as a company brand builds it from its text colour.
         public static readonly Color SideMenuSeparatorColor = Color.FromRgba(1.0, 1.0, 1.0, 0.5);
+        // Used by the Android head's renderers: entry text, and disabled button text that stays readable.
+        public static readonly Color AndroidEntryMainColor = DefaultFontColor;
+        public static readonly Color ReadableButtonDisabledColor = Color.FromHex("#757575");
 
         // Font sizes
         public static readonly double DefaultFontSize = 16;
@@ -49,6 +52,7 @@ namespace Dallelin
         public static readonly double ButtonHeight = 44;
         public static readonly double AndroidButtonLabelHeight = 48;
         public static readonly double AndroidPickerHeight = 56;
+        public static readonly double AndroidLabelledSwitchHeight = 56;
         public static readonly double ActivityIndicatorSizeSmall = 24;
 
         // Margins and paddings
@@ -60,6 +64,11 @@ namespace Dallelin
         public static readonly double RadioButtonMargin = 8;
         public static readonly int StandardGridLeftPadding = 15;
         public static readonly Thickness CarouselDotPadding = new Thickness(0, 10, 0, 20);
+
+        // The Android head's font files (assets).
+        public static readonly string DallelinFontNameAndroid = "Fonts/Dallelin-Regular.ttf";
+        public static readonly string DallelinFontNameAndroidBold = "Fonts/Dallelin-Bold.ttf";
+        public static readonly string DallelinFontNameAndroidItalic = "Fonts/Dallelin-Italic.ttf";
 
         // Icons
         public static readonly string PacketDeliveryIcon = "icn_packet_delivery.png";

@@ -8,7 +8,6 @@ using Android.Text.Method;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using DallelinCommonCode;
 using Xamarin.Forms.Platform.Android;
 
 namespace Dallelin.Droid

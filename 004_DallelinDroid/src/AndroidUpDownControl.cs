@@ -7,7 +7,6 @@ using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using DallelinCommonCode;
 using Xamarin.Forms.Platform.Android;
 
 namespace Dallelin.Droid

@@ -1,6 +1,7 @@
 using Android.Content.PM;
 using Android.OS;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.AppInfoProvider))]
 namespace Dallelin.Droid
 {
     /// <summary>
@@ -69,7 +70,7 @@ namespace Dallelin.Droid
             }
             else
             {
-                return CountryValue.Any;
+                return CountryValue.Hungary;
             }
 
         }

@@ -3,6 +3,7 @@ using Android.Widget;
 using System.Text;
 using System.Timers;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.BackButtonHandler))]
 namespace Dallelin.Droid
 {
     /// <summary>

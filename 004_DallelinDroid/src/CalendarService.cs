@@ -10,6 +10,7 @@ using Android.Widget;
 using Xamarin.Forms;
 using static Android.Provider.CalendarContract;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.CalendarService))]
 namespace Dallelin.Droid
 {
     /// <summary>
@@ -55,8 +56,8 @@ namespace Dallelin.Droid
 
         public void GetAuthStatus(Action<CalendarAuthStatus> callback)
         {
-            // Always reports "not determined"; permission is not checked here.
-            callback(CalendarAuthStatus.Notdetermined);
+            // Always reports "unknown"; permission is not checked here.
+            callback(CalendarAuthStatus.Unknown);
         }
 
         /// <summary>

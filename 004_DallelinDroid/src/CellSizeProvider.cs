@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.CellSizeProvider))]
 namespace Dallelin.Droid
 {
     public class CellSizeProvider : ICellSizeService

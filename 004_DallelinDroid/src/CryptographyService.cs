@@ -1,6 +1,7 @@
 using System.Text;
 using System.Security.Cryptography;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.CryptographyService))]
 namespace Dallelin.Droid
 {
     public class CryptographyService : ICryptographyService

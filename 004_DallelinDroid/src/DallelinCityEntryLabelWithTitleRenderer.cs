@@ -8,8 +8,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 using Android.Graphics;
-using DallelinCommonCode;
 using Android.Content.Res;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(DallelinCityEntryLabelWithTitle), typeof(Dallelin.Droid.DallelinCityEntryLabelWithTitleRenderer))]
 

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.PlatformConfiguration;
-using DallelinComponents.Pages;
 
 namespace Dallelin.Droid
 {

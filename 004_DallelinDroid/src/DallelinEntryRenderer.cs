@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.PlatformConfiguration;
-using DallelinComponents.Pages;
 using Android.Widget;
 using Android.Content.Res;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
@@ -57,7 +56,7 @@ namespace Dallelin.Droid
             }
         }
 
-        void SetBg(VisualElement element)
+        void SetBg(Xamarin.Forms.VisualElement element)
         {
             // Assumes the element is a DallelinEntry; any other Entry type makes this cast null.
             if ((element as DallelinEntry).HasError)

@@ -14,7 +14,6 @@ using Android.Content.Res;
 using Exception = System.Exception;
 using System.Threading;
 using Firebase.Messaging;
-using PushNotificationsLib;
 using Common;
 
 namespace Dallelin.Droid
@@ -63,7 +62,7 @@ namespace Dallelin.Droid
         #region Send registration data to App Server
         async Task SendRegistrationToAppServer(string token)
         {
-            Logger.Log(LogLevel.INFO, "FCM token arrived: " + token, "SendRegistrationToAppServer");
+            Logger.Log(LogLevel.Info, "FCM token arrived: " + token, "SendRegistrationToAppServer");
 
             // The stored flags are read back and saved with the new token, so a token refresh
             // keeps the user's notification settings. On first run the default flags are saved.
@@ -229,17 +228,17 @@ namespace Dallelin.Droid
 
                 // A server request to start tracking is not shown when tracking already runs,
                 // either in the app or in the background service (offer id > 0).
-                if (notificationData.Type == PushNotificationType.StartTrackingFromServer)
+                if (notificationData.Type == PushNotificationType.auto_send_position)
                 {
                     if (MainActivity.MainDallelinActivity != null && LocationManager.HasInstance && LocationManager.Instance.IsTracking)
                     {
-                        Logger.Log<DefaultLogFilter>(LogLevel.DEBUG, "Received auto position push notification deleted, reason: tracking runs in main dallelin", "DisplayNotificationAsync");
+                        Logger.Log<DefaultLogFilter>(LogLevel.Trace, "Received auto position push notification deleted, reason: tracking runs in main dallelin", "DisplayNotificationAsync");
                         return;
                     }
 
                     if (AndroidLocationServiceHandler.GetLocationServiceDataOfferId() > 0)
                     {
-                        Logger.Log<DefaultLogFilter>(LogLevel.DEBUG, "Received auto position push notification deleted, reason: tracking runs in background service", "DisplayNotificationAsync");
+                        Logger.Log<DefaultLogFilter>(LogLevel.Trace, "Received auto position push notification deleted, reason: tracking runs in background service", "DisplayNotificationAsync");
                         return;
                     }
                 }

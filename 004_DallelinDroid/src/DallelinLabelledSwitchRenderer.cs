@@ -4,11 +4,11 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using DallelinCommonCode;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 using View = Android.Views.View;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(LabelledSwitch), typeof(Dallelin.Droid.DallelinLabelledSwitchRenderer))]
 namespace Dallelin.Droid

@@ -3,9 +3,9 @@ using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Util;
 using Android.Widget;
-using DallelinCommonCode;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(DallelinRadioGroup), typeof(Dallelin.Droid.DallelinRadioGroupRenderer))]
 namespace Dallelin.Droid

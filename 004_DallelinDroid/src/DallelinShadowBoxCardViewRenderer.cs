@@ -6,7 +6,6 @@ using Android.Widget;
 using AndroidX.CardView.Widget;
 using AppRater;
 using Java.Util;
-using DallelinCommonCode;
 using Plugin.CurrentActivity;
 using Vernacular;
 
@@ -68,7 +67,7 @@ namespace Dallelin.Droid
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // IsGray is handled here only and is not passed to the base renderer.
-            if (e.PropertyName == ShadowBoxView.IsGrayProperty.PropertyName)
+            if (e.PropertyName == "IsGray")
             {
                 SetColor();
                 return;

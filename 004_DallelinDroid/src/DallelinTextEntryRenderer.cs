@@ -1,10 +1,10 @@
 using System;
 using Android.Content;
 using Android.Text;
-using DallelinCommonCode;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AndroidString = Java.Lang.String;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(DallelinTextEntry), typeof(Dallelin.Droid.DallelinTextEntryRenderer))]
 

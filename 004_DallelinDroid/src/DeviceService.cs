@@ -5,11 +5,11 @@ using Android.Runtime;
 using Firebase.Iid;
 using Android.Util;
 
-using FirebaseAdapter;
 using Plugin.CurrentActivity;
 using Firebase.Messaging;
 using AndroidX.AppCompat.App;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.DeviceService))]
 namespace Dallelin.Droid
 {
     /// <summary>

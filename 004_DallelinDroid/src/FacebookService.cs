@@ -9,11 +9,11 @@ using Android.Runtime;
 using Xamarin.Facebook;
 using Xamarin.Facebook.Share.Model;
 using Xamarin.Facebook.Share.Widget;
-using Dallelin.Services;
 using Xamarin.Facebook.Login;
 using Xamarin.Forms;
 using Activity = Android.App.Activity;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.FacebookService))]
 namespace Dallelin.Droid
 {
     /// <summary>

@@ -7,7 +7,6 @@ using Log = Android.Util.Log;
 
 using AndroidEnvironment = Android.OS.Environment;
 using Android.Preferences;
-using PushNotificationsLib;
 
 using Android.App;
 using Android.Gms.Tasks;

@@ -2,6 +2,7 @@ using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Dallelin.Droid;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(FloatingRoundedButton), typeof(FloatingRoundedButtonRenderer))]
 namespace Dallelin.Droid

@@ -204,7 +204,7 @@ namespace Dallelin.Droid
 
         private void LogCatLog(string str)
         {
-            Logger.Log<DefaultLogFilter>(Common.LogLevel.Info, "LOGCATLOG " + str);
+            Logger.Log<DefaultLogFilter>(LogLevel.Info, "LOGCATLOG " + str);
 
             Android.Util.Log.Debug(logTag, DateTime.Now.TimeOfDay.ToString("c") + " " + str);
         }
@@ -237,7 +237,7 @@ namespace Dallelin.Droid
                     PositionMessage pos = new PositionMessage() { X = longitude, Y = latitude };
                     ServerCommunicator.CheckServerResponse<ServerErrorResponseType1>(
                         await ServerCommunicator.Instance.ExecuteRequestAsync(
-                            ServerCommunicator.ServerRequestType.Post,
+                            ServerCommunicator.ServerRequestType.PostRequest,
                             _userToken,
                             JsonConvert.SerializeObject(pos),
                             $"/position/{_CurrentlyTrackedOfferGroupId}"));

@@ -8,7 +8,9 @@ using Java.Util;
 using Dallelin.Droid.HereSdkHelper;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Common;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.HereLibAutoCompleteProvider))]
 namespace Dallelin.Droid
 {
     public class HereLibAutoCompleteProvider : IAutoComplete

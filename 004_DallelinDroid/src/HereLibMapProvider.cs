@@ -4,6 +4,7 @@ using Com.Here.Android.Mpa.Common;
 using Com.Here.Android.Mpa.Search;
 using Dallelin.Droid.HereSdkHelper;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.HereLibMapProvider))]
 namespace Dallelin.Droid
 {
     public class HereLibMapProvider : IMapService

@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Com.Here.Android.Mpa.Guidance;
 using Com.Here.Android.Mpa.Mapping;
-using Com.Here.Android.Mpa.Mapping.Layer;
 using Com.Here.Android.Mpa.Routing;
 using Common;
 using Plugin.CurrentActivity;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.HereLibRouteProvider))]
 namespace Dallelin.Droid
 {
     /// <summary>

@@ -6,8 +6,6 @@ using Com.Here.Android.Mpa.Common;
 using Com.Here.Android.Mpa.Mapping;
 using Com.Here.Android.Mpa.Routing;
 using System.Threading.Tasks;
-using HerelibDroid;
-using Com.Here.Android.Mpa.Venues3D;
 using Android.Graphics;
 using System.Collections.Generic;
 using Android.Content.PM;
@@ -61,7 +59,7 @@ namespace Dallelin.Droid
                     }
                     catch
                     {
-                        Logger.Log(LogLevel.Debug, "===== !!! Failed Retrieving geocode wp city: " + mapAddress);
+                        Logger.Log(LogLevel.Trace, "===== !!! Failed Retrieving geocode wp city: " + mapAddress);
                     }
 
 

@@ -30,56 +30,56 @@ namespace Dallelin.Droid
 					switch (bun.GetString("type"))
 					{
 						case "message":
-							notification.Type = PushNotificationType.NewMessage;
+							notification.Type = PushNotificationType.message;
 							notification.UserName = bun.GetString("username");
 							notification.MessageText = bun.GetString("message");
 							notification.ObjectID = Convert.ToInt32(bun.GetString("message_thread_id"));
 							break;
 						case "caroffer_change":
-							notification.Type = PushNotificationType.MessageThreadModified;
+							notification.Type = PushNotificationType.caroffer_change;
 							notification.ObjectID = Convert.ToInt32(bun.GetString("caroffer_id"));
 							break;
 						case "reservation":
-							notification.Type = PushNotificationType.NewReservation;
+							notification.Type = PushNotificationType.reservation;
 							notification.UserName = bun.GetString("username");
 							notification.UserPhone = bun.GetString("phone");
 							notification.ObjectID = Convert.ToInt32(bun.GetString("caroffer_id"));
 							notification.SeatCount = Convert.ToInt32(bun.GetString("seat_count"));
 							break;
 						case "cancelled_reservation":
-							notification.Type = PushNotificationType.CanceledReservation;
+							notification.Type = PushNotificationType.cancelled_reservation;
 							notification.UserName = bun.GetString("username");
 							notification.ObjectID = Convert.ToInt32(bun.GetString("caroffer_id"));
 							notification.SeatCount = Convert.ToInt32(bun.GetString("seat_count"));
 							break;
 						case "rejected_reservation":
-							notification.Type = PushNotificationType.RejectedReservation;
+							notification.Type = PushNotificationType.rejected_reservation;
 							notification.UserName = bun.GetString("username");
 							notification.ObjectID = Convert.ToInt32(bun.GetString("caroffer_id"));
 							notification.SeatCount = Convert.ToInt32(bun.GetString("seat_count"));
 							break;
 						case "send_position":
-							notification.Type = PushNotificationType.ReceivedPositionRequest;
+							notification.Type = PushNotificationType.send_position;
 							notification.ObjectID = Convert.ToInt32(bun.GetString("group_id"));
 							notification.MessageText = bun.GetString("title");
 							break;
 						case "received_pos":
-							notification.Type = PushNotificationType.ReceivedPositionResponce;
+							notification.Type = PushNotificationType.received_pos;
 							notification.ObjectID = Convert.ToInt32(bun.GetString("group_id"));
 							notification.MessageText = bun.GetString("title");
 							break;
 						// Broadcasts carry only the group ID, with no title text.
 						case "auto_send_position":
-							notification.Type = PushNotificationType.ReceivePositionBroadcast;
+							notification.Type = PushNotificationType.auto_send_position;
 							notification.ObjectID = Convert.ToInt32(bun.GetString("group_id"));
 							break;
 						case "unique_message_driver":
-							notification.Type = PushNotificationType.UniqueMessageToDriver;
+							notification.Type = PushNotificationType.unique_message_driver;
 							notification.MessageText = bun.GetString("body");
 							notification.Title = bun.GetString("title");
 							break;
 						case "unique_message_passenger":
-							notification.Type = PushNotificationType.UniqueMessageToPassenger;
+							notification.Type = PushNotificationType.unique_message_passenger;
 							notification.MessageText = bun.GetString("body");
 							notification.Title = bun.GetString("title");
 							break;
@@ -113,10 +113,10 @@ namespace Dallelin.Droid
 		/// </summary>
 		public static void DebugPrintFields(IDictionary<string, string> dict)
 		{
-			Logger.Log(LogLevel.Debug, "Fields of dict");
+			Logger.Log(LogLevel.Trace, "Fields of dict");
 			foreach (KeyValuePair<string, string> entry in dict)
 			{
-				Logger.Log(LogLevel.Debug, entry.Key + ": " + entry.Value);
+				Logger.Log(LogLevel.Trace, entry.Key + ": " + entry.Value);
 				global::Android.Util.Log.Debug("DALLELIN.FCM", entry.Key + ": " + entry.Value);
 			}
 		}
@@ -125,10 +125,10 @@ namespace Dallelin.Droid
 		/// </summary>
 		public static void DebugPrintFields(Bundle dict)
 		{
-			Logger.Log(LogLevel.Debug, "Fields of bundle");
+			Logger.Log(LogLevel.Trace, "Fields of bundle");
 			foreach (var key in dict.KeySet())
 			{
-				Logger.Log(LogLevel.Debug, key + ": " + dict.Get(key));
+				Logger.Log(LogLevel.Trace, key + ": " + dict.Get(key));
 				global::Android.Util.Log.Debug("DALLELIN.FCM", key + ": " + dict.Get(key));
 			}
 		}

@@ -5,6 +5,7 @@ using Android.OS;
 using Java.IO;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.LocalStorageProvider))]
 namespace Dallelin.Droid
 {
     public class LocalStorageProvider : ILocalStorageProvider

@@ -3,6 +3,7 @@ using System.Linq;
 using Android.App;
 using Xamarin.Auth;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.LocalUserStorageProvider))]
 namespace Dallelin.Droid
 {
     /// <summary>

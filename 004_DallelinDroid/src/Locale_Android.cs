@@ -3,6 +3,7 @@ using System;
 using System.Threading;
 using System.Globalization;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.Locale_Android))]
 namespace Dallelin.Droid
 {
     /// <summary>

@@ -12,14 +12,14 @@ namespace Dallelin.Droid
         /// </summary>
         /// <param name="location">native android location</param>
         /// <returns>gpx location for Dallelin App</returns>
-        public static global::Dallelin.Models.Location ToGpxLocation(Android.Locations.Location location)
+        public static global::Dallelin.Location ToGpxLocation(Android.Locations.Location location)
         {
             // Android Time is milliseconds since the Unix epoch in UTC. For example, 90000 gives
             // 1970-01-01 00:01:30 UTC.
-            var loc = new Dallelin.Models.Location
+            var loc = new Dallelin.Location
             {
                 Timestamp = new DateTime(1970,1,1,0,0,0,DateTimeKind.Utc).AddMilliseconds(location.Time),
-                Coordinate = new Dallelin.Models.Coordinate(location.Latitude, location.Longitude),
+                Coordinate = new Dallelin.Coordinate(location.Latitude, location.Longitude),
             };
             // Values the fix does not carry are left unset on the model. Altitude is narrowed from
             // double to float.

@@ -6,6 +6,7 @@ using Task = System.Threading.Tasks.Task;
 using Android.OS;
 using Plugin.CurrentActivity;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.LocationProvider))]
 namespace Dallelin.Droid
 {
     /// <summary>
@@ -58,9 +59,11 @@ namespace Dallelin.Droid
             if (_client != null)
             {
                 var location = await _client.GetLastLocationAsync();
-                return LocationHelper.ToGpxLocation(location);
+                // Null when the device has no fix yet.
+                if (location != null)
+                    return LocationHelper.ToGpxLocation(location);
             }
-            // Returns null until Setup has run.
+            // Returns null until Setup has run, and without a fix.
             return null;
         }
 

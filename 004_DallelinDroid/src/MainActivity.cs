@@ -34,6 +34,7 @@ using Android.Content.Res;
 using System.Timers;
 using System.Diagnostics;
 using Vernacular;
+using Common;
 namespace Dallelin.Droid
 {
     /// <summary>
@@ -114,7 +115,7 @@ namespace Dallelin.Droid
         {
             try
             {
-                AndroidAppRater.Setup(this, App.RaterSettings, AndroidSettings);
+                AndroidAppRater.EnsureInited(this, App.RaterSettings, AndroidSettings);
                 if (!string.IsNullOrEmpty(RegionalSettings.MSAppCenterIdAndroid))
                 {
                     AppCenter.Start(RegionalSettings.MSAppCenterIdAndroid,
@@ -209,7 +210,7 @@ namespace Dallelin.Droid
                     var data = JavaNativeMessageDecoder.DecodeNotificationBundle(bundle);
                     if (data != null)
                     {
-                        App.Instance.HandlePushNotificationAsync(data).Forget();
+                        App.Instance.HandlePushNotificationAsync(data, false).Forget();
                     }
                 }
             }
@@ -227,7 +228,7 @@ namespace Dallelin.Droid
                 if (data != null)
                 {
                     AndroidLocationServiceHandler.ClearSentNotifications();
-                    App.Instance.HandlePushNotificationAsync(data).Forget();
+                    App.Instance.HandlePushNotificationAsync(data, false).Forget();
 
                     return true;
                 }

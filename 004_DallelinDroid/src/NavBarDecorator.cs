@@ -1,7 +1,7 @@
 using Xamarin.Forms;
-using Dallelin.Services;
 using Dallelin;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.NavBarDecorator))]
 namespace Dallelin.Droid
 {
     public class NavBarDecorator : INavbarDecorator

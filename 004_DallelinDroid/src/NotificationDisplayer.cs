@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.NotificationDisplayer))]
 namespace Dallelin.Droid
 {
     /// <summary>

@@ -4,6 +4,7 @@ using Android.App;
 using Android.Telephony;
 using Android.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.PhoneNumberProvider))]
 namespace Dallelin.Droid
 {
     public class PhoneNumberProvider : IPhoneNumberProvider

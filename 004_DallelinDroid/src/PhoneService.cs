@@ -9,6 +9,7 @@ using Android.Widget;
 using System;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.PhoneService))]
 namespace Dallelin.Droid
 {
     /// <summary>

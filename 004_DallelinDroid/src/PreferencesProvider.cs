@@ -1,6 +1,7 @@
 using System.Text;
 using Android.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.PreferencesProvider))]
 namespace Dallelin.Droid
 {
     /// <summary>

@@ -7,12 +7,12 @@ using Android.Text;
 using Android.Text.Style;
 using Android.Widget;
 using Java.Lang;
-using DallelinCommonCode;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 using AndroidLabel = Xamarin.Forms.Platform.Android.LabelRenderer;
 using AndroidString = Java.Lang.String;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(SpanLabel), typeof(Dallelin.Droid.SpanLabelRenderer) )]
 

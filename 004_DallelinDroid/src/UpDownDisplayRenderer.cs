@@ -4,10 +4,10 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using DallelinCommonCode;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using View = Android.Views.View;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(UpDownDisplay), typeof(Dallelin.Droid.UpDownDisplayRenderer))]
 namespace Dallelin.Droid

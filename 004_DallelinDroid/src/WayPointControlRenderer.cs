@@ -1,9 +1,9 @@
 using System.ComponentModel;
 using Android.Content;
 using Android.Widget;
-using DallelinCommonCode;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using Dallelin;
 
 [assembly: ExportRenderer(typeof(WayPointControl),typeof(Dallelin.Droid.WayPointControlRenderer))]
 namespace Dallelin.Droid

@@ -155,7 +155,7 @@ namespace Dallelin.AndroidHost
                 case Switch s:
                     Add($"[switch] {(s.IsToggled ? "on" : "off")}", tap: () => s.IsToggled = !s.IsToggled);
                     return;
-                case CheckBox c:
+                case Xamarin.Forms.CheckBox c:
                     Add($"[check] {(c.IsChecked ? "x" : " ")}", tap: () => c.IsChecked = !c.IsChecked);
                     return;
                 case Picker p:

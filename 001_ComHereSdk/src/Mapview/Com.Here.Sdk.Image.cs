@@ -392,7 +392,7 @@ namespace Com.Here.Sdk.Mapview {
 	/// com/here/sdk/mapview/MapImage
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/here/sdk/mapview/MapImage", DoNotGenerateAcw=true)]
-	public sealed partial class MapImage : global::Com.Here.Sdk.Mapview.NativeBase {
+	public sealed partial class MapImage : global::Com.Here.NativeBase {
 
 		internal static IntPtr class_ref {
 			get {

@@ -56,7 +56,7 @@ namespace Com.Here.Sdk.Mapview {
 		internal MapCameraKeyframeTrack (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapCameraKeyframeTrack']/method[@name='getAnchor2DKeyframes' and count(parameter)=0]"
-		public System.Collections.Generic.IList<Com.Here.Sdk.Animation.Anchor2DKeyframe> Anchor2DKeyframes {
+		public unsafe System.Collections.Generic.IList<Com.Here.Sdk.Animation.Anchor2DKeyframe> Anchor2DKeyframes {
 			[global::Android.Runtime.Register ("getAnchor2DKeyframes", "()Ljava/util/List;", "")]
 			get {
 				// The id is "name.signature" and must match the Register attribute exactly. A
@@ -74,7 +74,7 @@ namespace Com.Here.Sdk.Mapview {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapCameraKeyframeTrack']/method[@name='getEasingFunction' and count(parameter)=0]"
 		[Obsolete ("deprecated")]
-		public Com.Here.Sdk.Animation.EasingFunction? EasingFunction {
+		public unsafe Com.Here.Sdk.Animation.EasingFunction? EasingFunction {
 			[global::Android.Runtime.Register ("getEasingFunction", "()Lcom/here/sdk/animation/EasingFunction;", "")]
 			get {
 				const string __id = "getEasingFunction.()Lcom/here/sdk/animation/EasingFunction;";
@@ -86,7 +86,7 @@ namespace Com.Here.Sdk.Mapview {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapCameraKeyframeTrack']/method[@name='getGeoCoordinatesKeyframes' and count(parameter)=0]"
-		public System.Collections.Generic.IList<Com.Here.Sdk.Animation.GeoCoordinatesKeyframe> GeoCoordinatesKeyframes {
+		public unsafe System.Collections.Generic.IList<Com.Here.Sdk.Animation.GeoCoordinatesKeyframe> GeoCoordinatesKeyframes {
 			[global::Android.Runtime.Register ("getGeoCoordinatesKeyframes", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getGeoCoordinatesKeyframes.()Ljava/util/List;";
@@ -98,7 +98,7 @@ namespace Com.Here.Sdk.Mapview {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapCameraKeyframeTrack']/method[@name='getGeoOrientationKeyframes' and count(parameter)=0]"
-		public System.Collections.Generic.IList<Com.Here.Sdk.Animation.GeoOrientationKeyframe> GeoOrientationKeyframes {
+		public unsafe System.Collections.Generic.IList<Com.Here.Sdk.Animation.GeoOrientationKeyframe> GeoOrientationKeyframes {
 			[global::Android.Runtime.Register ("getGeoOrientationKeyframes", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getGeoOrientationKeyframes.()Ljava/util/List;";
@@ -108,7 +108,7 @@ namespace Com.Here.Sdk.Mapview {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapCameraKeyframeTrack']/method[@name='getInterpolationMode' and count(parameter)=0]"
-		public Com.Here.Sdk.Animation.KeyframeInterpolationMode InterpolationMode {
+		public unsafe Com.Here.Sdk.Animation.KeyframeInterpolationMode InterpolationMode {
 			[global::Android.Runtime.Register ("getInterpolationMode", "()Lcom/here/sdk/animation/KeyframeInterpolationMode;", "")]
 			get {
 				const string __id = "getInterpolationMode.()Lcom/here/sdk/animation/KeyframeInterpolationMode;";
@@ -120,7 +120,7 @@ namespace Com.Here.Sdk.Mapview {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapCameraKeyframeTrack']/method[@name='getPoint2DKeyframes' and count(parameter)=0]"
-		public System.Collections.Generic.IList<Com.Here.Sdk.Animation.Point2DKeyframe> Point2DKeyframes {
+		public unsafe System.Collections.Generic.IList<Com.Here.Sdk.Animation.Point2DKeyframe> Point2DKeyframes {
 			[global::Android.Runtime.Register ("getPoint2DKeyframes", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getPoint2DKeyframes.()Ljava/util/List;";
@@ -130,7 +130,7 @@ namespace Com.Here.Sdk.Mapview {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapCameraKeyframeTrack']/method[@name='getScalarKeyframes' and count(parameter)=0]"
-		public System.Collections.Generic.IList<Com.Here.Sdk.Animation.ScalarKeyframe> ScalarKeyframes {
+		public unsafe System.Collections.Generic.IList<Com.Here.Sdk.Animation.ScalarKeyframe> ScalarKeyframes {
 			[global::Android.Runtime.Register ("getScalarKeyframes", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getScalarKeyframes.()Ljava/util/List;";

@@ -96,7 +96,7 @@ namespace Com.Here.Sdk.Routing
 		internal BicycleOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BicycleOptions ()
+		public unsafe BicycleOptions ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Return early when a handle is already bound, so no second Java instance is created.

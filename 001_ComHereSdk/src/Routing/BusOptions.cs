@@ -152,7 +152,7 @@ namespace Com.Here.Sdk.Routing
 		internal BusOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BusOptions ()
+		public unsafe BusOptions ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -129,7 +129,7 @@ namespace Com.Here.Sdk.Routing
 		internal CarOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CarOptions ()
+		public unsafe CarOptions ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Nonzero only if a handle was bound during base construction; creating again would

@@ -88,7 +88,7 @@ namespace Com.Here.Sdk.Routing
 		internal ChargingActionDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ChargingActionDetails ()
+		public unsafe ChargingActionDetails ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

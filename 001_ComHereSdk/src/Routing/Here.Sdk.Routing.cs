@@ -8,7 +8,7 @@ namespace Com.Here.Sdk.Routing
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.routing']/class[@name='RoutingEngine']"
 
 	[global::Android.Runtime.Register ("com/here/sdk/routing/RoutingEngine", DoNotGenerateAcw=true)]
-	public sealed class RoutingEngine : global::Com.Here.Sdk.Routing.NativeBase, global::Com.Here.Sdk.Routing.IRoutingInterface {
+	public sealed class RoutingEngine : global::Com.Here.NativeBase, global::Com.Here.Sdk.Routing.IRoutingInterface {
 
 		/// <summary>
 		/// Member table for the Java class named in the Register attribute, shared by every

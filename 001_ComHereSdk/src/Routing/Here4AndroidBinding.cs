@@ -259,7 +259,7 @@ namespace Com.Here.Sdk.Routing {
 namespace Com.Here.Sdk.Routing {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.routing']/class[@name='Route']"
 	[global::Android.Runtime.Register ("com/here/sdk/routing/Route", DoNotGenerateAcw=true)]
-	public sealed partial class Route : global::Com.Here.Sdk.Core.NativeBase {
+	public sealed partial class Route : global::Com.Here.NativeBase {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/here/sdk/routing/Route", typeof (Route));
 
 		internal static new IntPtr class_ref {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
+using Java.Interop;
 using Com.Here.Sdk.Core.Threading;
 
 namespace Com.Here.Sdk.Routing

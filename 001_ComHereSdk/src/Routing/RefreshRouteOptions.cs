@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Here.Sdk.Routing {
 	[global::Android.Runtime.Register ("com/here/sdk/routing/RefreshRouteOptions", DoNotGenerateAcw=true)]
-	public sealed partial class RefreshRouteOptions : global::Com.Here.Sdk.Routing.NativeBase {
+	public sealed partial class RefreshRouteOptions : global::Com.Here.NativeBase {
 		/// <summary>
 		/// There is one public constructor per transport options type, plus one taking a
 		/// TransportMode. Each builds a new Java RefreshRouteOptions from that single argument

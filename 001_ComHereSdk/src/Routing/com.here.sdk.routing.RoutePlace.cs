@@ -15,7 +15,7 @@ namespace Com.Here.Sdk.Routing {
 			get {
 				// The key is the field name plus its JNI type descriptor. It must match the Java
 				// declaration exactly, or the field lookup fails at runtime.
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("chargeInKilowattHours.Ljava/lang/Double;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("chargeInKilowattHours.Ljava/lang/Double;", this);
 				// TransferLocalRef hands the local reference to the wrapper, which releases it, so
 				// no DeleteLocalRef is needed on the read path.
 				return global::Java.Lang.Object.GetObject <global::Java.Lang.Double> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
@@ -39,7 +39,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("chargingStation")]
 		public global::Com.Here.Sdk.Routing.ChargingStation? ChargingStation {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("chargingStation.Lcom/here/sdk/routing/ChargingStation;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("chargingStation.Lcom/here/sdk/routing/ChargingStation;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Routing.ChargingStation> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -56,7 +56,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("displayCoordinates")]
 		public global::Com.Here.Sdk.Core.GeoCoordinates? DisplayCoordinates {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("displayCoordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("displayCoordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
 				// Three coordinate properties share this type and differ only in the field name
 				// string. Swapping the strings would still compile and quietly return the wrong
 				// coordinates.
@@ -76,7 +76,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("id")]
 		public string? Id {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("id.Ljava/lang/String;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("id.Ljava/lang/String;", this);
 				// GetString copies the Java string into a managed string and frees the local
 				// reference. A null field gives null.
 				return JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
@@ -99,7 +99,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("mapMatchedCoordinates")]
 		public global::Com.Here.Sdk.Core.GeoCoordinates? MapMatchedCoordinates {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("mapMatchedCoordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("mapMatchedCoordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Core.GeoCoordinates> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -116,7 +116,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("name")]
 		public string? Name {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("name.Ljava/lang/String;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("name.Ljava/lang/String;", this);
 				return JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -133,7 +133,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("originalCoordinates")]
 		public global::Com.Here.Sdk.Core.GeoCoordinates? OriginalCoordinates {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("originalCoordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("originalCoordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Core.GeoCoordinates> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -150,7 +150,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("platform")]
 		public string? Platform {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("platform.Ljava/lang/String;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("platform.Ljava/lang/String;", this);
 				return JNIEnv.GetString (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -167,7 +167,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("sideOfDestination")]
 		public global::Com.Here.Sdk.Routing.SideOfDestination? SideOfDestination {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("sideOfDestination.Lcom/here/sdk/routing/SideOfDestination;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("sideOfDestination.Lcom/here/sdk/routing/SideOfDestination;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Routing.SideOfDestination> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -184,7 +184,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("type")]
 		public global::Com.Here.Sdk.Routing.RoutePlaceType? Type {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("type.Lcom/here/sdk/routing/RoutePlaceType;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("type.Lcom/here/sdk/routing/RoutePlaceType;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Routing.RoutePlaceType> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -202,7 +202,7 @@ namespace Com.Here.Sdk.Routing {
 		public global::Java.Lang.Integer? WaypointIndex {
 			get {
 				// A boxed Integer lets the field be null, which is distinct from index 0.
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("waypointIndex.Ljava/lang/Integer;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("waypointIndex.Ljava/lang/Integer;", this);
 				return global::Java.Lang.Object.GetObject <global::Java.Lang.Integer> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {

@@ -13,7 +13,7 @@ namespace Com.Here.Sdk.Routing {
 			get {
 				// Java enum constants are singletons. Every read wraps the same Java object for
 				// ARRIVAL.
-				global::Android.Runtime.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("ARRIVAL.Lcom/here/sdk/routing/RoutePlaceDirection;");
+				global::Java.Interop.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("ARRIVAL.Lcom/here/sdk/routing/RoutePlaceDirection;");
 				return global::Java.Lang.Object.GetObject<global::Com.Here.Sdk.Routing.RoutePlaceDirection> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -22,7 +22,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("DEPARTURE")]
 		public static global::Com.Here.Sdk.Routing.RoutePlaceDirection? Departure {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("DEPARTURE.Lcom/here/sdk/routing/RoutePlaceDirection;");
+				global::Java.Interop.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("DEPARTURE.Lcom/here/sdk/routing/RoutePlaceDirection;");
 				return global::Java.Lang.Object.GetObject<global::Com.Here.Sdk.Routing.RoutePlaceDirection> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}

@@ -13,7 +13,7 @@ namespace Com.Here.Sdk.Routing {
 			get {
 				// Each read fetches the static field and wraps the one Java ACCESS_POINT instance.
 				// Repeated calls refer to the same Java object.
-				global::Android.Runtime.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("ACCESS_POINT.Lcom/here/sdk/routing/RoutePlaceType;");
+				global::Java.Interop.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("ACCESS_POINT.Lcom/here/sdk/routing/RoutePlaceType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Here.Sdk.Routing.RoutePlaceType> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -24,7 +24,7 @@ namespace Com.Here.Sdk.Routing {
 			get {
 				// The CHARGING_STATION kind pairs with RoutePlace.ChargingStation, which is a
 				// separate field that can still be null.
-				global::Android.Runtime.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("CHARGING_STATION.Lcom/here/sdk/routing/RoutePlaceType;");
+				global::Java.Interop.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("CHARGING_STATION.Lcom/here/sdk/routing/RoutePlaceType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Here.Sdk.Routing.RoutePlaceType> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -33,7 +33,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("INDOOR")]
 		public static global::Com.Here.Sdk.Routing.RoutePlaceType? Indoor {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("INDOOR.Lcom/here/sdk/routing/RoutePlaceType;");
+				global::Java.Interop.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("INDOOR.Lcom/here/sdk/routing/RoutePlaceType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Here.Sdk.Routing.RoutePlaceType> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -42,7 +42,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("PLACE")]
 		public static global::Com.Here.Sdk.Routing.RoutePlaceType? Place {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("PLACE.Lcom/here/sdk/routing/RoutePlaceType;");
+				global::Java.Interop.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("PLACE.Lcom/here/sdk/routing/RoutePlaceType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Here.Sdk.Routing.RoutePlaceType> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -51,7 +51,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("STATION")]
 		public static global::Com.Here.Sdk.Routing.RoutePlaceType? Station {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("STATION.Lcom/here/sdk/routing/RoutePlaceType;");
+				global::Java.Interop.JniObjectReference __ret = _members.StaticFields.GetObjectValue ("STATION.Lcom/here/sdk/routing/RoutePlaceType;");
 				return global::Java.Lang.Object.GetObject<global::Com.Here.Sdk.Routing.RoutePlaceType> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}

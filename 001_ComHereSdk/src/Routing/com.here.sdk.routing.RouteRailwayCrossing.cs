@@ -14,7 +14,7 @@ namespace Com.Here.Sdk.Routing {
 			get {
 				// The read goes to the Java field each time, so changes made on the Java side are
 				// visible immediately.
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("coordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("coordinates.Lcom/here/sdk/core/GeoCoordinates;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Core.GeoCoordinates> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -35,7 +35,7 @@ namespace Com.Here.Sdk.Routing {
 			get {
 				// The returned wrapper refers to the RouteOffset object itself, so changes to it
 				// are seen through this crossing.
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("routeOffset.Lcom/here/sdk/routing/RouteOffset;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("routeOffset.Lcom/here/sdk/routing/RouteOffset;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Routing.RouteOffset> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
@@ -52,7 +52,7 @@ namespace Com.Here.Sdk.Routing {
 		[global::Android.Runtime.Register ("type")]
 		public global::Com.Here.Sdk.Routing.RouteRailwayCrossingType? Type {
 			get {
-				global::Android.Runtime.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("type.Lcom/here/sdk/routing/RouteRailwayCrossingType;", this);
+				global::Java.Interop.JniObjectReference __ret = _members.InstanceFields.GetObjectValue ("type.Lcom/here/sdk/routing/RouteRailwayCrossingType;", this);
 				return global::Java.Lang.Object.GetObject <global::Com.Here.Sdk.Routing.RouteRailwayCrossingType> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {

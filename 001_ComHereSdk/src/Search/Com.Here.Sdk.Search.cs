@@ -478,7 +478,7 @@ namespace Com.Here.Sdk.Search
 
     // Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.search']/class[@name='IndexRange']"
     [global::Android.Runtime.Register ("com/here/sdk/search/IndexRange", DoNotGenerateAcw=true)]
-    public sealed partial class IndexRange : global::Com.Here.Sdk.Core.NativeBase {
+    public sealed partial class IndexRange : global::Com.Here.NativeBase {
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/here/sdk/search/IndexRange", typeof (IndexRange));
 

@@ -12,7 +12,7 @@ namespace Com.Here.Sdk.Traffic {
     /// Afterwards, the retrieved data can be used by a map data source that shall display the data on map. 
 	/// </summary>
 	[Register ("com/here/sdk/traffic/TrafficEngine", DoNotGenerateAcw=true)]
-	public sealed class TrafficEngine : global::Com.Here.Sdk.Core.NativeBase
+	public sealed class TrafficEngine : global::Com.Here.NativeBase
 	{
 		/// <summary>
 		/// Raw handle of the Java class for TrafficEngine. It comes from _members, so it always
@@ -277,7 +277,7 @@ namespace Com.Here.Sdk.Traffic {
 	/// com/here/sdk/traffic/TrafficFlow
 	/// </java-name>
 	[Register ("com/here/sdk/traffic/TrafficFlow", DoNotGenerateAcw = true)]
-	public sealed class TrafficFlow : global::Com.Here.Sdk.Core.NativeBase, global::Com.Here.Sdk.Traffic.ITrafficFlowBase
+	public sealed class TrafficFlow : global::Com.Here.NativeBase, global::Com.Here.Sdk.Traffic.ITrafficFlowBase
 	{
 
 		internal static IntPtr class_ref {

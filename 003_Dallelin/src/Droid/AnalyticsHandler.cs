@@ -1,6 +1,7 @@
 using Android.OS;
 using Android.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.AnalyticsHandler))]
 namespace Dallelin.Droid
 {
     using System;

@@ -4,6 +4,7 @@ using Android.Runtime;
 using System.Threading.Tasks;
 
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.AppTrackingTransparencyProvider))]
 namespace Dallelin.Droid
 {
 	public class AppTrackingTransparencyProvider : IAppTrackingTransparency

@@ -5,8 +5,8 @@ using Android.OS;
 using Android.Util;
 
 using Zen.Auth.Apple;
-using Zen.Auth.Apple.Models;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Dallelin.Droid.ApplesignInProvider))]
 namespace Dallelin.Droid
 {
 	public class ApplesignInProvider : IAppleSignInProvider

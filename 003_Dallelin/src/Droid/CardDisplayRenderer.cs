@@ -1,8 +1,7 @@
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using Microsoft.Maui.Controls.Platform;
-using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using Xamarin.Forms.Platform.Android;
 
 namespace Dallelin.Droid
 {

@@ -11,10 +11,8 @@ using System;
 using Android.Views;
 using Android.Util;
 using System.Linq;
-using Microsoft.Maui.Controls;
-using Microsoft.Maui.Controls.Platform;
-using Microsoft.Maui.Controls.Compatibility.Platform.Android;
-using Microsoft.Maui.Controls.Compatibility.Platform.Android.AppCompat;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 
 namespace Dallelin.Droid
 {
@@ -85,7 +83,7 @@ namespace Dallelin.Droid
             SpanTypes flags = strBuilder.GetSpanFlags(span);
             string url = span.URL;
             strBuilder.RemoveSpan(span);
-            strBuilder.SetSpan(new XamarinClickableSpan(()=>clickedAction?.Invoke(span.URL),span.URL,false,StyleGuide.DefaultBlueColor), start, end, flags);
+            strBuilder.SetSpan(new XamarinClickableSpan(()=>clickedAction?.Invoke(span.URL),span.URL,false), start, end, flags);
             
            
         }

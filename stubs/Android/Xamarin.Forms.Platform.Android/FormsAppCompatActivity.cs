@@ -32,12 +32,18 @@ namespace Xamarin.Forms.Platform.Android {
 			CheckForAppLink (Intent);
 		}
 
-		// A link that opened the app (ACTION_VIEW with data) goes to the app.
+		// A link that opened the app or came to it later (ACTION_VIEW with data) goes to the app.
 		void CheckForAppLink (Intent intent)
 		{
 			if (intent?.Action == Intent.ActionView && !string.IsNullOrEmpty (intent.DataString)
 				&& Uri.TryCreate (intent.DataString, UriKind.Absolute, out var link))
 				application.SendOnAppLinkRequestReceived (link);
+		}
+
+		protected override void OnNewIntent (Intent intent)
+		{
+			base.OnNewIntent (intent);
+			CheckForAppLink (intent);
 		}
 
 		public override void OnBackPressed ()

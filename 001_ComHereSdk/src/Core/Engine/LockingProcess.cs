@@ -6,7 +6,7 @@ namespace Com.Here.Sdk.Core.Engine
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.core.engine']/class[@name='LockingProcess']"
 	[global::Android.Runtime.Register ("com/here/sdk/core/engine/LockingProcess", DoNotGenerateAcw=true)]
-	public sealed class LockingProcess : global::Com.Here.Sdk.Core.Engine.NativeBase {
+	public sealed class LockingProcess : global::Com.Here.NativeBase {
 		/// <summary>
 		/// Only static entry points are exposed here. The internal constructor exists so the
 		/// runtime can wrap Java instances.

@@ -7,7 +7,7 @@ namespace Com.Here.Sdk.Core.Engine
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.core.engine']/class[@name='LogControl']"
 	[global::Android.Runtime.Register ("com/here/sdk/core/engine/LogControl", DoNotGenerateAcw=true)]
-	public sealed class LogControl : global::Com.Here.Sdk.Core.Engine.NativeBase {
+	public sealed class LogControl : global::Com.Here.NativeBase {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/here/sdk/core/engine/LogControl", typeof (LogControl));
 
 		internal static IntPtr class_ref {
@@ -184,7 +184,7 @@ namespace Com.Here.Sdk.Core.Engine
 
 				// A non-zero handle means a Java exception object is already bound to this peer;
 				// no second one is created.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				IntPtr native_error = JNIEnv.NewString (error);

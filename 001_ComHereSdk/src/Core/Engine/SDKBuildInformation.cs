@@ -6,7 +6,7 @@ namespace Com.Here.Sdk.Core.Engine
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.core.engine']/class[@name='SDKBuildInformation']"
 	[global::Android.Runtime.Register("com/here/sdk/core/engine/SDKBuildInformation", DoNotGenerateAcw=true)]
-	public sealed class SDKBuildInformation : global::Com.Here.Sdk.Core.Engine.NativeBase
+	public sealed class SDKBuildInformation : global::Com.Here.NativeBase
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.here.sdk.core.engine']/class[@name='SDKBuildInformation']/method[@name='sdkVersion' and count(parameter)=0]"
 		[Register ("sdkVersion", "()Lcom/here/sdk/core/engine/SDKVersion;", "")]

@@ -7,7 +7,7 @@ namespace Com.Here.Sdk.Core.Engine
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.core.engine']/class[@name='SDKNativeEngine']"
 	[global::Android.Runtime.Register("com/here/sdk/core/engine/SDKNativeEngine", DoNotGenerateAcw=true)]
-	public sealed class SDKNativeEngine : global::Com.Here.Sdk.Core.Engine.NativeBase
+	public sealed class SDKNativeEngine : global::Com.Here.NativeBase
 	{
 
 		/// <summary>

@@ -552,7 +552,7 @@ namespace Com.Here.Sdk.Core.Threading {
 namespace Com.Here.Sdk.Core.Threading {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.core.threading']/class[@name='Threading']"
 	[global::Android.Runtime.Register ("com/here/sdk/core/threading/Threading", DoNotGenerateAcw=true)]
-	public sealed class Threading : global::Com.Here.Sdk.Core.NativeBase {
+	public sealed class Threading : global::Com.Here.NativeBase {
 
 		internal static new IntPtr class_ref {
 			get {

@@ -2,6 +2,8 @@
 // answered by the stand-in Java VM (JavaVM.cs). Local and global references are the object handles themselves.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace Android.Runtime {
@@ -101,6 +103,8 @@ namespace Android.Runtime {
 				return o != null;
 			var wanted = JavaVM.TypeFor (name);
 			var have = JavaVM.TypeOf (obj);
+			if (have != null && have.GetInterfaces ().Any (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name == name))
+				return true;
 			return wanted == null || have != null && wanted.IsAssignableFrom (have);
 		}
 

@@ -1,4 +1,5 @@
-// Stand-in for Mono.Android's Java.Lang.Object, Android.Runtime.IJavaObject, JniHandleOwnership and RegisterAttribute.
+// Stand-in for Mono.Android's Java.Lang.Object, Android.Runtime.IJavaObject, JniHandleOwnership, RegisterAttribute and
+// Extensions.JavaCast.
 // A peer keeps the handle of its Java object in the stand-in Java VM (JavaVM.cs); one managed peer per Java object.
 using System;
 using Android.Runtime;
@@ -15,6 +16,16 @@ namespace Android.Runtime {
 		TransferLocalRef = 1,
 		TransferGlobalRef = 2,
 		DoNotRegister = 0x10,
+	}
+
+	public static class Extensions {
+		// The same Java object seen as TResult: its peer when that is one, else a new wrapper.
+		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
+		{
+			if (instance == null || instance is TResult)
+				return instance as TResult;
+			return (TResult) JavaVM.GetPeer (instance.Handle, typeof (TResult));
+		}
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]

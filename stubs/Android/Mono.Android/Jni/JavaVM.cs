@@ -249,12 +249,15 @@ namespace Android.Runtime {
 			var o = Get (handle);
 			if (o == null)
 				return;
-			// A peer of a class written in C# (not a binding of a Java class) is the object's implementation.
+			// A peer of a class written in C# (not a binding of a Java class) is the object's implementation; a later
+			// wrapper of the same object does not replace it.
 			var type = peer.GetType ();
+			bool implementation = type.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw != true;
 			lock (gate) {
-				o.Peer = peer;
-				if (type.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw != true)
+				if (implementation)
 					o.ManagedType = type;
+				if (implementation || o.ManagedType == null)
+					o.Peer = peer;
 			}
 		}
 

@@ -1,7 +1,7 @@
 namespace Com.Here.Android.Mpa.Routing
 {
     using System;
-    using Android.Runtime;
+    using global::Android.Runtime;
 
     /// <summary>
     /// Travel time of a route.

@@ -1,7 +1,7 @@
 namespace Com.Here.Android.Mpa.Routing
 {
     using System;
-    using Android.Runtime;
+    using global::Android.Runtime;
 
     /// <summary>
     /// This class contains Signpost data to guide the user when the user is on highway.

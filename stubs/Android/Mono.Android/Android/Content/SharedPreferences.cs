@@ -4,6 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Xml;
 using System.Xml.Linq;
 
 namespace Android.Content {
@@ -83,7 +85,8 @@ namespace Android.Content {
 					: new XElement (pair.Value is bool ? "boolean" : pair.Value is long ? "long" : "int",
 						new XAttribute ("name", pair.Key), new XAttribute ("value", pair.Value is bool b ? (b ? "true" : "false") : pair.Value.ToString ()))));
 				Directory.CreateDirectory (Path.GetDirectoryName (file));
-				new XDocument (new XDeclaration ("1.0", "utf-8", "yes"), map).Save (file);
+				using (var writer = XmlWriter.Create (file, new XmlWriterSettings { Encoding = new UTF8Encoding (false), Indent = true }))
+					new XDocument (new XDeclaration ("1.0", "utf-8", "yes"), map).Save (writer);
 			}
 		}
 

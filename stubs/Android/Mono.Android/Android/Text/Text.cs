@@ -37,10 +37,8 @@ namespace Android.Text {
 
 	public interface IEditable : ICharSequence {
 		IEditable Replace (int st, int en, ICharSequence source);
-	}
 
-	public static class IEditableExtensions {
-		public static IEditable Replace (this IEditable self, int st, int en, string source) => self.Replace (st, en, new Java.Lang.String (source));
+		IEditable Replace (int st, int en, string source) => Replace (st, en, new Java.Lang.String (source));
 	}
 
 	public interface ITextWatcher : IJavaObject {

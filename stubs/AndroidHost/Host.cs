@@ -1,0 +1,160 @@
+// Stand-in for Android running the app: it creates the app's own MainActivity, drives its lifecycle, runs the main
+// thread's queue (Android.OS.Looper) and hands typed commands to the screen (Screen.cs), deep links and push payloads to
+// OnNewIntent. The console program (Program.cs) and the tests start the app through this class.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Dallelin.Droid;
+using Xamarin.Forms;
+
+namespace Dallelin.AndroidHost
+{
+    public class Host
+    {
+        readonly Screen screen = new Screen();
+        readonly HashSet<string> shownNotifications = new HashSet<string>();
+        int shownActivities;
+        MainActivity activity;
+
+        /// <summary>How long the main thread must stay without work before a step counts as done.</summary>
+        public TimeSpan Settle { get; set; } = TimeSpan.FromMilliseconds(1200);
+
+        /// <summary>Makes the calling thread the app's main thread and puts the server address into the app's server setting.</summary>
+        public Host(string serverUrl)
+        {
+            Looper.PrepareMainLooper();
+            if (!string.IsNullOrEmpty(serverUrl))
+                new PreferencesProvider().SaveSettingString("DebugModePrefix", serverUrl);
+        }
+
+        public void Start()
+        {
+            activity = new MainActivity { Intent = new Intent(Intent.ActionMain) };
+            activity.PerformAttachBaseContext(Android.App.Application.Context);
+            activity.PerformCreate(null);
+            activity.PerformStart();
+            activity.PerformResume();
+            Pump();
+        }
+
+        /// <summary>Runs the main thread's queue until it has been idle for Settle (at most the timeout).</summary>
+        public void Pump(double timeoutSeconds = 30)
+        {
+            var watch = Stopwatch.StartNew();
+            var idle = Stopwatch.StartNew();
+            while (watch.Elapsed.TotalSeconds < timeoutSeconds)
+            {
+                if (Looper.MainLooper.RunPending() > 0)
+                    idle.Restart();
+                else if (idle.Elapsed >= Settle)
+                    return;
+                else
+                    Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Runs the main thread's queue until the screen shows the text; false when it does not in time.</summary>
+        public bool WaitFor(string text, double timeoutSeconds = 20)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.Elapsed.TotalSeconds < timeoutSeconds)
+            {
+                Looper.MainLooper.RunPending();
+                if (Render().Contains(text))
+                    return true;
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        public string Render()
+        {
+            var notes = new List<string>();
+            var manager = (NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService);
+            foreach (var n in manager.GetActiveNotifications())
+            {
+                var text = n.Notification.Extras.GetString(Notification.ExtraTitle) + ": " + n.Notification.Extras.GetString(Notification.ExtraText);
+                if (shownNotifications.Add(n.Id + text))
+                    notes.Add(text);
+            }
+            var started = Android.App.Application.StartedActivities;
+            for (; shownActivities < started.Count; shownActivities++)
+                notes.Add("opened outside the app: " + started[shownActivities].Action + " " + started[shownActivities].Data);
+            var root = Xamarin.Forms.Application.Current?.MainPage;
+            screen.MenuShown = root is MasterDetailPage md && md.IsPresented;
+            return screen.Render(root, notes);
+        }
+
+        /// <summary>Carries out one typed command; returns an error text, or null.</summary>
+        public string Command(string line)
+        {
+            line = line.Trim();
+            var parts = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0)
+                return null;
+            string error = null;
+            switch (parts[0])
+            {
+                case "tap":
+                case "type":
+                case "pick":
+                    if (parts.Length < 2 || !int.TryParse(parts[1], out int number))
+                        return "usage: " + parts[0] + " N" + (parts[0] == "tap" ? "" : " TEXT");
+                    error = screen.Execute(parts[0], number, parts.Length > 2 ? parts[2] : "");
+                    break;
+                case "wait":
+                    if (!WaitFor(line.Substring(4).Trim()))
+                        return "not shown: " + line.Substring(4).Trim();
+                    break;
+                case "back":
+                    activity.OnBackPressed();
+                    break;
+                case "menu":
+                    if (Xamarin.Forms.Application.Current.MainPage is MasterDetailPage md)
+                        md.IsPresented = !md.IsPresented;
+                    else
+                        error = "this page has no menu";
+                    break;
+                case "pause":
+                    activity.PerformPause();
+                    activity.PerformStop();
+                    break;
+                case "resume":
+                    activity.PerformRestart();
+                    activity.PerformStart();
+                    activity.PerformResume();
+                    break;
+                case "push":
+                    var push = new Intent(Android.App.Application.Context, typeof(MainActivity));
+                    foreach (var pair in line.Substring(4).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        var kv = pair.Split(new[] { '=' }, 2);
+                        push.PutExtra(kv[0], kv.Length > 1 ? Uri.UnescapeDataString(kv[1]) : "");
+                    }
+                    activity.PerformNewIntent(push);
+                    break;
+                default:
+                    if (line.StartsWith("http://") || line.StartsWith("https://"))
+                        activity.PerformNewIntent(new Intent(Intent.ActionView, Android.Net.Uri.Parse(line)));
+                    else
+                        error = "unknown command: " + parts[0];
+                    break;
+            }
+            Pump();
+            return error;
+        }
+
+        public void Quit()
+        {
+            activity.PerformPause();
+            activity.PerformStop();
+            activity.PerformDestroy();
+            Looper.MainLooper.RunPending();
+        }
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for Android starting the app from the launcher: the console is the phone's screen and touch.
+// Usage: AndroidHost [--server URL] [--data FOLDER]; then commands on standard input (see README).
+using System;
+
+namespace Dallelin.AndroidHost
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            string server = null;
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                if (args[i] == "--server")
+                    server = args[i + 1];
+                else if (args[i] == "--data")
+                    Environment.SetEnvironmentVariable("DALLELIN_DATA", args[i + 1]);
+            }
+            var host = new Host(server);
+            host.Start();
+            Console.WriteLine(host.Render());
+            Console.Write("> ");
+            string line;
+            while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+            {
+                var error = host.Command(line);
+                if (error != null)
+                    Console.WriteLine("! " + error);
+                Console.WriteLine(host.Render());
+                Console.Write("> ");
+            }
+            host.Quit();
+            return 0;
+        }
+    }
+}
