@@ -109,14 +109,6 @@ namespace Dallelin
             return GetAsync<string>("/usernote/" + userName);
         }
 
-        /// <summary>
-        /// Changes the e-mail address and/or the about-me text; null fields stay as they are.
-        /// </summary>
-        public async Task UpdateUser(UserChangePutMessage message)
-        {
-            await SendAsync(ServerCommunicator.ServerRequestType.PutRequest, message, "/user/");
-        }
-
         public async Task<bool> SendImage(string userOrVehicleId, bool isVehicle, Stream imageStream)
         {
             ServerCommunicator.CheckServerResponse<ServerErrorResponseType1>(

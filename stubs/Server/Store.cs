@@ -1311,7 +1311,14 @@ class Store
         return Ok(positions.TryGetValue(group, out var p) ? new { x = p.X, y = p.Y, date = Iso(p.Date) } : null);
     }
 
-    public (double X, double Y, DateTime Date)? Position(int group) => positions.TryGetValue(group, out var p) ? p : null;
+    /// <summary>
+    /// The last position for the web page, which names its user by login and web id.
+    /// </summary>
+    public (double X, double Y, DateTime Date)? Position(int group, string login, string uid)
+    {
+        var u = FindLogin(login);
+        return u != null && u.Uid == uid && InGroup(u, group) && positions.TryGetValue(group, out var p) ? p : null;
+    }
 
     #endregion
 
