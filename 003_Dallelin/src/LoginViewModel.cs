@@ -209,7 +209,7 @@ namespace Dallelin
 			await GUIHelperTools.DisplayWebInNewPage(
 				navigation,
 				Catalog.GetString("Forgot password"),
-				$"https://www.{ServerCommunicator.Instance.BaseDomain}/user/passwordreminder.php?iframe=1",
+				$"{ServerCommunicator.Instance.GeneralBaseUrl}/user/passwordreminder.php?iframe=1",
 				null
 			);
 		}

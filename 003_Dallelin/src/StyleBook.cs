@@ -18,13 +18,13 @@ namespace Dallelin
     }
     public class BiLabel : StackLayout
     {
-        public static readonly BindableProperty Text1Property = BindableProperty.Create("Text1", typeof(string), typeof(BiLabel), "", BindingMode.TwoWay, null, Text1Changed);
+        public static readonly BindableProperty Text1Property = BindableProperty.Create("Text1", typeof(string), typeof(BiLabel), "", BindingMode.OneWay, null, Text1Changed);
 
         /// <summary>
         /// The default is a single space, not empty, so an address label stays visible until Text2
         /// is set to an empty or null value.
         /// </summary>
-        public static readonly BindableProperty Text2Property = BindableProperty.Create("Text2", typeof(string), typeof(BiLabel), " ", BindingMode.TwoWay, null, Text2Changed);
+        public static readonly BindableProperty Text2Property = BindableProperty.Create("Text2", typeof(string), typeof(BiLabel), " ", BindingMode.OneWay, null, Text2Changed);
 
         public static readonly BindableProperty AddressVisibleProperty = BindableProperty.Create("AddressVisible", typeof(bool), typeof(BoldBiLabel), true, BindingMode.TwoWay, null, AddressVisibleChanged);
 

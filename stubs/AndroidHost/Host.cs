@@ -9,6 +9,7 @@ using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Widget;
 using Dallelin.Droid;
 using Xamarin.Forms;
 
@@ -17,8 +18,8 @@ namespace Dallelin.AndroidHost
     public class Host
     {
         readonly Screen screen = new Screen();
-        readonly HashSet<string> shownNotifications = new HashSet<string>();
-        int shownActivities;
+        readonly List<Intent> outside = new List<Intent>();
+        int shownActivities, toastsBefore;
         MainActivity activity;
 
         /// <summary>How long the main thread must stay without work before a step counts as done.</summary>
@@ -72,19 +73,54 @@ namespace Dallelin.AndroidHost
             return false;
         }
 
+        /// <summary>What the phone shows: the notifications in the shade, new toasts, an app opened outside, else the app's screen.</summary>
         public string Render()
         {
-            var notes = new List<string>();
+            var notes = new List<(string, Action)>();
             var manager = (NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService);
             foreach (var n in manager.GetActiveNotifications())
             {
-                var text = n.Notification.Extras.GetString(Notification.ExtraTitle) + ": " + n.Notification.Extras.GetString(Notification.ExtraText);
-                if (shownNotifications.Add(n.Id + text))
-                    notes.Add(text);
+                var shown = n;
+                var extras = n.Notification.Extras;
+                // A tap sends the notification's intent; an auto-cancel notification then leaves the shade.
+                notes.Add(("[notification] " + extras.GetString(Notification.ExtraTitle) + ": " + extras.GetString(Notification.ExtraText), () =>
+                {
+                    shown.Notification.ContentIntent?.Send();
+                    if ((shown.Notification.Flags & NotificationFlags.AutoCancel) != 0)
+                        manager.Cancel(shown.Id);
+                }));
+                foreach (var action in n.Notification.Actions)
+                {
+                    var a = action;
+                    notes.Add(("   [notification action] " + a.Title, () => a.ActionIntent?.Send()));
+                }
             }
+            lock (Toast.Shown)
+                notes.AddRange(Toast.Shown.Skip(toastsBefore).Select(t => ("[toast] " + t, (Action)null)));
             var started = Android.App.Application.StartedActivities;
-            for (; shownActivities < started.Count; shownActivities++)
-                notes.Add("opened outside the app: " + started[shownActivities].Action + " " + started[shownActivities].Data);
+            lock (started)
+            {
+                // Another app came in front: Android pauses and stops the app until the person comes back (back).
+                for (; shownActivities < started.Count; shownActivities++)
+                {
+                    if (outside.Count == 0)
+                    {
+                        activity.PerformPause();
+                        activity.PerformStop();
+                    }
+                    outside.Add(started[shownActivities]);
+                }
+            }
+            if (outside.Count > 0)
+            {
+                var intent = outside[outside.Count - 1];
+                notes.Add(("== outside the app: " + intent.Action + " " + intent.DataString + " ==", null));
+                var extras = intent.Extras;
+                foreach (var key in extras?.KeySet() ?? new string[0])
+                    notes.Add(("   " + key + ": " + extras.Get(key), null));
+                notes.Add(("   (back returns to the app)", null));
+                return string.Join(System.Environment.NewLine, notes.Select(n => n.Item1));
+            }
             var root = Xamarin.Forms.Application.Current?.MainPage;
             screen.MenuShown = root is MasterDetailPage md && md.IsPresented;
             return screen.Render(root, notes);
@@ -98,6 +134,8 @@ namespace Dallelin.AndroidHost
             if (parts.Length == 0)
                 return null;
             string error = null;
+            lock (Toast.Shown)
+                toastsBefore = Toast.Shown.Count;
             switch (parts[0])
             {
                 case "tap":
@@ -112,7 +150,18 @@ namespace Dallelin.AndroidHost
                         return "not shown: " + line.Substring(4).Trim();
                     break;
                 case "back":
-                    activity.OnBackPressed();
+                    if (outside.Count > 0)
+                    {
+                        outside.RemoveAt(outside.Count - 1);
+                        if (outside.Count == 0)
+                        {
+                            activity.PerformRestart();
+                            activity.PerformStart();
+                            activity.PerformResume();
+                        }
+                    }
+                    else if (!screen.CancelDialog())
+                        activity.OnBackPressed();
                     break;
                 case "menu":
                     if (Xamarin.Forms.Application.Current.MainPage is MasterDetailPage md)

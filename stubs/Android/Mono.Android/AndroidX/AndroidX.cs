@@ -80,7 +80,11 @@ namespace AndroidX.Core.App {
 				notification.ChannelId = channelId;
 			}
 
-			public Builder SetAutoCancel (bool autoCancel) => this;
+			public Builder SetAutoCancel (bool autoCancel)
+			{
+				notification.Flags = autoCancel ? notification.Flags | NotificationFlags.AutoCancel : notification.Flags & ~NotificationFlags.AutoCancel;
+				return this;
+			}
 
 			public Builder SetContentIntent (PendingIntent intent)
 			{

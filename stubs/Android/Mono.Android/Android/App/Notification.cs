@@ -15,6 +15,11 @@ namespace Android.App {
 	}
 
 	[Flags]
+	public enum NotificationFlags {
+		AutoCancel = 16,
+	}
+
+	[Flags]
 	public enum PendingIntentFlags {
 		UpdateCurrent = 0x08000000,
 	}
@@ -93,6 +98,7 @@ namespace Android.App {
 
 		public Bundle Extras { get; } = new Bundle ();
 		public PendingIntent ContentIntent;
+		public NotificationFlags Flags;
 		public Action[] Actions = new Action [0];
 		public string ChannelId { get; internal set; }
 

@@ -12,7 +12,7 @@ namespace Android.OS {
 	public sealed class Looper : Java.Lang.Object {
 		static readonly Looper main = new Looper ();
 		readonly object gate = new object ();
-		readonly List<(long Due, long Seq, Action Work)> queue = new List<(long, long, Action)> ();
+		readonly List<(long Due, long Seq, Action Work, bool Delayed)> queue = new List<(long, long, Action, bool)> ();
 		long seq;
 		Thread thread;
 
@@ -37,12 +37,12 @@ namespace Android.OS {
 		{
 			lock (gate) {
 				long due = Stopwatch.GetTimestamp () + Math.Max (0, delayMillis) * Stopwatch.Frequency / 1000;
-				queue.Add ((due, ++seq, work));
+				queue.Add ((due, ++seq, work, delayMillis > 0));
 				Monitor.PulseAll (gate);
 			}
 		}
 
-		Action TakeDue ()
+		(Action Work, bool Delayed) TakeDue ()
 		{
 			lock (gate) {
 				int best = -1;
@@ -51,20 +51,22 @@ namespace Android.OS {
 					if (queue [i].Due <= now && (best < 0 || queue [i].Seq < queue [best].Seq))
 						best = i;
 				if (best < 0)
-					return null;
-				var work = queue [best].Work;
+					return (null, false);
+				var work = queue [best];
 				queue.RemoveAt (best);
-				return work;
+				return (work.Work, work.Delayed);
 			}
 		}
 
-		// Stand-in hook: runs the queued work that is due, in order; returns how many ran.
+		// Stand-in hook: runs the queued work that is due, in order; returns how many ran, not counting delayed posts
+		// (timer ticks such as Device.StartTimer's), so a repeating timer does not keep the queue from counting as idle.
 		public int RunPending ()
 		{
 			int n = 0;
-			for (var work = TakeDue (); work != null; work = TakeDue ()) {
-				work ();
-				n++;
+			for (var work = TakeDue (); work.Work != null; work = TakeDue ()) {
+				work.Work ();
+				if (!work.Delayed)
+					n++;
 			}
 			return n;
 		}

@@ -1,0 +1,24 @@
+using Xunit;
+
+namespace Dallelin.Tests
+{
+    // The harness itself: the app starts on the stand-in Android host against the replacement server (J01).
+    public class StartTests
+    {
+        [Fact]
+        public void FirstStartShowsWelcomeAndSkipOpensTheMenu()
+        {
+            using (var app = new AppSession())
+            {
+                Assert.Contains("Welcome in", app.Screen);
+                Assert.Contains("[toolbar] Skip", app.Screen);
+
+                app.Tap("[toolbar] Skip");
+
+                Assert.Contains("== Menu ==", app.Screen);
+                Assert.Contains("[row] Search", app.Screen);
+                Assert.Contains("[row] Login", app.Screen);
+            }
+        }
+    }
+}
