@@ -116,7 +116,8 @@ namespace Dallelin
         {
             try
             {
-                Address = await UserManager.Instance.GetAddress();
+                // With no stored address the empty one made in the constructor stays for the form.
+                Address = await UserManager.Instance.GetAddress() ?? Address;
 
                 // A stored country code is matched without regard to case; with no stored address
                 // or code, the country comes from the current region.

@@ -8,7 +8,8 @@ namespace Dallelin.Droid
 {
     /// <summary>
     /// Date picker renderer whose native control is the app's AndroidPicker. A tap opens the date dialog at the
-    /// element's date, and the date chosen there is set on the element; the texts are left to the subclass.
+    /// element's date, and the date chosen there is set on the element (a DallelinDatePicker then no longer counts as
+    /// empty); the texts are left to the subclass.
     /// </summary>
     public class FormsDatePickerRenderer : ViewRenderer<Xamarin.Forms.DatePicker, AndroidPicker>
     {
@@ -33,7 +34,11 @@ namespace Dallelin.Droid
         {
             var date = Element.Date;
             // Android months start at 0.
-            var dialog = new DatePickerDialog(Context, (sender, e) => Element.Date = e.Date, date.Year, date.Month - 1, date.Day);
+            var dialog = new DatePickerDialog(Context, (sender, e) =>
+            {
+                Element.Date = e.Date;
+                (Element as DallelinDatePicker)?.HandleDateSelected();
+            }, date.Year, date.Month - 1, date.Day);
             dialog.Show();
         }
     }

@@ -20,7 +20,9 @@ namespace Dallelin.AndroidHost
         readonly Screen screen = new Screen();
         readonly List<Intent> outside = new List<Intent>();
         int shownActivities, toastsBefore;
+        bool inBackground;
         MainActivity activity;
+        DallelinFcmMessageHandlerService messaging;
 
         /// <summary>How long the main thread must stay without work before a step counts as done.</summary>
         public TimeSpan Settle { get; set; } = TimeSpan.FromMilliseconds(1200);
@@ -85,7 +87,18 @@ namespace Dallelin.AndroidHost
                 // A tap sends the notification's intent; an auto-cancel notification then leaves the shade.
                 notes.Add(("[notification] " + extras.GetString(Notification.ExtraTitle) + ": " + extras.GetString(Notification.ExtraText), () =>
                 {
-                    shown.Notification.ContentIntent?.Send();
+                    if (inBackground || outside.Count > 0)
+                    {
+                        // The app comes to the front and gets the intent before it resumes.
+                        inBackground = false;
+                        outside.Clear();
+                        activity.PerformRestart();
+                        activity.PerformStart();
+                        shown.Notification.ContentIntent?.Send();
+                        new Handler(Looper.MainLooper).Post(activity.PerformResume);
+                    }
+                    else
+                        shown.Notification.ContentIntent?.Send();
                     if ((shown.Notification.Flags & NotificationFlags.AutoCancel) != 0)
                         manager.Cancel(shown.Id);
                 }));
@@ -114,13 +127,15 @@ namespace Dallelin.AndroidHost
             if (outside.Count > 0)
             {
                 var intent = outside[outside.Count - 1];
-                notes.Add(("== outside the app: " + intent.Action + " " + intent.DataString + " ==", null));
+                var shownOutside = new List<string> { "== outside the app: " + intent.Action + " " + intent.DataString + " ==" };
                 var extras = intent.Extras;
                 foreach (var key in extras?.KeySet() ?? new string[0])
-                    notes.Add(("   " + key + ": " + extras.Get(key), null));
-                notes.Add(("   (back returns to the app)", null));
-                return string.Join(System.Environment.NewLine, notes.Select(n => n.Item1));
+                    shownOutside.Add("   " + key + ": " + extras.Get(key));
+                shownOutside.Add("   (back returns to the app)");
+                return screen.Render(null, notes, shownOutside);
             }
+            if (inBackground)
+                return screen.Render(null, notes, new[] { "== home screen: the app is in the background (resume brings it back) ==" });
             var root = Xamarin.Forms.Application.Current?.MainPage;
             screen.MenuShown = root is MasterDetailPage md && md.IsPresented;
             return screen.Render(root, notes);
@@ -170,22 +185,38 @@ namespace Dallelin.AndroidHost
                         error = "this page has no menu";
                     break;
                 case "pause":
+                    if (inBackground)
+                        return "the app is already in the background";
+                    inBackground = true;
                     activity.PerformPause();
                     activity.PerformStop();
                     break;
                 case "resume":
+                    if (!inBackground)
+                        return "the app is not in the background";
+                    inBackground = false;
                     activity.PerformRestart();
                     activity.PerformStart();
                     activity.PerformResume();
                     break;
                 case "push":
                     var push = new Intent(Android.App.Application.Context, typeof(MainActivity));
-                    foreach (var pair in line.Substring(4).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
-                    {
-                        var kv = pair.Split(new[] { '=' }, 2);
-                        push.PutExtra(kv[0], kv.Length > 1 ? Uri.UnescapeDataString(kv[1]) : "");
-                    }
+                    push.PutExtras(Pairs(line.Substring(4)));
                     activity.PerformNewIntent(push);
+                    break;
+                case "fcm":
+                    // A push message arriving: Firebase hands it to the app's messaging service on a worker thread.
+                    if (messaging == null)
+                    {
+                        messaging = new DallelinFcmMessageHandlerService();
+                        messaging.OnCreate();
+                    }
+                    var message = new Firebase.Messaging.RemoteMessage(Pairs(line.Substring(3)));
+                    System.Threading.Tasks.Task.Run(() => messaging.OnMessageReceived(message)).Wait();
+                    break;
+                case "location":
+                    // The phone moves: the device position the location stand-in reports from now on.
+                    System.Environment.SetEnvironmentVariable("DALLELIN_LOCATION", line.Substring(8).Trim());
                     break;
                 default:
                     if (line.StartsWith("http://") || line.StartsWith("https://"))
@@ -196,6 +227,18 @@ namespace Dallelin.AndroidHost
             }
             Pump();
             return error;
+        }
+
+        // key=value pairs, values URL-escaped.
+        static Bundle Pairs(string text)
+        {
+            var bundle = new Bundle();
+            foreach (var pair in text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var kv = pair.Split(new[] { '=' }, 2);
+                bundle.PutString(kv[0], kv.Length > 1 ? Uri.UnescapeDataString(kv[1]) : "");
+            }
+            return bundle;
         }
 
         public void Quit()

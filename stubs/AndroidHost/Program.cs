@@ -1,5 +1,7 @@
 // Stand-in for Android starting the app from the launcher: the console is the phone's screen and touch.
-// Usage: AndroidHost [--server URL] [--data FOLDER]; then commands on standard input (see README).
+// Usage: AndroidHost [--server URL] [--data FOLDER] [--location LAT,LON]; then one command a line on standard input:
+// tap N, type N TEXT, pick N ITEM, back, menu, pause, resume, wait TEXT, a deep link URL, push key=value ... (a
+// notification's payload opened), fcm key=value ... (a push message arriving), location LAT,LON, quit.
 using System;
 
 namespace Dallelin.AndroidHost
@@ -15,6 +17,8 @@ namespace Dallelin.AndroidHost
                     server = args[i + 1];
                 else if (args[i] == "--data")
                     Environment.SetEnvironmentVariable("DALLELIN_DATA", args[i + 1]);
+                else if (args[i] == "--location")
+                    Environment.SetEnvironmentVariable("DALLELIN_LOCATION", args[i + 1]);
             }
             var host = new Host(server);
             host.Start();

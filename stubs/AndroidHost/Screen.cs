@@ -44,6 +44,10 @@ namespace Dallelin.AndroidHost
             MessagingCenter.Subscribe<Page, PromptArguments>(this, Page.PromptSignalName, (p, a) => dialogs.Add(a));
         }
 
+        // Android's platform gives each page it shows a renderer, which marks it platform-enabled: only then do the
+        // page's alerts and action sheets go out (Page.DisplayAlert holds them back until then).
+        static readonly PropertyInfo platformEnabled = typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+
         /// <summary>The page on top; the tabbed and carousel pages passed on the way are added to containers.</summary>
         public static Page CurrentPage(Page page, bool menu, List<MultiPage<Page>> tabs = null, List<CarouselPage> carousels = null)
         {
@@ -51,6 +55,7 @@ namespace Dallelin.AndroidHost
             {
                 if (page == null)
                     return null;
+                platformEnabled.SetValue(page, true);
                 var modal = page.Navigation.ModalStack.LastOrDefault();
                 if (modal != null && modal != page)
                 {
@@ -73,9 +78,9 @@ namespace Dallelin.AndroidHost
         }
 
         /// <summary>Builds the numbered list of what the phone shows: Android's dialog, else the app's dialog, else the page.</summary>
-        public string Render(Page root, IEnumerable<(string Text, Action Tap)> notes)
+        public string Render(Page root, IEnumerable<(string Text, Action Tap)> notes, IEnumerable<string> instead = null)
         {
-            var text = RenderOnce(root, notes);
+            var text = RenderOnce(root, notes, instead);
             if (toLoad.Count == 0)
                 return text;
             // A web view with a new source loads it now, as the platform's would once shown.
@@ -89,7 +94,8 @@ namespace Dallelin.AndroidHost
             return RenderOnce(root, notes);
         }
 
-        string RenderOnce(Page root, IEnumerable<(string Text, Action Tap)> notes)
+        // instead: what shows when the app is not in front (another app, the home screen).
+        string RenderOnce(Page root, IEnumerable<(string Text, Action Tap)> notes, IEnumerable<string> instead = null)
         {
             items.Clear();
             lines.Clear();
@@ -100,10 +106,13 @@ namespace Dallelin.AndroidHost
                 else
                     lines.Add(n.Text);
             }
+            CurrentPage(root, MenuShown);
             Android.App.Dialog shown;
             lock (Android.App.Dialog.Showing)
                 shown = Android.App.Dialog.Showing.LastOrDefault();
-            if (shown != null)
+            if (instead != null)
+                lines.AddRange(instead);
+            else if (shown != null)
                 RenderAndroidDialog(shown);
             else if (dialogs.Count > 0)
                 RenderDialog(dialogs[dialogs.Count - 1]);
@@ -158,7 +167,13 @@ namespace Dallelin.AndroidHost
                 foreach (var child in tabbed.Children)
                 {
                     var target = child;
-                    Add("[tab] " + child.Title + (tabbed.CurrentPage == child ? " (shown)" : ""), tap: () => tabbed.CurrentPage = target);
+                    Add("[tab] " + child.Title + (tabbed.CurrentPage == child ? " (shown)" : ""), tap: () =>
+                    {
+                        // As Android's TabbedPageRenderer on a tab change: the old tab disappears, the new one appears.
+                        ((IPageController)tabbed.CurrentPage)?.SendDisappearing();
+                        tabbed.CurrentPage = target;
+                        ((IPageController)target).SendAppearing();
+                    });
                 }
             foreach (var carousel in carousels)
                 for (int i = 0; i < carousel.Children.Count; i++)
@@ -324,14 +339,14 @@ namespace Dallelin.AndroidHost
                     });
                     return;
                 case ToggleButton tb:
-                    Add($"[toggle] ({(tb.IsPressed ? "x" : " ")}) {tb.Text}{(tb.Parent is DallelinRadioGroup rg && rg.HasError ? " (error)" : "")}", tap: () => Click(tb), disabled: off);
+                    Add($"[toggle] ({(tb.IsPressed ? "x" : " ")}) {Caption(tb, tb.IsPressed ? tb.PressedImage : tb.UnpressedImage)}{(tb.Parent is DallelinRadioGroup rg && rg.HasError ? " (error)" : "")}", tap: () => Click(tb), disabled: off);
                     return;
                 case Dallelin.CheckBox cb:
                     // CheckBoxRenderer: the native box's checked state is written into IsPressed.
                     Add($"[check] ({(cb.IsPressed ? "x" : " ")})", tap: () => cb.IsPressed = !cb.IsPressed, disabled: off);
                     return;
                 case Button b:
-                    Add("[button] " + b.Text, tap: () => Click(b), disabled: off);
+                    Add("[button] " + Caption(b, b.ImageSource as FileImageSource), tap: () => Click(b), disabled: off);
                     return;
                 case Entry e:
                     Add($"[entry] {e.Placeholder}: {(e.IsPassword && !string.IsNullOrEmpty(e.Text) ? "****" : e.Text)}{error}", disabled: off,
@@ -381,7 +396,14 @@ namespace Dallelin.AndroidHost
                 case CarouselViewControl carousel:
                     int count = carousel.ItemsSource?.Cast<object>().Count() ?? 0;
                     lines.Add($"   [carousel] {carousel.Position + 1}/{count}");
-                    AddSwipes(carousel);
+                    // Only the swipes that move somewhere: on to the next item, back to the previous one.
+                    foreach (var swipe in carousel.GestureRecognizers.OfType<SwipeGestureRecognizer>())
+                    {
+                        var g = swipe;
+                        bool next = g.Direction == SwipeDirection.Left || g.Direction == SwipeDirection.Up;
+                        if (next ? carousel.Position < count - 1 : carousel.Position > 0)
+                            Add($"[swipe {g.Direction.ToString().ToLowerInvariant()}] to {(next ? "next" : "previous")}", tap: () => g.SendSwiped(carousel, g.Direction));
+                    }
                     Walk(carousel.Content, quiet);
                     return;
                 case Label l:
@@ -434,7 +456,7 @@ namespace Dallelin.AndroidHost
 
         void AddDate(DatePicker d, string text)
         {
-            // The platform's date dialog, limited to MinimumDate..MaximumDate, sets Date.
+            // The date dialog (FormsDatePickerRenderer), limited to MinimumDate..MaximumDate, sets Date and reports the choice.
             Add(text + " (pick N YYYY-MM-DD)", disabled: !d.IsEnabled, pick: t =>
             {
                 if (!DateTime.TryParseExact(t, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var date))
@@ -442,6 +464,7 @@ namespace Dallelin.AndroidHost
                 if (date < d.MinimumDate.Date || date > d.MaximumDate.Date)
                     return $"the date dialog offers {d.MinimumDate:yyyy-MM-dd} .. {d.MaximumDate:yyyy-MM-dd}";
                 d.Date = date;
+                (d as DallelinDatePicker)?.HandleDateSelected();
                 return null;
             });
         }
@@ -566,6 +589,10 @@ namespace Dallelin.AndroidHost
             var property = element.GetType().GetProperty("HasError", typeof(bool));
             return property != null && (bool)property.GetValue(element);
         }
+
+        // A button's text, or the name of its picture when it has none.
+        static string Caption(Button b, FileImageSource image) =>
+            !string.IsNullOrEmpty(b.Text) || string.IsNullOrEmpty(image?.File) ? b.Text : "(" + System.IO.Path.GetFileNameWithoutExtension(image.File) + ")";
 
         static string ImageName(Image image)
         {

@@ -18,7 +18,7 @@ class Account
     public int Id, Feature;
     public long Option;
     public string Login, Email, Password, SurName = "", LastName = "", Gender = "UnSpecified", Phone = "", About = "", Uid;
-    public string AppleId, AppleHash;
+    public string AppleId, AppleHash, FacebookId;
     public string PendingPhone, PhoneCode;
     public string PendingEmail, MailToken;
     public bool ContractAnswered, Deleted;
@@ -321,7 +321,8 @@ class Store
 
     /// <summary>
     /// The user of a Basic token "login:MD5(password)" (the login may be the e-mail address), or
-    /// of an Apple sign-in token "userId:appleHash".
+    /// of an Apple sign-in token "userId:appleHash", or of a Facebook token "profileId:accessToken" (a Facebook user
+    /// access token starts with "EAA"; it cannot be checked offline), whose account is made on first use.
     /// </summary>
     public Account Authenticate(string header)
     {
@@ -344,7 +345,17 @@ class Store
         if (user != null && string.Equals(user.Password, secret, StringComparison.OrdinalIgnoreCase))
             return user;
         user = int.TryParse(login, out int id) ? Live.FirstOrDefault(a => a.Id == id) : null;
-        return user != null && user.AppleHash != null && user.AppleHash == secret ? user : null;
+        if (user != null && user.AppleHash != null && user.AppleHash == secret)
+            return user;
+        if (login.Length == 0 || !login.All(char.IsAsciiDigit) || !secret.StartsWith("EAA", StringComparison.Ordinal))
+            return null;
+        user = Live.FirstOrDefault(a => a.FacebookId == login);
+        if (user == null)
+        {
+            user = new Account { Id = Next(), Login = "fb" + login, Email = "", Password = Md5(NewToken()), FacebookId = login, Uid = NewToken(), Feature = Validated };
+            users.Add(user);
+        }
+        return user;
     }
 
     #endregion

@@ -132,6 +132,11 @@ namespace Dallelin.Tests
 
         public string Type(string field, string value) => Do($"type {Find(field)} {value}");
 
+        public string Pick(string field, string item) => Do($"pick {Find(field)} {item}");
+
+        /// <summary>Lets the app work until the screen shows the text (the host answers "! not shown: ..." if it does not).</summary>
+        public string Wait(string text) => Do("wait " + text);
+
         public void Dispose()
         {
             try

@@ -1,5 +1,6 @@
-// Stand-in for the Facebook SDK binding (Xamarin.Facebook, .AppEvents, .Login, .Share). No Facebook here: nobody is
-// logged in, a login started here never completes, sharing cannot show, app events are dropped.
+// Stand-in for the Facebook SDK binding (Xamarin.Facebook, .AppEvents, .Login, .Share). A login is answered at once for the
+// phone's Facebook account (an id made on first use and kept in the data folder, a new access token each time) and
+// reaches the app as the SDK's does, through the activity's result; sharing cannot show, app events are dropped.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -22,8 +23,19 @@ namespace Xamarin.Facebook {
 	public static class CallbackManagerFactory {
 		public static ICallbackManager Create () => new CallbackManager ();
 
-		sealed class CallbackManager : Java.Lang.Object, ICallbackManager {
-			public bool OnActivityResult (int requestCode, int resultCode, Intent data) => false;
+		internal sealed class CallbackManager : Java.Lang.Object, ICallbackManager {
+			internal IFacebookCallback Callback;
+
+			public bool OnActivityResult (int requestCode, int resultCode, Intent data)
+			{
+				if (requestCode != Xamarin.Facebook.Login.LoginManager.RequestCode || Callback == null)
+					return false;
+				if (resultCode == (int) Result.Ok)
+					Callback.OnSuccess (new Xamarin.Facebook.Login.LoginResult ());
+				else
+					Callback.OnCancel ();
+				return true;
+			}
 		}
 	}
 
@@ -40,9 +52,9 @@ namespace Xamarin.Facebook {
 	}
 
 	public sealed class Profile : Java.Lang.Object {
-		public static Profile CurrentProfile => null;
+		public static Profile CurrentProfile { get; internal set; }
 
-		public string Id { get; }
+		public string Id { get; internal set; }
 
 		public static void FetchProfileForCurrentAccessToken ()
 		{
@@ -50,10 +62,10 @@ namespace Xamarin.Facebook {
 	}
 
 	public sealed class AccessToken : Java.Lang.Object {
-		public static AccessToken CurrentAccessToken => null;
+		public static AccessToken CurrentAccessToken { get; internal set; }
 
 		public bool IsExpired { get; }
-		public string Token { get; }
+		public string Token { get; internal set; }
 
 		public static void RefreshCurrentAccessTokenAsync ()
 		{
@@ -96,18 +108,34 @@ namespace Xamarin.Facebook.AppEvents {
 namespace Xamarin.Facebook.Login {
 
 	public class LoginManager : Java.Lang.Object {
+		// The SDK's request code for its login activity (CallbackManagerImpl.RequestCodeOffset.Login).
+		internal const int RequestCode = 0xface;
+
 		public static LoginManager Instance { get; } = new LoginManager ();
 
 		public void LogInWithReadPermissions (Activity activity, ICollection<string> permissions)
 		{
+			var prefs = Android.App.Application.Context.GetSharedPreferences ("com.facebook.sdk", FileCreationMode.Private);
+			string id = prefs.GetString ("profile_id", null);
+			if (id == null) {
+				id = "10" + new Random ().Next (100000000, 999999999);
+				prefs.Edit ().PutString ("profile_id", id).Commit ();
+			}
+			Profile.CurrentProfile = new Profile { Id = id };
+			AccessToken.CurrentAccessToken = new AccessToken { Token = "EAA" + Guid.NewGuid ().ToString ("N") };
+			// The Facebook app answers the login activity; Android hands its result to the activity that asked.
+			new Handler (Looper.MainLooper).Post (() => activity.PerformActivityResult (RequestCode, Result.Ok, new Intent ()));
 		}
 
 		public void LogOut ()
 		{
+			Profile.CurrentProfile = null;
+			AccessToken.CurrentAccessToken = null;
 		}
 
 		public void RegisterCallback (ICallbackManager callbackManager, IFacebookCallback callback)
 		{
+			((CallbackManagerFactory.CallbackManager) callbackManager).Callback = callback;
 		}
 	}
 
