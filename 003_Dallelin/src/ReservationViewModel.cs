@@ -205,6 +205,9 @@ namespace Dallelin
 
             BuildPaymentDisplayClasses(Type);
 
+            ReserveButtonText = Vernacular.Catalog.GetString("Reservation");
+            OnPropertyChanged(nameof(ReserveButtonText));
+
             // Throws if the check response has no departure date.
             var offerdate = LastPageData.ReserveCheckedData.DetailData.DateTime.Value;
 

@@ -77,11 +77,24 @@ namespace Dallelin
 			var control = (UpDownDisplay)bindable;
 			control.Refresh();
 			control.ValueChanged?.Invoke(control, EventArgs.Empty);
+			control.KeepInLimits();
 		}
 
 		static void LimitPropertyChanged(BindableObject bindable, object oldValue, object newValue)
 		{
 			((UpDownDisplay)bindable).Refresh();
+			((UpDownDisplay)bindable).KeepInLimits();
+		}
+
+		/// <summary>
+		/// A value outside the limits (such as a bound 0 under MinValue 1) is moved to the nearest
+		/// limit, which a two-way binding hands back to its source.
+		/// </summary>
+		void KeepInLimits()
+		{
+			int value = Math.Max(MinValue, Math.Min(Value, MaxValue));
+			if (value != Value)
+				Value = value;
 		}
 
 		/// <summary>

@@ -1,0 +1,267 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Cryptography;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Dallelin.Tests
+{
+    // Issue #11: start, account and consent jobs (J01-J09), run through the app as MainActivity starts it.
+    public class AccountJobsTests
+    {
+        static readonly HttpClient http = new HttpClient();
+
+        [Fact]
+        public void FirstRunAsCarOwnerOpensDriverMenuAndWelcomeIsNotShownAgain()
+        {
+            string phone;
+            using (var app = new AppSession())
+            {
+                app.Tap("4/4");
+                app.Tap("AS CAR OWNER");
+                Assert.Contains("[row] My ads", app.Screen);
+                phone = app.DataFolder;
+            }
+            using (var again = new AppSession(phone))
+            {
+                Assert.DoesNotContain("Welcome in", again.Screen);
+                Assert.Contains("[row] My ads", again.Screen);
+            }
+        }
+
+        [Fact]
+        public void LoginWithEmailEnablesMenuItemsAndAddsLogout()
+        {
+            var (login, password) = NewUser(answerContract: true);
+            using var app = Guest();
+            Assert.Contains("[row] My reservations (disabled)", app.Screen);
+            LogIn(app, login + "@example.com", password);
+            app.Do("menu");
+            Assert.Contains("[row] Logout", app.Screen);
+            Assert.DoesNotContain("(disabled)", app.Screen);
+        }
+
+        [Theory]
+        [InlineData("", "", "Please fill in the fields marked red correctly!")]
+        [InlineData("anna", "not-her-password", "Wrong user name or password")]
+        public void LoginIsRefused(string user, string password, string message)
+        {
+            using var app = Guest();
+            app.Tap("[row] Login");
+            if (user != "")
+            {
+                app.Type("Username or email address", user);
+                app.Type("Password", password);
+            }
+            TapExactly(app, "[button] LOGIN");
+            Assert.Contains(message, app.Screen);
+            app.Tap("OK");
+            Assert.Equal(user == "", app.Screen.Contains("Username or email address:  (error)"));
+            app.Do("menu");
+            Assert.Contains("[row] Login", app.Screen);
+        }
+
+        [Fact]
+        public void FacebookLoginNeedsPrivacyConsentThenLogsInOnServer()
+        {
+            using var app = Guest();
+            app.Tap("[row] Login");
+            app.Tap("LOGIN WITH FACEBOOK");
+            TapExactly(app, "[button] LOGIN");
+            Assert.Contains("You have to accept the terms of use and the privacy policy to register!", app.Screen);
+            app.Tap("OK");
+            app.Tap("I accept the terms");
+            TapExactly(app, "[button] LOGIN");
+            // The server made the account: its login contract is asked for.
+            app.Wait("CONTINUE TO APP");
+            app.Tap(") I accept");
+            app.Tap("CONTINUE TO APP");
+            Assert.Contains("[row] Logout", app.Screen);
+        }
+
+        [Fact]
+        public void LoginPageOffersNoAppleSignInOnAndroid()
+        {
+            using var app = Guest();
+            app.Tap("[row] Login");
+            Assert.Contains("LOGIN WITH FACEBOOK", app.Screen);
+            Assert.DoesNotContain("apple", app.Screen, StringComparison.OrdinalIgnoreCase);
+            Assert.DoesNotContain("Login with\n", app.Screen.Replace("\r", ""));
+        }
+
+        [Fact]
+        public void ForgotPasswordOpensServerReminderPage()
+        {
+            using var app = Guest();
+            app.Tap("[row] Login");
+            app.Tap("Forgot password");
+            Assert.Contains("[web page] " + AppSession.ServerUrl + "/user/passwordreminder.php?iframe=1", app.Screen);
+            Assert.Contains("Send a new password", app.Screen);
+        }
+
+        [Fact]
+        public void RegisterCreatesAccountOnServerAndLogsIn()
+        {
+            string login = Unique();
+            using var app = Guest();
+            FillRegistration(app, login, "secret12", "secret12");
+            TapExactly(app, "[button] SIGNUP");
+            app.Do("menu");
+            Assert.Contains("[row] Logout", app.Screen);
+            Assert.Equal(login, (string)Me(login, "secret12")["userbase_login"]);
+        }
+
+        [Theory]
+        [InlineData(null, "other123", "Passwords do not match!", null)]
+        [InlineData("anna", "secret12", "This user name is taken", "Username: anna (error)")]
+        public void RegistrationIsRefused(string login, string confirmation, string message, string marked)
+        {
+            using var app = Guest();
+            FillRegistration(app, login ?? Unique(), "secret12", confirmation);
+            TapExactly(app, "[button] SIGNUP");
+            Assert.Contains(message, app.Screen);
+            app.Tap("OK");
+            Assert.Contains("== Sign up ==", app.Screen);
+            if (marked != null)
+                Assert.Contains(marked, app.Screen);
+        }
+
+        [Fact]
+        public void ConfirmationLinkConfirmsUserOnServer()
+        {
+            var (login, password) = NewUser(answerContract: true);
+            var uid = (string)Me(login, password)["userbase_uid"];
+            using var app = Guest();
+            app.Do($"{AppSession.ServerUrl}/user/confirmation.php?user={login}&uid={uid}");
+            Assert.Contains("Confirmation successful!", app.Screen);
+            Assert.NotEqual(0, (int)Me(login, password)["userbase_feature"] & 2);
+        }
+
+        [Theory]
+        [InlineData("/user/confirmation.php?user=anna&uid=0000", "Confirmation failed!")]
+        [InlineData("/user/mailchange.php?token=0000&nm=anna%40example.org&nmh=0", "Validation failed!")]
+        public void LinkWithBadTokenShowsFailure(string link, string status)
+        {
+            using var app = Guest();
+            app.Do(AppSession.ServerUrl + link);
+            Assert.Contains("This confirmation link is not valid", app.Screen);
+            app.Tap("OK");
+            Assert.Contains(status, app.Screen);
+        }
+
+        [Fact]
+        public void LoginContractMustBeAcceptedAndAnswerIsStored()
+        {
+            var (login, password) = NewUser(answerContract: false);
+            using var app = Guest();
+            LogIn(app, login, password);
+            app.Wait("CONTINUE TO APP");
+            app.Tap("CONTINUE TO APP");
+            Assert.Contains("You have to accept the terms to continue!", app.Screen);
+            app.Tap("OK");
+            app.Tap(") I accept");
+            app.Tap("CONTINUE TO APP");
+            Assert.Contains("[row] Logout", app.Screen);
+            Assert.Equal("[]", Get("/contract/login", login, password).Replace(" ", ""));
+        }
+
+        [Fact]
+        public void LogoutReturnsToGuestMenuAndSurvivesRestart()
+        {
+            var (login, password) = NewUser(answerContract: true);
+            string phone;
+            using (var app = Guest())
+            {
+                LogIn(app, login, password);
+                app.Do("menu");
+                app.Tap("[row] Logout");
+                app.Do("menu");
+                Assert.Contains("[row] Login", app.Screen);
+                Assert.Contains("[row] My reservations (disabled)", app.Screen);
+                phone = app.DataFolder;
+            }
+            using (var again = new AppSession(phone))
+            {
+                Assert.Contains("[row] Login", again.Screen);
+                Assert.DoesNotContain("[row] Logout", again.Screen);
+            }
+        }
+
+        // A fresh phone past the welcome pages: the guest menu is open.
+        static AppSession Guest()
+        {
+            var app = new AppSession();
+            app.Tap("[toolbar] Skip");
+            return app;
+        }
+
+        static void LogIn(AppSession app, string user, string password)
+        {
+            app.Tap("[row] Login");
+            app.Type("Username or email address", user);
+            app.Type("Password", password);
+            TapExactly(app, "[button] LOGIN");
+        }
+
+        static void FillRegistration(AppSession app, string login, string password, string confirmation)
+        {
+            app.Tap("[row] Login");
+            TapExactly(app, "[button] SIGNUP");
+            app.Type("Username:", login);
+            app.Type("First name:", "Teszt");
+            app.Type("Last name:", "Elek");
+            app.Type("Email:", login + "@example.com");
+            app.Type("password:", password);
+            app.Type("password confirmation:", confirmation);
+            app.Tap(") Male");
+            app.Tap("I accept the terms");
+        }
+
+        // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").
+        static void TapExactly(AppSession app, string text)
+        {
+            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
+            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
+        }
+
+        static string Unique() => "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
+
+        // Registers on the server directly, as another phone would; optionally answers the login contract too.
+        static (string, string) NewUser(bool answerContract)
+        {
+            string login = Unique(), password = "secret12";
+            var body = new JObject
+            {
+                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(password),
+                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "ffi"
+            };
+            Send(HttpMethod.Post, "/user/", null, null, body.ToString());
+            if (answerContract)
+                Send(HttpMethod.Post, "/contract/", login, password, "{\"1\":\"1\"}");
+            return (login, password);
+        }
+
+        static JObject Me(string login, string password) => JObject.Parse(Get("/user/", login, password));
+
+        static string Get(string path, string login, string password) => Send(HttpMethod.Get, path, login, password, null);
+
+        static string Send(HttpMethod method, string path, string login, string password, string json)
+        {
+            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
+            if (login != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
+                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(password))));
+            if (json != null)
+                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
+            var response = http.Send(request);
+            var text = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
+            return text;
+        }
+
+        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+    }
+}
