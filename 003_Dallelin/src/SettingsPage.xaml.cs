@@ -491,7 +491,7 @@ namespace Dallelin
 
             AboutCommand = new Command(async () =>
             {
-                await GUIHelperTools.DisplayWebInNewPage(navigation, Catalog.GetString("About"), new UrlWebViewSource { Url = $"https://www.{ServerCommunicator.Instance.BaseDomain}/telekocsi.php?iframe=1" });
+                await GUIHelperTools.DisplayWebInNewPage(navigation, Catalog.GetString("About"), new UrlWebViewSource { Url = $"{ServerCommunicator.Instance.GeneralBaseUrl}/telekocsi.php?iframe=1" });
             });
 
             RulesCommand = new Command(async () =>
@@ -499,7 +499,7 @@ namespace Dallelin
                 // Platform check and feedback address are computed per tap. The address becomes
                 // "ios" or "androidz" at the base domain only when the regional setting asks for
                 // per-platform addresses; otherwise every platform uses "support".
-                await GUIHelperTools.DisplayWebInNewPage(navigation, Catalog.GetString("Rules"), new UrlWebViewSource { Url = $"https://www.{ServerCommunicator.Instance.BaseDomain}/misc/policy.php?iframe=1" });
+                await GUIHelperTools.DisplayWebInNewPage(navigation, Catalog.GetString("Rules"), new UrlWebViewSource { Url = $"{ServerCommunicator.Instance.GeneralBaseUrl}/misc/policy.php?iframe=1" });
             });
 
             FeedbackCommand = new Command(() =>

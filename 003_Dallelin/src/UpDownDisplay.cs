@@ -4,8 +4,9 @@ using Xamarin.Forms;
 namespace Dallelin
 {
 	/// <summary>
-	/// A caption with a number between a minus and a plus button. The buttons step Value by one
-	/// inside MinValue..MaxValue.
+	/// A caption with a number between a minus and a plus button. The buttons step Value by one;
+	/// minus stops at MinValue, while plus always steps, and a value past MaxValue is raised with
+	/// ValueChanged before it is moved back, so the page can tell that the limit is reached.
 	/// </summary>
 	public class UpDownDisplay : ContentView
 	{
@@ -29,7 +30,7 @@ namespace Dallelin
 			plusButton = new DallelinButton { Text = "+", FontSize = 20, WidthRequest = 44, VerticalOptions = LayoutOptions.Center };
 
 			minusButton.Clicked += (sender, e) => { if (Value > MinValue) Value--; };
-			plusButton.Clicked += (sender, e) => { if (Value < MaxValue) Value++; };
+			plusButton.Clicked += (sender, e) => Value++;
 
 			Content = new StackLayout
 			{
@@ -98,13 +99,12 @@ namespace Dallelin
 		}
 
 		/// <summary>
-		/// Shows Value and turns off the button that would leave the limits.
+		/// Shows Value and turns off the minus button at MinValue.
 		/// </summary>
 		void Refresh()
 		{
 			valueLabel.Text = Value.ToString();
 			minusButton.IsEnabled = Value > MinValue;
-			plusButton.IsEnabled = Value < MaxValue;
 		}
 	}
 }

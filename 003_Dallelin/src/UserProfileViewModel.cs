@@ -73,7 +73,7 @@ namespace Dallelin
 		async Task Reload(bool silentOnError)
 		{
 			IsLoading = true;
-			var data = (await ((UserProfilePageLoader)pageLoader).PrepareData(user, offer)) as UserProfilePageData;
+			var data = (await ((UserProfilePageLoader)pageLoader).PrepareData(user.LoginName, offer)) as UserProfilePageData;
 			IsLoading = false;
 			if (data.OK)
 				Load(data);

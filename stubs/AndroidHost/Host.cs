@@ -214,6 +214,15 @@ namespace Dallelin.AndroidHost
                     var message = new Firebase.Messaging.RemoteMessage(Pairs(line.Substring(3)));
                     System.Threading.Tasks.Task.Run(() => messaging.OnMessageReceived(message)).Wait();
                     break;
+                case "fcmtoken":
+                    // Firebase gives the phone its push token: it hands it to the app's messaging service on a worker thread.
+                    if (messaging == null)
+                    {
+                        messaging = new DallelinFcmMessageHandlerService();
+                        messaging.OnCreate();
+                    }
+                    System.Threading.Tasks.Task.Run(() => messaging.OnNewToken(line.Substring(8).Trim())).Wait();
+                    break;
                 case "location":
                     // The phone moves: the device position the location stand-in reports from now on.
                     System.Environment.SetEnvironmentVariable("DALLELIN_LOCATION", line.Substring(8).Trim());

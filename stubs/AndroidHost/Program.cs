@@ -1,7 +1,8 @@
 // Stand-in for Android starting the app from the launcher: the console is the phone's screen and touch.
 // Usage: AndroidHost [--server URL] [--data FOLDER] [--location LAT,LON]; then one command a line on standard input:
 // tap N, type N TEXT, pick N ITEM, back, menu, pause, resume, wait TEXT, a deep link URL, push key=value ... (a
-// notification's payload opened), fcm key=value ... (a push message arriving), location LAT,LON, quit.
+// notification's payload opened), fcm key=value ... (a push message arriving), fcmtoken TOKEN
+// (Firebase handing the phone its push token), location LAT,LON, quit.
 using System;
 
 namespace Dallelin.AndroidHost
@@ -27,13 +28,15 @@ namespace Dallelin.AndroidHost
             string line;
             while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
             {
-                var error = host.Command(line);
+                // After System.exit the app is gone: the phone shows its home screen until quit.
+                var error = Java.Lang.JavaSystem.ExitStatus != null ? "the app is not running" : host.Command(line);
                 if (error != null)
                     Console.WriteLine("! " + error);
-                Console.WriteLine(host.Render());
+                Console.WriteLine(Java.Lang.JavaSystem.ExitStatus != null ? "== home screen: the app has exited ==" : host.Render());
                 Console.Write("> ");
             }
-            host.Quit();
+            if (Java.Lang.JavaSystem.ExitStatus == null)
+                host.Quit();
             return 0;
         }
     }

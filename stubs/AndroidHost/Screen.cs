@@ -39,9 +39,18 @@ namespace Dallelin.AndroidHost
 
         public Screen()
         {
-            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (p, a) => dialogs.Add(a));
-            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (p, a) => dialogs.Add(a));
-            MessagingCenter.Subscribe<Page, PromptArguments>(this, Page.PromptSignalName, (p, a) => dialogs.Add(a));
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (p, a) => { if (Attached(p)) dialogs.Add(a); });
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (p, a) => { if (Attached(p)) dialogs.Add(a); });
+            MessagingCenter.Subscribe<Page, PromptArguments>(this, Page.PromptSignalName, (p, a) => { if (Attached(p)) dialogs.Add(a); });
+        }
+
+        // Android's popup manager answers only pages that still have a renderer: a page popped off the stack has lost it,
+        // so what it asks for afterwards is never shown.
+        static bool Attached(Element page)
+        {
+            while (page != null && !(page is Xamarin.Forms.Application))
+                page = page.Parent;
+            return page != null;
         }
 
         // Android's platform gives each page it shows a renderer, which marks it platform-enabled: only then do the

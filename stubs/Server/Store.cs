@@ -21,8 +21,13 @@ class Account
     public string AppleId, AppleHash, FacebookId;
     public string PendingPhone, PhoneCode;
     public string PendingEmail, MailToken;
-    public bool ContractAnswered, Deleted;
+    // MessageContractPending: the message contract is still to be answered (seeded users listed in it).
+    public bool ContractAnswered, MessageContractPending, Deleted;
     public JsonNode Invoice;
+    // The colours and logo of a company user's brand (seed "company"); null for everybody else.
+    public JsonNode Company;
+    // Users this one blocked when reporting them: they can no longer write to this one.
+    public HashSet<int> Blocked = new();
 }
 
 class Car
@@ -47,7 +52,7 @@ class Offer
     // Fees of the legs the driver priced, keyed by (from, to) index in Points.
     public Dictionary<(int, int), int> PartFees = new();
     public DateTime Created;
-    public bool Regular, Cancelled;
+    public bool Regular, Cancelled, PayCard;
     public Point Departure => Points[0];
     public Point Arrival => Points[^1];
 }
@@ -56,7 +61,8 @@ class Booking
 {
     public int Id, OfferId, PassengerId, Seats;
     public string MeetPlace = "", CancelReason;
-    public bool Cancelled;
+    // Card: to be paid by card, which never happens here (booking_status 1, "go to payment").
+    public bool Cancelled, Card;
 }
 
 class ChatThread
@@ -123,7 +129,7 @@ class Store
     readonly Dictionary<string, int> pushFlags = new();
     readonly Dictionary<string, byte[]> images = new();
     readonly List<(int OfferId, int UserId, int Count)> waitingList = new();
-    readonly JsonNode pois, contract, accountTypes;
+    readonly JsonNode pois, contract, messageContract, accountTypes;
     int lastId;
 
     int Next() => ++lastId;
@@ -139,7 +145,8 @@ class Store
             users.Add(new Account
             {
                 Id = Next(), Login = S(u, "login"), Email = S(u, "email"), Password = Md5(S(u, "password")), SurName = S(u, "surname"), LastName = S(u, "lastname"),
-                Gender = S(u, "gender"), Phone = phone, About = S(u, "about"), Uid = NewToken(), Feature = Validated | (phone != "" ? PhoneValid : 0)
+                Gender = S(u, "gender"), Phone = phone, About = S(u, "about"), Uid = NewToken(), Feature = Validated | (phone != "" ? PhoneValid : 0),
+                Option = long.TryParse(S(u, "option"), out long option) ? option : 0, Company = u["company"]?.DeepClone()
             });
         }
         foreach (var v in seed["vehicles"].AsArray())
@@ -162,7 +169,7 @@ class Store
                 var offer = new Offer
                 {
                     Id = Next(), GroupId = group, DriverId = driver.Id, CarId = car.Id, Fee = I(o, "fee"), Capacity = I(o, "seats"), Free = I(o, "seats"),
-                    Flag = I(o, "flag"), Comment = S(o, "comment"), Regular = o["regular"] != null, Created = Trim(DateTime.Now.AddDays(-7))
+                    Flag = I(o, "flag"), Comment = S(o, "comment"), Regular = o["regular"] != null, Created = Trim(DateTime.Now.AddDays(-7)), PayCard = B(o, "pay_card")
                 };
                 var time = day + start;
                 for (int k = 0; k < route.Count; k++)
@@ -185,6 +192,9 @@ class Store
             feedbacks.Add(new Feedback { Id = Next(), RaterId = FindLogin(S(f, "rater")).Id, RatedId = FindLogin(S(f, "rated")).Id, Value = I(f, "value"), Comment = S(f, "comment"), Date = Trim(DateTime.Now.AddDays(-I(f, "days_ago"))) });
         pois = seed["pois"];
         contract = seed["login_contract"];
+        messageContract = seed["message_contract"];
+        foreach (var login in messageContract["pending"].AsArray())
+            FindLogin((string)login).MessageContractPending = true;
         accountTypes = seed["account_types"];
     }
 
@@ -381,8 +391,8 @@ class Store
         {
             userbase_id = u.Id, userbase_login = u.Login, userbase_uid = self ? u.Uid : null, userbase_email = self ? u.Email : null,
             userbase_phone = self || phone ? u.Phone : null, userbase_surname = u.SurName, userbase_lastname = u.LastName, userbase_gender = u.Gender,
-            userbase_feature = u.Feature, userbase_option = u.Option, is_company_user = false, statistics = stats,
-            picture_url = $"{BaseUrl}/img/user/{Uri.EscapeDataString(u.Login)}/medium.jpg", company_style = (object)null, aboutme = u.About
+            userbase_feature = u.Feature, userbase_option = u.Option, is_company_user = u.Company != null, statistics = stats,
+            picture_url = $"{BaseUrl}/img/user/{Uri.EscapeDataString(u.Login)}/medium.jpg", company_style = u.Company, aboutme = u.About
         };
     }
 
@@ -464,12 +474,18 @@ class Store
         return d;
     }
 
-    object SearchHit(Offer o, int i, int j, int surround)
+    /// <summary>
+    /// With the searched places given, the lists hold every stop one may get on (off) at in that
+    /// place, so a search leaving a place empty lists several legs of a ride with stops.
+    /// </summary>
+    object SearchHit(Offer o, int i, int j, int surround, Place from = null, Place to = null, double radius = 0)
     {
         var d = OfferJson(o, i, j, LegFee(o, i, j));
         d["caroffer_is_surround"] = surround;
-        d["caroffer_departure_list"] = new[] { PointJson(o.Points[i]) };
-        d["caroffer_arrival_list"] = new[] { PointJson(o.Points[j]) };
+        d["caroffer_departure_list"] = Enumerable.Range(0, j).Where(k => k == i || from != null && (o.Points[k].Type & 1) != 0 && Closeness(o.Points[k], from, radius) != 0)
+            .Select(k => PointJson(o.Points[k])).ToList();
+        d["caroffer_arrival_list"] = Enumerable.Range(i + 1, o.Points.Count - i - 1).Where(k => k == j || to != null && (o.Points[k].Type & 2) != 0 && Closeness(o.Points[k], to, radius) != 0)
+            .Select(k => PointJson(o.Points[k])).ToList();
         return d;
     }
 
@@ -482,7 +498,7 @@ class Store
             caroffer_id = o.Id, caroffer_group_id = o.GroupId, driver_userbase_id = driver.Id, driver_userbase_login = driver.Login,
             caroffer_departure = PointJson(o.Departure), caroffer_arrival = PointJson(o.Arrival), caroffer_fee = o.Fee.ToString(), caroffer_currency = o.Currency,
             reservation_min_price = o.Fee.ToString(), reservation_count = b.Seats, free_ride_count = 0, do_message_thread_id = (int?)null,
-            booking_status = 0, booking_code = (string)null, is_future_reservation = future
+            booking_status = b.Card ? 1 : 0, booking_code = (string)null, is_future_reservation = future
         };
     }
 
@@ -679,19 +695,21 @@ class Store
     }
 
     /// <summary>
-    /// One login contract, served until the user has answered it; nothing else to accept.
+    /// The login contract, served until the user has answered it, and the message contract to the
+    /// users who still have to answer it; nothing else to accept.
     /// </summary>
     public IResult Contracts(Account me, string type)
     {
         if (!new[] { "none", "login", "message", "invoice", "addressForward" }.Contains(type))
             return Fail(404, "404", "Unknown contract type");
         var list = new JsonArray();
-        if (type == "login" && !me.ContractAnswered)
+        var c = type == "login" && !me.ContractAnswered ? contract : type == "message" && me.MessageContractPending ? messageContract : null;
+        if (c != null)
             list.Add(new JsonObject
             {
-                ["contract_id"] = I(contract, "id"), ["contract_question_label"] = S(contract, "question"), ["contract_summary_label"] = S(contract, "summary"),
-                ["contract_positive_answer_label"] = S(contract, "positive"), ["contract_negative_answer_label"] = S(contract, "negative"),
-                ["contract_acceptance_mode"] = S(contract, "mode")
+                ["contract_id"] = I(c, "id"), ["contract_question_label"] = S(c, "question"), ["contract_summary_label"] = S(c, "summary"),
+                ["contract_positive_answer_label"] = S(c, "positive"), ["contract_negative_answer_label"] = S(c, "negative"),
+                ["contract_acceptance_mode"] = S(c, "mode")
             });
         return Ok(list);
     }
@@ -703,6 +721,12 @@ class Store
         {
             me.ContractAnswered = true;
             Console.WriteLine($"{me.Login} {(answer == "1" ? "accepted" : "declined")} contract {I(contract, "id")}");
+        }
+        string messageAnswer = S(body, I(messageContract, "id").ToString());
+        if (messageAnswer != null)
+        {
+            me.MessageContractPending = false;
+            Console.WriteLine($"{me.Login} {(messageAnswer == "1" ? "accepted" : "declined")} contract {I(messageContract, "id")}");
         }
         return Ok(true);
     }
@@ -721,7 +745,11 @@ class Store
 
     public IResult Report(Account me, JsonNode body)
     {
-        Console.WriteLine($"Report from {me.Login} on user {I(body, "report_target_user")}: {S(body, "report_reason")} - {S(body, "report_description")}");
+        if (UserOf(I(body, "report_target_user")) == null)
+            return NoUser();
+        if (B(body, "report_ban_user"))
+            me.Blocked.Add(I(body, "report_target_user"));
+        Console.WriteLine($"Report from {me.Login} on user {I(body, "report_target_user")}{(B(body, "report_ban_user") ? ", blocked" : "")}: {S(body, "report_reason")} - {S(body, "report_description")}");
         return Ok(true);
     }
 
@@ -899,8 +927,8 @@ class Store
         }
         return Ok(new
         {
-            exact_offers = Page(exact, I(q, "page_exact"), x => SearchHit(x.o, x.i, x.j, 0)),
-            surround_offers = B(q, "search_surround_on") ? Page(near, I(q, "page_surrounding"), x => SearchHit(x.o, x.i, x.j, 1)) : null,
+            exact_offers = Page(exact, I(q, "page_exact"), x => SearchHit(x.o, x.i, x.j, 0, from, to, radius)),
+            surround_offers = B(q, "search_surround_on") ? Page(near, I(q, "page_surrounding"), x => SearchHit(x.o, x.i, x.j, 1, from, to, radius)) : null,
             coord_offers = tracked
         });
     }
@@ -981,7 +1009,8 @@ class Store
             return JsonText("[]");
         return Ok(groups.ToDictionary(g => g.Key.ToString(), g => (object)new
         {
-            date_list = g.ToDictionary(o => o.Id.ToString(), o => (object)new { date = Iso(o.Departure.Time), free_place = o.Free }),
+            // The day only: the app adds the departure time of the group (RegularCarOffer.GetDatesWithTime).
+            date_list = g.ToDictionary(o => o.Id.ToString(), o => (object)new { date = Iso(o.Departure.Time.Date), free_place = o.Free }),
             data = Details(g.First(), me)
         }));
     }
@@ -1052,6 +1081,7 @@ class Store
         o.Currency = S(ad, "currency") ?? "HUF";
         o.Comment = S(ad, "caroffer_comment") ?? "";
         o.Flag = I(ad, "caroffer_flag");
+        o.PayCard = B(ad, "pay_card");
         o.Free = I(ad, "caroffer_free_place_count");
         o.Capacity = booked + o.Free;
         o.Regular = regular;
@@ -1093,7 +1123,8 @@ class Store
             errors.Add(new[] { "caroffer_fee", "The fee is not valid" });
         var days = OfferDays(ad, out bool regular);
         var start = ad["caroffer_departure"];
-        days = days.Where(day => day.AddHours(I(start, "hour")).AddMinutes(I(start, "minute")) > DateTime.Now).ToList();
+        // A ride leaving now still counts: "Leaving now!" gives the minute it was tapped, a few minutes before posting.
+        days = days.Where(day => day.AddHours(I(start, "hour")).AddMinutes(I(start, "minute")) > DateTime.Now.AddMinutes(-5)).ToList();
         if (days.Count == 0)
             errors.Add(new[] { "date", "Please choose a date in the future" });
         if (errors.Count > 0)
@@ -1149,7 +1180,10 @@ class Store
     {
         b.Cancelled = true;
         b.CancelReason = reason;
-        OfferOf(b).Free += b.Seats;
+        var o = OfferOf(b);
+        o.Free += b.Seats;
+        foreach (var w in waitingList.Where(w => w.OfferId == o.Id && w.Count <= o.Free && !o.Cancelled))
+            Console.WriteLine($"E-mail to {UserOf(w.UserId).Email}: {o.Free} seat(s) became free on ride {o.Id} ({o.Departure.City} - {o.Arrival.City})");
     }
 
     public IResult CancelOffer(Account me, int id)
@@ -1212,8 +1246,8 @@ class Store
                 caroffer_fee_commission = (double?)null, caroffer_comment = o.Comment, caroffer_departure_city = o.Departure.City,
                 caroffer_arrival_city = o.Arrival.City, caroffer_date = Iso(o.Departure.Time), caroffer_fee = o.Fee.ToString(), caroffer_currency = o.Currency
             },
-            // Cash to the driver only: card payment is a paid service that is not offered here.
-            payment = new { cash = "1", card = "0" },
+            // Cash to the driver always; card when the driver takes cards (the payment itself is then refused).
+            payment = new { cash = "1", card = o.PayCard ? "1" : "0" },
             free_ride = 0
         });
     }
@@ -1229,7 +1263,7 @@ class Store
             return Fail(403, "413", "Please validate your phone number before you reserve a seat");
         if (o.DriverId == me.Id)
             return Fail(400, "400", "You cannot reserve a seat on your own ride");
-        if (S(body, "payment_type") == "card")
+        if (S(body, "payment_type") == "card" && !o.PayCard)
             return Fail(403, "403", "Card payment is not available; please pay the driver in cash");
         int seats = I(body, "seat_count", 1);
         if (seats < 1)
@@ -1239,7 +1273,7 @@ class Store
         if (seats > o.Free)
             return Fail(409, "14", "There are not enough free seats on this ride");
         o.Free -= seats;
-        bookings.Add(new Booking { Id = Next(), OfferId = o.Id, PassengerId = me.Id, Seats = seats });
+        bookings.Add(new Booking { Id = Next(), OfferId = o.Id, PassengerId = me.Id, Seats = seats, Card = S(body, "payment_type") == "card" });
         Console.WriteLine($"{me.Login} reserved {seats} seat(s) on ride {o.Id}; {o.Free} left");
         return Ok(new
         {
@@ -1294,6 +1328,7 @@ class Store
             return Gone();
         if (o.DriverId == me.Id)
             return Fail(400, "400", "This is your own ride");
+        waitingList.RemoveAll(w => w.OfferId == o.Id && w.UserId == me.Id);
         waitingList.Add((o.Id, me.Id, Math.Max(I(body, "count", 1), 1)));
         Console.WriteLine($"{me.Login} is on the waiting list of ride {o.Id}");
         return Ok(true);
@@ -1372,10 +1407,11 @@ class Store
         messages.Where(m => m.ThreadId == t.Id && !(m.From == me.Id && (m.Status & 2) != 0) && !(m.To == me.Id && (m.Status & 4) != 0))
             .OrderBy(m => m.Date).ThenBy(m => m.Id).ToList();
 
-    object MessageJson(ChatMessage m, ChatThread t) => new
+    // denied: the reader was blocked by the partner (ANSWER_DENIED, 512).
+    object MessageJson(ChatMessage m, ChatThread t, bool denied = false) => new
     {
         message_id = m.Id, message_text = m.Text, message_sender_userbase_id = m.From, message_receiver_userbase_id = m.To, message_caroffer_id = t.OfferId,
-        message_thread_id = t.Id, message_date = Iso(m.Date), message_status_id = m.Status,
+        message_thread_id = t.Id, message_date = Iso(m.Date), message_status_id = m.Status | (denied ? 512 : 0),
         luggage_data = m.Amount == null ? null : new
         {
             message_id = m.Id, do_message_thread_id = t.Id, do_amount = m.Amount.Value, do_booking_id = (int?)null, do_status = m.DeliveryStatus,
@@ -1413,7 +1449,8 @@ class Store
             return Fail(404, "404", "There is no such conversation");
         foreach (var m in list.Where(m => m.To == me.Id))
             m.Status |= 1;
-        return Ok(list.Select(m => MessageJson(m, t)).ToList());
+        bool denied = UserOf(t.A == me.Id ? t.B : t.A).Blocked.Contains(me.Id);
+        return Ok(list.Select(m => MessageJson(m, t, denied)).ToList());
     }
 
     public IResult LastSent(Account me, string kind)
@@ -1461,6 +1498,8 @@ class Store
         }
         if (to.Deleted)
             return NoUser();
+        if (to.Blocked.Contains(me.Id))
+            return Fail(403, "403", "This user does not accept messages from you");
         var m = new ChatMessage { Id = Next(), ThreadId = t.Id, From = me.Id, To = to.Id, Text = text, Date = Trim(DateTime.Now), Status = I(body, "visible") == 1 ? 8 : 0 };
         if (int.TryParse(S(body, "offer_amount"), out int amount) && amount > 0)
         {

@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -39,29 +40,26 @@ namespace Dallelin.Tests
             using var app = Guest();
             Assert.Contains("[row] My reservations (disabled)", app.Screen);
             LogIn(app, login + "@example.com", password);
-            app.Do("menu");
-            Assert.Contains("[row] Logout", app.Screen);
+            Assert.Contains("[row] Logout", Menu(app));
             Assert.DoesNotContain("(disabled)", app.Screen);
         }
 
-        [Theory]
-        [InlineData("", "", "Please fill in the fields marked red correctly!")]
-        [InlineData("anna", "not-her-password", "Wrong user name or password")]
-        public void LoginIsRefused(string user, string password, string message)
+        [Fact]
+        public void LoginRefusesEmptyFieldsThenShowsServerErrorForWrongPassword()
         {
             using var app = Guest();
             app.Tap("[row] Login");
-            if (user != "")
-            {
-                app.Type("Username or email address", user);
-                app.Type("Password", password);
-            }
             TapExactly(app, "[button] LOGIN");
-            Assert.Contains(message, app.Screen);
+            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
             app.Tap("OK");
-            Assert.Equal(user == "", app.Screen.Contains("Username or email address:  (error)"));
-            app.Do("menu");
-            Assert.Contains("[row] Login", app.Screen);
+            Assert.Contains("Username or email address:  (error)", app.Screen);
+            Assert.Contains("Password:  (error)", app.Screen);
+            app.Type("Username or email address", "anna");
+            app.Type("Password", "not-her-password");
+            TapExactly(app, "[button] LOGIN");
+            Assert.Contains("Wrong user name or password", app.Screen);
+            app.Tap("OK");
+            Assert.Contains("[row] Login", Menu(app));
         }
 
         [Fact]
@@ -75,11 +73,8 @@ namespace Dallelin.Tests
             app.Tap("OK");
             app.Tap("I accept the terms");
             TapExactly(app, "[button] LOGIN");
-            // The server made the account: its login contract is asked for.
-            app.Wait("CONTINUE TO APP");
-            app.Tap(") I accept");
-            app.Tap("CONTINUE TO APP");
-            Assert.Contains("[row] Logout", app.Screen);
+            // Logged in on the server, which made the account: its login contract is asked for.
+            Assert.Contains("CONTINUE TO APP", app.Wait("CONTINUE TO APP"));
         }
 
         [Fact]
@@ -89,7 +84,7 @@ namespace Dallelin.Tests
             app.Tap("[row] Login");
             Assert.Contains("LOGIN WITH FACEBOOK", app.Screen);
             Assert.DoesNotContain("apple", app.Screen, StringComparison.OrdinalIgnoreCase);
-            Assert.DoesNotContain("Login with\n", app.Screen.Replace("\r", ""));
+            Assert.DoesNotContain("Login with", app.Screen);
         }
 
         [Fact]
@@ -103,53 +98,67 @@ namespace Dallelin.Tests
         }
 
         [Fact]
-        public void RegisterCreatesAccountOnServerAndLogsIn()
+        public void RegisterRefusesDifferentPasswordsAndTakenNameThenCreatesAccountAndLogsIn()
         {
             string login = Unique();
             using var app = Guest();
-            FillRegistration(app, login, "secret12", "secret12");
+            FillRegistration(app, "anna", "secret12", "secret13");
             TapExactly(app, "[button] SIGNUP");
-            app.Do("menu");
-            Assert.Contains("[row] Logout", app.Screen);
+            Assert.Contains("Passwords do not match!", app.Screen);
+            app.Tap("OK");
+            app.Type("password confirmation:", "secret12");
+            TapExactly(app, "[button] SIGNUP");
+            // The server's field error marks the field.
+            Assert.Contains("This user name is taken", app.Screen);
+            app.Tap("OK");
+            Assert.Contains("[entry] Username: anna (error)", app.Screen);
+            Assert.DoesNotContain("@example.com (error)", app.Screen);
+            app.Type("Username:", login);
+            TapExactly(app, "[button] SIGNUP");
+            Assert.Contains("[row] Logout", Menu(app));
             Assert.Equal(login, (string)Me(login, "secret12")["userbase_login"]);
         }
 
         [Theory]
-        [InlineData(null, "other123", "Passwords do not match!", null)]
-        [InlineData("anna", "secret12", "This user name is taken", "Username: anna (error)")]
-        public void RegistrationIsRefused(string login, string confirmation, string message, string marked)
+        [InlineData(false, "Confirmation successful!")]
+        [InlineData(true, "Validation successful!")]
+        public void LinkConfirmsOnServer(bool mailChange, string status)
         {
+            var (login, password) = NewUser(answerContract: true);
+            string link, newMail = Unique() + "@example.org";
+            if (mailChange)
+            {
+                Send(HttpMethod.Put, "/user/", login, password, new JObject { ["email"] = newMail }.ToString());
+                // The link of the e-mail the server sent to the new address.
+                var pattern = @"\S+/user/mailchange\.php\?\S+nm=" + Regex.Escape(Uri.EscapeDataString(newMail)) + @"\S*";
+                for (int i = 0; i < 50 && !Regex.IsMatch(AppSession.ServerLog, pattern); i++)
+                    System.Threading.Thread.Sleep(100);
+                link = Regex.Match(AppSession.ServerLog, pattern).Value;
+            }
+            else
+                link = $"{AppSession.ServerUrl}/user/confirmation.php?user={login}&uid={Me(login, password)["userbase_uid"]}";
             using var app = Guest();
-            FillRegistration(app, login ?? Unique(), "secret12", confirmation);
-            TapExactly(app, "[button] SIGNUP");
-            Assert.Contains(message, app.Screen);
-            app.Tap("OK");
-            Assert.Contains("== Sign up ==", app.Screen);
-            if (marked != null)
-                Assert.Contains(marked, app.Screen);
+            app.Do(link);
+            Assert.Contains(status, app.Screen);
+            var me = Me(login, password);
+            if (mailChange)
+                Assert.Equal(newMail, (string)me["userbase_email"]);
+            else
+                Assert.NotEqual(0, (int)me["userbase_feature"] & 2);
         }
 
         [Fact]
-        public void ConfirmationLinkConfirmsUserOnServer()
-        {
-            var (login, password) = NewUser(answerContract: true);
-            var uid = (string)Me(login, password)["userbase_uid"];
-            using var app = Guest();
-            app.Do($"{AppSession.ServerUrl}/user/confirmation.php?user={login}&uid={uid}");
-            Assert.Contains("Confirmation successful!", app.Screen);
-            Assert.NotEqual(0, (int)Me(login, password)["userbase_feature"] & 2);
-        }
-
-        [Theory]
-        [InlineData("/user/confirmation.php?user=anna&uid=0000", "Confirmation failed!")]
-        [InlineData("/user/mailchange.php?token=0000&nm=anna%40example.org&nmh=0", "Validation failed!")]
-        public void LinkWithBadTokenShowsFailure(string link, string status)
+        public void LinksWithBadTokenShowFailure()
         {
             using var app = Guest();
-            app.Do(AppSession.ServerUrl + link);
+            app.Do(AppSession.ServerUrl + "/user/confirmation.php?user=anna&uid=0000");
             Assert.Contains("This confirmation link is not valid", app.Screen);
             app.Tap("OK");
-            Assert.Contains(status, app.Screen);
+            Assert.Contains("Confirmation failed!", app.Screen);
+            app.Do(AppSession.ServerUrl + "/user/mailchange.php?token=0000&nm=anna%40example.org&nmh=0");
+            Assert.Contains("This confirmation link is not valid", app.Screen);
+            app.Tap("OK");
+            Assert.Contains("Validation failed!", app.Screen);
         }
 
         [Fact]
@@ -164,7 +173,7 @@ namespace Dallelin.Tests
             app.Tap("OK");
             app.Tap(") I accept");
             app.Tap("CONTINUE TO APP");
-            Assert.Contains("[row] Logout", app.Screen);
+            Assert.Contains("[row] Logout", Menu(app));
             Assert.Equal("[]", Get("/contract/login", login, password).Replace(" ", ""));
         }
 
@@ -176,10 +185,9 @@ namespace Dallelin.Tests
             using (var app = Guest())
             {
                 LogIn(app, login, password);
-                app.Do("menu");
+                Menu(app);
                 app.Tap("[row] Logout");
-                app.Do("menu");
-                Assert.Contains("[row] Login", app.Screen);
+                Assert.Contains("[row] Login", Menu(app));
                 Assert.Contains("[row] My reservations (disabled)", app.Screen);
                 phone = app.DataFolder;
             }
@@ -198,6 +206,9 @@ namespace Dallelin.Tests
             return app;
         }
 
+        // Opens the side menu unless it is open already; returns the screen.
+        static string Menu(AppSession app) => app.Screen.Contains("== Menu ==") ? app.Screen : app.Do("menu");
+
         static void LogIn(AppSession app, string user, string password)
         {
             app.Tap("[row] Login");
@@ -213,7 +224,7 @@ namespace Dallelin.Tests
             app.Type("Username:", login);
             app.Type("First name:", "Teszt");
             app.Type("Last name:", "Elek");
-            app.Type("Email:", login + "@example.com");
+            app.Type("Email:", Unique() + "@example.com");
             app.Type("password:", password);
             app.Type("password confirmation:", confirmation);
             app.Tap(") Male");

@@ -19,7 +19,15 @@ namespace Dallelin.Tests
         readonly StringBuilder output = new StringBuilder();
         readonly object gate = new object();
 
+        static readonly StringBuilder serverLog = new StringBuilder();
+
         public static string ServerUrl => server.Value;
+
+        /// <summary>What the server printed so far (requests, and the codes it would send by SMS or e-mail).</summary>
+        public static string ServerLog
+        {
+            get { lock (serverLog) return serverLog.ToString(); }
+        }
 
         public string DataFolder { get; }
 
@@ -53,6 +61,9 @@ namespace Dallelin.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             var process = Start("Server.dll", "--port " + port);
+            // Read all the time, so the server never waits on a full pipe.
+            process.OutputDataReceived += (s, e) => { lock (serverLog) serverLog.AppendLine(e.Data); };
+            process.BeginOutputReadLine();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { process.Kill(); } catch (InvalidOperationException) { } };
             var url = "http://127.0.0.1:" + port;
             using (var client = new System.Net.Http.HttpClient())

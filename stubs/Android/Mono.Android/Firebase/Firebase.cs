@@ -1,5 +1,6 @@
-// Stand-in for Firebase (app, instance id, messaging, analytics). No Firebase here: no token, analytics events are
-// dropped. Push messages reach FirebaseMessagingService when a host or test calls OnMessageReceived with a RemoteMessage.
+// Stand-in for Firebase (app, instance id, messaging, analytics). No Firebase here: the instance id has no token (a host
+// or test hands one to FirebaseMessagingService.OnNewToken), analytics events are dropped.
+// Push messages reach FirebaseMessagingService when a host or test calls OnMessageReceived with a RemoteMessage.
 using System.Collections.Generic;
 using Android.Content;
 using Android.OS;

@@ -1,6 +1,7 @@
 // Stand-in for the Facebook SDK binding (Xamarin.Facebook, .AppEvents, .Login, .Share). A login is answered at once for the
 // phone's Facebook account (an id made on first use and kept in the data folder, a new access token each time) and
-// reaches the app as the SDK's does, through the activity's result; sharing cannot show, app events are dropped.
+// reaches the app as the SDK's does, through the activity's result; sharing a link opens Facebook's web share dialog in the
+// browser, as the SDK does on a phone without the Facebook app; app events are dropped.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -182,14 +183,19 @@ namespace Xamarin.Facebook.Share.Model {
 namespace Xamarin.Facebook.Share.Widget {
 
 	public class ShareDialog : Java.Lang.Object {
+		readonly Activity activity;
+
 		public ShareDialog (Activity activity)
 		{
+			this.activity = activity;
 		}
 
-		public bool CanShow (Xamarin.Facebook.Share.Model.ShareContent content, Mode mode) => false;
+		public bool CanShow (Xamarin.Facebook.Share.Model.ShareContent content, Mode mode) => content is Xamarin.Facebook.Share.Model.ShareLinkContent;
 
 		public void Show (Xamarin.Facebook.Share.Model.ShareContent content)
 		{
+			var link = ((Xamarin.Facebook.Share.Model.ShareLinkContent) content).ContentUrl.ToString ();
+			activity.StartActivity (new Intent (Intent.ActionView, Android.Net.Uri.Parse ("https://m.facebook.com/sharer.php?u=" + Uri.EscapeDataString (link))));
 		}
 
 		public enum Mode {

@@ -1,0 +1,397 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Dallelin.Tests
+{
+    // Issue #14: profiles, pictures, phone validation and vehicles (J27-J30), run through the app as MainActivity starts it.
+    public class ProfileJobsTests : IClassFixture<ProfileJobsTests.Phone>
+    {
+        const string Password = "secret12";
+        static readonly HttpClient http = new HttpClient();
+        // A 4x4 red PNG: the photo the phone's camera and gallery hand back (DALLELIN_PHOTO).
+        static readonly byte[] photo = Convert.FromBase64String(
+            "iVBORw0KGgoAAAANSUhEUgAAAAQAAAAECAIAAAAmkwkpAAAAEElEQVR4nGP4z8AARwzEcQCukw/x0F8jngAAAABJRU5ErkJggg==");
+
+        /// <summary>One phone, logged in once as a fresh user with a validated phone; tests start it again.</summary>
+        public class Phone
+        {
+            public readonly string Login = NewUser(withPhone: true);
+            public readonly string Folder;
+            public readonly string PhotoFile = Path.GetTempFileName();
+
+            public Phone()
+            {
+                File.WriteAllBytes(PhotoFile, photo);
+                using var app = LogIn(Login);
+                Folder = app.DataFolder;
+            }
+        }
+
+        readonly Phone phone;
+
+        public ProfileJobsTests(Phone phone)
+        {
+            this.phone = phone;
+        }
+
+        [Fact]
+        public void MyProfileShowsMyDataRatingsAndVehicles()
+        {
+            using var app = LogIn("anna");
+            OpenMyProfile(app);
+            Assert.Contains("== My profile ==", app.Screen);
+            Assert.Contains("Kind and punctual driver.", app.Screen);
+            Assert.Contains("[tap] Opel Astra / blue, ABC-123", app.Screen);
+            Assert.Contains("[button] NEW VEHICLE", app.Screen);
+        }
+
+        [Fact]
+        public void DriverProfileFromRideShowsRatingsWithoutVehicles()
+        {
+            using var app = LogIn(NewUser(withPhone: false));
+            OpenRide(app);
+            app.Tap("[tap] anna");
+            Assert.Contains("== Profile ==", app.Screen);
+            Assert.Contains("Kind and punctual driver.", app.Screen);
+            Assert.DoesNotContain("My vehicles", app.Screen);
+        }
+
+        [Fact]
+        public void GuestTappingDriverIsAskedToLogIn()
+        {
+            using var app = new AppSession();
+            app.Tap("[toolbar] Skip");
+            OpenRide(app);
+            app.Tap("[tap] anna");
+            Assert.Contains("User profile will be available if you log in.", app.Screen);
+        }
+
+        [Fact]
+        public void ProfilePictureFromGalleryIsUploaded()
+        {
+            using var app = Start();
+            OpenMyProfile(app);
+            app.Tap("[tap] CircleImage");
+            app.Tap("[tap] Modify");
+            app.Tap("[button] Gallery");
+            Assert.Contains("[toolbar] Finish", app.Screen);
+            Assert.Equal(photo, Picture("/img/user/" + phone.Login + "/medium.jpg"));
+        }
+
+        [Fact]
+        public void CancelledPictureSourceUploadsNothing()
+        {
+            var before = Picture("/img/user/" + phone.Login + "/medium.jpg");
+            using var app = Start();
+            OpenMyProfile(app);
+            app.Tap("[tap] CircleImage");
+            app.Tap("[tap] Modify");
+            app.Tap("[button] Cancel");
+            Assert.Contains("[toolbar] Finish", app.Screen);
+            Assert.Equal(before, Picture("/img/user/" + phone.Login + "/medium.jpg"));
+        }
+
+        [Fact]
+        public void PictureOfExistingCarIsUploadedAtOnce()
+        {
+            string plate = Unique();
+            int id = NewCar(phone.Login, plate);
+            using var app = Start();
+            OpenMyProfile(app);
+            app.Tap(plate);
+            app.Tap("[tap] Edit");
+            app.Tap("[button] Camera");
+            Assert.Equal(photo, Picture($"/img/vehicle/{id}/large.jpg"));
+        }
+
+        [Fact]
+        public void PhoneIsValidatedBySmsCodeBeforeReservation()
+        {
+            string login = NewUser(withPhone: false);
+            using var app = LogIn(login);
+            OpenRide(app);
+            TapExactly(app, "[button] RESERVATION");
+            Assert.Contains("Please enter a valid phone number for verification", app.Screen);
+            string number = Number();
+            app.Type("[entry] 36:", "36");
+            app.Type("[entry] 201234567:", number);
+            app.Tap("[button] SEND");
+            app.Tap("[button] OK");
+            app.Type("[entry] : ", SmsCode(login));
+            app.Tap("[button] VALIDATE");
+            Assert.Contains("Validation was successful!", app.Screen);
+            app.Tap("[button] OK");
+            Assert.Contains("Reservation summary", app.Screen);
+            var me = Me(login);
+            Assert.Equal("+36 " + number, (string)me["userbase_phone"]);
+            Assert.NotEqual(0, (int)me["userbase_feature"] & 4);
+        }
+
+        [Fact]
+        public void WrongSmsCodeIsRefusedThenRightCodeChangesPhoneOnProfile()
+        {
+            string number = Number();
+            using var app = ChangePhone();
+            app.Type("[entry] 201234567:", number);
+            app.Tap("[button] SEND");
+            app.Tap("[button] OK");
+            app.Type("[entry] : ", "0000");
+            app.Tap("[button] VALIDATE");
+            Assert.Contains("The validation code is not correct", app.Screen);
+            app.Tap("[button] OK");
+            app.Type("[entry] : ", SmsCode(phone.Login));
+            app.Tap("[button] VALIDATE");
+            app.Tap("[button] OK");
+            Assert.Contains("[tap] +36 " + number, app.Screen);
+            Assert.Equal("+36 " + number, (string)Me(phone.Login)["userbase_phone"]);
+        }
+
+        [Theory]
+        [InlineData("[entry] 36:", "[button] SEND", "[entry] 36:  (error)")]
+        [InlineData("[entry] : ", "[button] VALIDATE", "[entry] :  (error)")]
+        public void EmptyPhoneFieldIsMarked(string field, string button, string marked)
+        {
+            using var app = ChangePhone();
+            app.Type(field, "");
+            app.Tap(button);
+            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
+            app.Tap("[button] OK");
+            Assert.Contains(marked, app.Screen);
+        }
+
+        [Fact]
+        public void VehicleIsAddedFromProfile()
+        {
+            string plate = Unique();
+            using var app = Start();
+            OpenMyProfile(app);
+            app.Tap("[button] NEW VEHICLE");
+            SetText(app, "License Plate", plate);
+            SetText(app, "Make", "Skoda");
+            SetText(app, "Model", "Fabia");
+            SetText(app, "Color", "red");
+            SetText(app, "Year", "2019");
+            SetText(app, "Max passengers", "3");
+            app.Tap("[button] ADD CAR");
+            Assert.Contains($"[tap] Skoda Fabia / red, {plate}", app.Screen);
+            Assert.Contains(Cars(phone.Login), c => (string)c["vehicle_plate_number"] == plate && (int)c["vehicle_capacity"] == 3);
+        }
+
+        [Fact]
+        public void EditOfExistingCarIsSavedAtOnceAndDeleteRemovesIt()
+        {
+            string plate = Unique();
+            NewCar(phone.Login, plate);
+            using var app = Start();
+            OpenMyProfile(app);
+            app.Tap(plate);
+            SetText(app, "Color", "green");
+            app.Tap("[switch] Pets allowed");
+            var car = Cars(phone.Login).Single(c => (string)c["vehicle_plate_number"] == plate);
+            Assert.Equal("green", (string)car["vehicle_color"]);
+            Assert.Equal(4, (int)car["vehicle_flag"] & 4);
+            app.Tap("[button] DELETE CAR");
+            Assert.Contains("== My profile ==", app.Screen);
+            Assert.DoesNotContain(plate, app.Screen);
+            Assert.DoesNotContain(Cars(phone.Login), c => (string)c["vehicle_plate_number"] == plate);
+        }
+
+        [Theory]
+        [InlineData(false, "", "3", "Please fill in the fields marked red correctly!", "[text] License Plate: Your license plate e.g. ABC123 (error)")]
+        [InlineData(true, null, "3", "You already have a vehicle with this plate number", null)]
+        [InlineData(false, null, "9", "The number of seats must be 1 to 8", null)]
+        public void NewCarIsRefused(bool plateTaken, string plate, string seats, string message, string marked)
+        {
+            plate ??= Unique();
+            if (plateTaken)
+                NewCar(phone.Login, plate);
+            string model = Unique();
+            using var app = Start();
+            OpenMyProfile(app);
+            app.Tap("[button] NEW VEHICLE");
+            if (plate != "")
+                SetText(app, "License Plate", plate);
+            SetText(app, "Make", "Skoda");
+            SetText(app, "Model", model);
+            SetText(app, "Color", "red");
+            SetText(app, "Year", "2019");
+            SetText(app, "Max passengers", seats);
+            app.Tap("[button] ADD CAR");
+            Assert.Contains(message, app.Screen);
+            app.Tap("[button] OK");
+            Assert.Contains("== New car ==", app.Screen);
+            if (marked != null)
+                Assert.Contains(marked, app.Screen);
+            Assert.DoesNotContain(Cars(phone.Login), c => (string)c["vehicle_model"] == model);
+        }
+
+        [Fact]
+        public void CarIsChosenForNewAd()
+        {
+            string plate = Unique();
+            NewCar(phone.Login, Unique());
+            NewCar(phone.Login, plate);
+            using var app = Start();
+            if (!app.Screen.Contains("== Menu =="))
+                app.Do("menu");
+            app.Tap("[button] Driver");
+            app.Tap("[row] New ad");
+            app.Tap("[tap] Skoda Fabia");
+            Assert.Contains("[row] Skoda Fabia / red, " + plate, app.Screen);
+            app.Tap("[tap] Skoda Fabia / red, " + plate);
+            Assert.Contains("== New ad ==", app.Screen);
+            Assert.Contains("[tap] Skoda Fabia / red, " + plate, app.Screen);
+        }
+
+        // The fixture's phone started again, its camera and gallery handing back the test photo.
+        AppSession Start()
+        {
+            Environment.SetEnvironmentVariable("DALLELIN_PHOTO", phone.PhotoFile);
+            try
+            {
+                return new AppSession(phone.Folder);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("DALLELIN_PHOTO", null);
+            }
+        }
+
+        // My profile, phone number tapped, change confirmed: the "Change phone" page.
+        AppSession ChangePhone()
+        {
+            var app = Start();
+            OpenMyProfile(app);
+            app.Tap("[tap] +36 ");
+            app.Tap("[button] Yes");
+            Assert.Contains("== Change phone ==", app.Screen);
+            return app;
+        }
+
+        static AppSession LogIn(string login)
+        {
+            var app = new AppSession();
+            app.Tap("[toolbar] Skip");
+            app.Tap("[row] Login");
+            app.Type("Username or email address", login);
+            app.Type("Password", login == "anna" ? "anna1234" : Password);
+            TapExactly(app, "[button] LOGIN");
+            if (app.Screen.Contains("== Privacy policy =="))
+            {
+                app.Tap(") I accept");
+                app.Tap("[button] CONTINUE TO APP");
+            }
+            return app;
+        }
+
+        static void OpenMyProfile(AppSession app)
+        {
+            if (!app.Screen.Contains("== Menu =="))
+                app.Do("menu");
+            app.Tap("[row] My profile");
+        }
+
+        // Tomorrow's ride of anna from Budapest to Szeged (seed data), opened from the search link.
+        static void OpenRide(AppSession app)
+        {
+            app.Do("https://www.example.hu/misc/search_link.php?from=Budapest&to=Szeged");
+            app.Tap(") Tomorrow");
+            app.Tap("[button] SEARCH");
+            app.Tap("[row] anna");
+            if (app.Screen.Contains("Swipe left or right"))
+                TapExactly(app, "[button] OK");
+        }
+
+        // A text field of the car page: touched, typed on its entry page, set.
+        static void SetText(AppSession app, string field, string value)
+        {
+            app.Tap("[text] " + field);
+            app.Type("[entry]", value);
+            app.Tap("[toolbar]");
+        }
+
+        static void TapExactly(AppSession app, string text)
+        {
+            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
+            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
+        }
+
+        static string Unique() => "P" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+        static string Number() => "30" + RandomNumberGenerator.GetInt32(1000000, 10000000);
+
+        // Registers on the server directly, as another phone would, with the login contract answered; optionally
+        // with a phone number validated by its SMS code.
+        static string NewUser(bool withPhone)
+        {
+            string login = Unique().ToLowerInvariant();
+            var body = new JObject
+            {
+                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(Password),
+                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "no"
+            };
+            Send(HttpMethod.Post, "/user/", null, body.ToString());
+            Send(HttpMethod.Post, "/contract/", login, "{\"1\":\"1\"}");
+            if (withPhone)
+            {
+                Send(HttpMethod.Post, "/phonevalidation/", login, "{\"data\":{\"country_code\":\"36\",\"phone_number\":\"" + Number() + "\"}}");
+                Send(HttpMethod.Put, "/phonevalidation/", login, "{\"token\":\"" + SmsCode(login) + "\"}");
+            }
+            return login;
+        }
+
+        // The last SMS code the server sent to the user (it prints them to its console).
+        static string SmsCode(string login)
+        {
+            var pattern = new Regex(@"\(" + login + @"\): your validation code is (\d+)");
+            for (int i = 0; ; i++)
+            {
+                var match = pattern.Matches(AppSession.ServerLog).LastOrDefault();
+                if (match != null || i == 50)
+                    return match?.Groups[1].Value;
+                Thread.Sleep(100);
+            }
+        }
+
+        static int NewCar(string login, string plate)
+        {
+            var car = new JObject
+            {
+                ["vehicle_plate_number"] = plate, ["vehicle_make"] = "Skoda", ["vehicle_model"] = "Fabia", ["vehicle_color"] = "red",
+                ["vehicle_create_date"] = "2019", ["vehicle_capacity"] = 3, ["vehicle_flag"] = 0
+            };
+            return (int)JObject.Parse(Send(HttpMethod.Post, "/vehicle/", login, car.ToString()))["vehicle_id"];
+        }
+
+        static JArray Cars(string login) => JArray.Parse(Send(HttpMethod.Get, "/vehicle/", login, null));
+
+        static JObject Me(string login) => JObject.Parse(Send(HttpMethod.Get, "/user/", login, null));
+
+        static byte[] Picture(string path) => http.GetByteArrayAsync(AppSession.ServerUrl + path).Result;
+
+        static string Send(HttpMethod method, string path, string login, string json)
+        {
+            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
+            if (login != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
+                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(login == "anna" ? "anna1234" : Password))));
+            if (json != null)
+                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
+            var response = http.Send(request);
+            var text = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
+            return text;
+        }
+
+        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+    }
+}

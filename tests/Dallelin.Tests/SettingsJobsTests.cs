@@ -1,0 +1,372 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Dallelin.Tests
+{
+    // Issue #16: premium, settings, links, push, rating the app and branding (J38-J45), run through the app as
+    // MainActivity starts it.
+    public class SettingsJobsTests
+    {
+        static readonly HttpClient http = new HttpClient();
+
+        [Fact]
+        public void PremiumOrderMarksEmptyZipThenIsRefusedUnpaid()
+        {
+            var (login, password) = NewUser();
+            using var app = LoggedIn(login, password);
+            app.Tap("[button] Driver");
+            app.Tap("[row] Business account");
+            app.Tap("[swipe to page] 2/2");
+            Assert.Contains("Unlimited ride offers", app.Screen);
+            app.Tap("[button] 1990 HUF");
+            app.Type("Name:", "Teszt Elek");
+            app.Type("City:", "Szeged");
+            app.Type("Address:", "Fő utca 1");
+            TapExactly(app, "[button] SAVE");
+            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
+            app.Tap("OK");
+            Assert.Contains("ZIP Code:  (error)", app.Screen);
+
+            app.Type("ZIP Code:", "6720");
+            TapExactly(app, "[button] SAVE");
+            Assert.Contains("Account purchase is not available", app.Screen);
+            app.Tap("OK");
+            Assert.Contains("[button] SAVE", app.Screen);
+            Assert.Equal("6720", (string)JObject.Parse(Get("/invoiceaddress/", login, password))["zip_code"]);
+        }
+
+        [Fact]
+        public void SettingsSavePushSwitchesAndAutoTrackingOnTheServer()
+        {
+            var (login, password) = NewUser();
+            string token = "token-" + login;
+            using var app = LoggedIn(login, password);
+            app.Do("fcmtoken " + token);
+            Assert.Equal("201", Get("/pushnotification/" + token, null, null));
+            OpenSettings(app);
+            Assert.Contains("[switch] New reservation: on", app.Screen);
+
+            app.Tap("New reservation");
+            Assert.Contains("[switch] New reservation: off", app.Screen);
+            Assert.Equal("193", Get("/pushnotification/" + token, null, null));
+
+            app.Tap("Auto tracking");
+            app.Tap("[button] ALLOW");
+            while (app.Screen.Contains("== Android dialog =="))
+                app.Tap("[button] Allow");
+            Assert.Contains("[switch] Auto tracking: on", app.Screen);
+            Assert.Equal("true", Get("/autotrack/", login, password));
+        }
+
+        [Fact]
+        public void PushSwitchWithoutPushTokenRevertsAndLanguageIsAppliedAtTheNextStart()
+        {
+            string phone;
+            using (var app = Guest())
+            {
+                OpenSettings(app);
+                app.Tap("New reservation");
+                Assert.Contains("Error: push notifications are not available.", app.Screen);
+                app.Tap("OK");
+                Assert.Contains("[switch] New reservation: off", app.Screen);
+
+                app.Tap("Select language");
+                app.Tap("Magyar");
+                Assert.Contains("Shutdown now?", app.Screen);
+                app.Tap("[button] OK");
+                Assert.Contains("the app has exited", app.Screen);
+                phone = app.DataFolder;
+            }
+            using (var again = new AppSession(phone))
+            {
+                again.Tap("[row] Search");
+                again.Tap("Tomorrow");
+                // Hungarian dates: "2026 dec. 14, H" instead of "2026 Dec 14, Mon".
+                var tomorrow = DateTime.Today.AddDays(1);
+                Assert.Contains(tomorrow.ToString("yyyy MMM dd, ddd", new System.Globalization.CultureInfo("hu")), again.Screen);
+                Menu(again);
+                OpenSettings(again);
+                Assert.Contains("Select language: Magyar", again.Screen);
+            }
+        }
+
+        [Fact]
+        public void InformationPagesFeedbackMailAndDeleteAccountWhichLogsOut()
+        {
+            var (login, password) = NewUser();
+            using var app = LoggedIn(login, password);
+            OpenSettings(app);
+            app.Tap("[button] About");
+            Assert.Contains("Drivers offer the free seats", app.Screen);
+            app.Do("back");
+            app.Tap("[button] Rules");
+            Assert.Contains("Offer only trips you really make.", app.Screen);
+            app.Do("back");
+            app.Tap("[button] Feedback");
+            Assert.Contains("mailto:androidz@", app.Screen);
+            Assert.Contains("subject=Feedback", app.Screen);
+            app.Do("back");
+
+            app.Tap("[button] Delete account");
+            app.Tap("Delete my account");
+            Assert.Contains("Your account has been deleted.", app.Screen);
+            Assert.Contains("[row] Login", Menu(app));
+            Assert.Equal(HttpStatusCode.Unauthorized, Status("/user/", login, password));
+        }
+
+        [Fact]
+        public void HiddenServerSwitchNeedsTheTapSequenceAndTheAppTalksToTheNewServer()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var requests = new BlockingCollection<string>();
+            new Thread(() => Answer(listener, requests)) { IsBackground = true }.Start();
+            string address = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
+            try
+            {
+                using var app = Guest();
+                OpenSettings(app);
+                app.Tap("App version");
+                for (int i = 0; i < 4; i++)
+                    app.Tap("BoxView");
+                Assert.DoesNotContain("[button] GO", app.Screen);
+                app.Tap("BoxView");
+                app.Type("[entry] :", address);
+                app.Tap("[button] GO");
+                Assert.Contains("Server set to: " + address, app.Screen);
+                app.Tap("OK");
+                Assert.Contains("<string name=\"DebugModePrefix\">" + address + "</string>",
+                    File.ReadAllText(Path.Combine(app.DataFolder, "shared_prefs", "Dallelin.xml")));
+
+                Menu(app);
+                app.Tap("[row] Login");
+                app.Type("Username or email address", "anna");
+                app.Type("Password", "anna1234");
+                TapExactly(app, "[button] LOGIN");
+                Assert.True(requests.TryTake(out string request, 10000));
+                Assert.StartsWith("GET /user/ ", request);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void PushesAreShownAsOneNotificationThatOpensWhereTheLastLeads()
+        {
+            var (login, password) = NewUser();
+            using var app = LoggedIn(login, password);
+            app.Do("pause");
+            app.Do("fcm type=message username=anna message=Hello message_thread_id=1");
+            Assert.Contains("[notification] New message in", app.Screen);
+            Assert.Contains("anna: Hello", app.Screen);
+            app.Do("fcm type=message username=bela message=Are%20you%20coming message_thread_id=2");
+            Assert.Contains("[notification] 2 new notifications: bela: Are you coming", app.Screen);
+
+            app.Tap("[notification]");
+            Assert.Contains("== Inbox ==", app.Screen);
+        }
+
+        [Fact]
+        public void SearchLinkFillsTheSearchAndCreateOfferLinkOpensNewAd()
+        {
+            var (login, password) = NewUser();
+            using var app = LoggedIn(login, password);
+            app.Do("https://www.example.hu/misc/search_link.php?from=Budapest&to=Szeged&date=2030-05-17");
+            Assert.Contains("[place] Budapest", app.Screen);
+            Assert.Contains("[place] Szeged", app.Screen);
+            Assert.Contains("Another date: Fri, 17 May 2030", app.Screen);
+
+            app.Do("https://www.example.hu/misc/createoffer_link.php");
+            Assert.Contains("== New ad ==", app.Screen);
+        }
+
+        [Fact]
+        public void CreateOfferLinkAsksAGuestToLogIn()
+        {
+            using var app = Guest();
+            app.Do("https://www.example.hu/misc/createoffer_link.php");
+            Assert.Contains("== Login ==", app.Screen);
+        }
+
+        // The dialog comes at the 4th launch, once 3 days have passed since the first.
+        [Fact]
+        public void RaterAsksAtTheFourthLaunchAndRemindMeLaterPostpones()
+        {
+            string phone = Phone(launches: 2, daysAgo: 5);
+            using (var app = new AppSession(phone))
+                Assert.DoesNotContain("Rate this app", app.Screen);
+            using (var app = new AppSession(phone))
+            {
+                Assert.Contains("Rate this app", app.Screen);
+                app.Tap("[button] Remind me later");
+                Assert.DoesNotContain("Rate this app", app.Screen);
+            }
+            using (var again = new AppSession(phone))
+                Assert.DoesNotContain("Rate this app", again.Screen);
+            var prefs = File.ReadAllText(Path.Combine(phone, "shared_prefs", "zen_forms_apprater.xml"));
+            Assert.Contains("<boolean name=\"remindmelater\" value=\"true\" />", prefs);
+            Assert.Contains("<long name=\"launch_count\" value=\"1\" />", prefs);
+        }
+
+        [Fact]
+        public void RaterWaitsForThreeDaysSinceTheFirstLaunch()
+        {
+            using var app = new AppSession(Phone(launches: 3, daysAgo: 2));
+            Assert.DoesNotContain("Rate this app", app.Screen);
+        }
+
+        [Fact]
+        public void CompanyUserGetsTheCompanyBrandWithoutBusinessMenus()
+        {
+            var me = JObject.Parse(Get("/user/", "erno", "erno1234"));
+            Assert.Equal("#1B7F3A", (string)me["company_style"]["app_color_code1"]);
+            using var app = Guest();
+            LogIn(app, "erno", "erno1234");
+            AnswerConsent(app);
+            Menu(app);
+            app.Tap("[button] Driver");
+            Assert.Contains("[row] My passengers", app.Screen);
+            Assert.DoesNotContain("Business account", app.Screen);
+
+            app.Tap("[row] Logout");
+            Assert.Contains("[row] Business account", Menu(app));
+        }
+
+        // A phone that has already run the app: the welcome page passed, launches counted and the first launch days ago.
+        static string Phone(int launches, int daysAgo)
+        {
+            string phone;
+            using (var app = Guest())
+                phone = app.DataFolder;
+            File.WriteAllText(Path.Combine(phone, "shared_prefs", "zen_forms_apprater.xml"),
+                "<map><boolean name=\"already_rated\" value=\"false\" /><boolean name=\"remindmelater\" value=\"false\" />"
+                + "<boolean name=\"canceled\" value=\"false\" />"
+                + $"<long name=\"date_firstlaunch\" value=\"{DateTime.Now.AddDays(-daysAgo).Ticks}\" />"
+                + $"<long name=\"launch_count\" value=\"{launches}\" /><string name=\"app_version_name\">1.0</string></map>");
+            return phone;
+        }
+
+        // Answers every request with 401 and reports its first line.
+        static void Answer(TcpListener listener, BlockingCollection<string> requests)
+        {
+            try
+            {
+                while (true)
+                    using (var client = listener.AcceptTcpClient())
+                    using (var stream = client.GetStream())
+                    {
+                        var reader = new StreamReader(stream, Encoding.ASCII);
+                        requests.Add(reader.ReadLine());
+                        var body = "{\"error\":{\"message\":\"Wrong user name or password\",\"code\":\"401\"}}";
+                        var reply = Encoding.ASCII.GetBytes("HTTP/1.1 401 Unauthorized\r\nContent-Type: application/json\r\nConnection: close\r\n"
+                            + $"Content-Length: {body.Length}\r\n\r\n{body}");
+                        stream.Write(reply, 0, reply.Length);
+                    }
+            }
+            catch (SocketException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+        }
+
+        static AppSession Guest()
+        {
+            var app = new AppSession();
+            app.Tap("[toolbar] Skip");
+            return app;
+        }
+
+        static AppSession LoggedIn(string login, string password)
+        {
+            var app = Guest();
+            LogIn(app, login, password);
+            Menu(app);
+            return app;
+        }
+
+        // Opens the side menu unless it is open already; returns the screen.
+        static string Menu(AppSession app) => app.Screen.Contains("== Menu ==") ? app.Screen : app.Do("menu");
+
+        static void OpenSettings(AppSession app)
+        {
+            app.Tap("[row] Settings");
+            if (app.Screen.Contains("access your calendar"))
+                app.Tap("[button] Allow");
+        }
+
+        static void LogIn(AppSession app, string user, string password)
+        {
+            app.Tap("[row] Login");
+            app.Type("Username or email address", user);
+            app.Type("Password", password);
+            TapExactly(app, "[button] LOGIN");
+        }
+
+        static void AnswerConsent(AppSession app)
+        {
+            if (!app.Screen.Contains("== Privacy policy =="))
+                return;
+            app.Tap("I accept");
+            app.Tap("CONTINUE TO APP");
+        }
+
+        // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").
+        static void TapExactly(AppSession app, string text)
+        {
+            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
+            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
+        }
+
+        // Registers on the server directly, as another phone would, and answers the login contract.
+        static (string, string) NewUser()
+        {
+            string login = "s" + Guid.NewGuid().ToString("N").Substring(0, 10), password = "secret12";
+            var body = new JObject
+            {
+                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(password),
+                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "ffi"
+            };
+            Send(HttpMethod.Post, "/user/", null, null, body.ToString()).EnsureSuccessStatusCode();
+            Send(HttpMethod.Post, "/contract/", login, password, "{\"1\":\"1\"}").EnsureSuccessStatusCode();
+            return (login, password);
+        }
+
+        static string Get(string path, string login, string password)
+        {
+            var response = Send(HttpMethod.Get, path, login, password, null);
+            response.EnsureSuccessStatusCode();
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        static HttpStatusCode Status(string path, string login, string password) => Send(HttpMethod.Get, path, login, password, null).StatusCode;
+
+        static HttpResponseMessage Send(HttpMethod method, string path, string login, string password, string json)
+        {
+            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
+            if (login != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
+                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(password))));
+            if (json != null)
+                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
+            return http.SendAsync(request).Result;
+        }
+
+        static string Md5(string text) =>
+            Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+    }
+}
