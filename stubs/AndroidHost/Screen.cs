@@ -402,6 +402,11 @@ namespace Dallelin.AndroidHost
                     if (ai.IsRunning && !quiet)
                         lines.Add("   (loading)");
                     return;
+                case BoxView bv when Tapper(bv) == null:
+                    // A shown red bar marks the field above it as wrong (NewAdPage's date line).
+                    if (bv.BackgroundColor == Color.Red && !quiet)
+                        lines.Add("   (red line: error above)");
+                    return;
                 case CarouselViewControl carousel:
                     int count = carousel.ItemsSource?.Cast<object>().Count() ?? 0;
                     lines.Add($"   [carousel] {carousel.Position + 1}/{count}");

@@ -34,11 +34,12 @@ namespace Dallelin.Tests
         /// <summary>What the screen showed after the last command.</summary>
         public string Screen { get; private set; }
 
-        /// <summary>Starts the app; a session given an earlier session's data folder is the same phone started again.</summary>
-        public AppSession(string dataFolder = null)
+        /// <summary>Starts the app; a session given an earlier session's data folder is the same phone started again. A
+        /// server address nobody answers on is a phone without network.</summary>
+        public AppSession(string dataFolder = null, string server = null)
         {
             DataFolder = dataFolder ?? Directory.CreateTempSubdirectory("dallelin-test-").FullName;
-            host = Start("AndroidHost.dll", $"--server {ServerUrl} --data {DataFolder}");
+            host = Start("AndroidHost.dll", $"--server {server ?? ServerUrl} --data {DataFolder}");
             new Thread(ReadOutput) { IsBackground = true }.Start();
             Screen = ReadScreen();
         }

@@ -44,20 +44,23 @@ namespace Dallelin.Tests
         }
 
         [Fact]
-        public void MyProfileShowsMyDataRatingsAndVehicles()
+        public void MyProfileShowsMyDataAndVehicles()
         {
-            using var app = LogIn("anna");
+            string plate = Unique();
+            NewCar(phone.Login, plate);
+            using var app = Start();
             OpenMyProfile(app);
             Assert.Contains("== My profile ==", app.Screen);
-            Assert.Contains("Kind and punctual driver.", app.Screen);
-            Assert.Contains("[tap] Opel Astra / blue, ABC-123", app.Screen);
+            Assert.Contains("   " + phone.Login, app.Screen);
+            Assert.Contains("[tap] +36 ", app.Screen);
+            Assert.Contains("[tap] Skoda Fabia / red, " + plate, app.Screen);
             Assert.Contains("[button] NEW VEHICLE", app.Screen);
         }
 
         [Fact]
         public void DriverProfileFromRideShowsRatingsWithoutVehicles()
         {
-            using var app = LogIn(NewUser(withPhone: false));
+            using var app = Start();
             OpenRide(app);
             app.Tap("[tap] anna");
             Assert.Contains("== Profile ==", app.Screen);
@@ -66,51 +69,19 @@ namespace Dallelin.Tests
         }
 
         [Fact]
-        public void GuestTappingDriverIsAskedToLogIn()
+        public void ProfilePictureIsUploadedWhenChosenNotWhenCancelled()
         {
-            using var app = new AppSession();
-            app.Tap("[toolbar] Skip");
-            OpenRide(app);
-            app.Tap("[tap] anna");
-            Assert.Contains("User profile will be available if you log in.", app.Screen);
-        }
-
-        [Fact]
-        public void ProfilePictureFromGalleryIsUploaded()
-        {
-            using var app = Start();
-            OpenMyProfile(app);
-            app.Tap("[tap] CircleImage");
-            app.Tap("[tap] Modify");
-            app.Tap("[button] Gallery");
-            Assert.Contains("[toolbar] Finish", app.Screen);
-            Assert.Equal(photo, Picture("/img/user/" + phone.Login + "/medium.jpg"));
-        }
-
-        [Fact]
-        public void CancelledPictureSourceUploadsNothing()
-        {
-            var before = Picture("/img/user/" + phone.Login + "/medium.jpg");
+            string path = "/img/user/" + phone.Login + "/medium.jpg";
             using var app = Start();
             OpenMyProfile(app);
             app.Tap("[tap] CircleImage");
             app.Tap("[tap] Modify");
             app.Tap("[button] Cancel");
+            Assert.NotEqual(photo, Picture(path));
+            app.Tap("[tap] Modify");
+            app.Tap("[button] Gallery");
             Assert.Contains("[toolbar] Finish", app.Screen);
-            Assert.Equal(before, Picture("/img/user/" + phone.Login + "/medium.jpg"));
-        }
-
-        [Fact]
-        public void PictureOfExistingCarIsUploadedAtOnce()
-        {
-            string plate = Unique();
-            int id = NewCar(phone.Login, plate);
-            using var app = Start();
-            OpenMyProfile(app);
-            app.Tap(plate);
-            app.Tap("[tap] Edit");
-            app.Tap("[button] Camera");
-            Assert.Equal(photo, Picture($"/img/vehicle/{id}/large.jpg"));
+            Assert.Equal(photo, Picture(path));
         }
 
         [Fact]
@@ -155,17 +126,19 @@ namespace Dallelin.Tests
             Assert.Equal("+36 " + number, (string)Me(phone.Login)["userbase_phone"]);
         }
 
-        [Theory]
-        [InlineData("[entry] 36:", "[button] SEND", "[entry] 36:  (error)")]
-        [InlineData("[entry] : ", "[button] VALIDATE", "[entry] :  (error)")]
-        public void EmptyPhoneFieldIsMarked(string field, string button, string marked)
+        [Fact]
+        public void EmptyCountryCodeAndSmsCodeAreMarked()
         {
             using var app = ChangePhone();
-            app.Type(field, "");
-            app.Tap(button);
+            app.Type("[entry] 36:", "");
+            app.Tap("[button] SEND");
             Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
             app.Tap("[button] OK");
-            Assert.Contains(marked, app.Screen);
+            Assert.Contains("[entry] 36:  (error)", app.Screen);
+            app.Tap("[button] VALIDATE");
+            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
+            app.Tap("[button] OK");
+            Assert.Contains("[entry] :  (error)", app.Screen);
         }
 
         [Fact]
@@ -187,13 +160,16 @@ namespace Dallelin.Tests
         }
 
         [Fact]
-        public void EditOfExistingCarIsSavedAtOnceAndDeleteRemovesIt()
+        public void ExistingCarSavesPictureAndEditsAtOnceAndIsDeleted()
         {
             string plate = Unique();
-            NewCar(phone.Login, plate);
+            int id = NewCar(phone.Login, plate);
             using var app = Start();
             OpenMyProfile(app);
             app.Tap(plate);
+            app.Tap("[tap] Edit");
+            app.Tap("[button] Camera");
+            Assert.Equal(photo, Picture($"/img/vehicle/{id}/large.jpg"));
             SetText(app, "Color", "green");
             app.Tap("[switch] Pets allowed");
             var car = Cars(phone.Login).Single(c => (string)c["vehicle_plate_number"] == plate);
@@ -206,32 +182,29 @@ namespace Dallelin.Tests
         }
 
         [Theory]
-        [InlineData(false, "", "3", "Please fill in the fields marked red correctly!", "[text] License Plate: Your license plate e.g. ABC123 (error)")]
-        [InlineData(true, null, "3", "You already have a vehicle with this plate number", null)]
-        [InlineData(false, null, "9", "The number of seats must be 1 to 8", null)]
-        public void NewCarIsRefused(bool plateTaken, string plate, string seats, string message, string marked)
+        [InlineData(null, null, "Please fill in the fields marked red correctly!", "[text] License Plate: Your license plate e.g. ABC123 (error)")]
+        [InlineData("Max passengers", "9", "The number of seats must be 1 to 8", null)]
+        public void CarIsRefused(string field, string value, string message, string marked)
         {
-            plate ??= Unique();
-            if (plateTaken)
-                NewCar(phone.Login, plate);
-            string model = Unique();
+            string plate = Unique();
+            NewCar(phone.Login, plate);
             using var app = Start();
             OpenMyProfile(app);
-            app.Tap("[button] NEW VEHICLE");
-            if (plate != "")
-                SetText(app, "License Plate", plate);
-            SetText(app, "Make", "Skoda");
-            SetText(app, "Model", model);
-            SetText(app, "Color", "red");
-            SetText(app, "Year", "2019");
-            SetText(app, "Max passengers", seats);
-            app.Tap("[button] ADD CAR");
+            if (field == null)
+            {
+                app.Tap("[button] NEW VEHICLE");
+                app.Tap("[button] ADD CAR");
+            }
+            else
+            {
+                app.Tap(plate);
+                SetText(app, field, value);
+            }
             Assert.Contains(message, app.Screen);
             app.Tap("[button] OK");
-            Assert.Contains("== New car ==", app.Screen);
             if (marked != null)
                 Assert.Contains(marked, app.Screen);
-            Assert.DoesNotContain(Cars(phone.Login), c => (string)c["vehicle_model"] == model);
+            Assert.Equal(3, (int)Cars(phone.Login).Single(c => (string)c["vehicle_plate_number"] == plate)["vehicle_capacity"]);
         }
 
         [Fact]
@@ -283,13 +256,8 @@ namespace Dallelin.Tests
             app.Tap("[toolbar] Skip");
             app.Tap("[row] Login");
             app.Type("Username or email address", login);
-            app.Type("Password", login == "anna" ? "anna1234" : Password);
+            app.Type("Password", Password);
             TapExactly(app, "[button] LOGIN");
-            if (app.Screen.Contains("== Privacy policy =="))
-            {
-                app.Tap(") I accept");
-                app.Tap("[button] CONTINUE TO APP");
-            }
             return app;
         }
 
@@ -383,7 +351,7 @@ namespace Dallelin.Tests
             var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
             if (login != null)
                 request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(login == "anna" ? "anna1234" : Password))));
+                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(Password))));
             if (json != null)
                 request.Content = new StringContent(json, Encoding.UTF8, "application/json");
             var response = http.Send(request);

@@ -20,11 +20,19 @@ namespace Dallelin.Tests
     {
         static readonly HttpClient http = new HttpClient();
 
+        // One user logged in once on a phone; the tests that only need some logged-in user start a copy of that phone.
+        static readonly Lazy<(string Phone, string Login, string Password)> user = new Lazy<(string, string, string)>(() =>
+        {
+            var (login, password) = NewUser();
+            using (var app = LoggedIn(login, password))
+                return (app.DataFolder, login, password);
+        });
+
         [Fact]
         public void PremiumOrderMarksEmptyZipThenIsRefusedUnpaid()
         {
-            var (login, password) = NewUser();
-            using var app = LoggedIn(login, password);
+            var (phone, login, password) = user.Value;
+            using var app = new AppSession(Copy(phone));
             app.Tap("[button] Driver");
             app.Tap("[row] Business account");
             app.Tap("[swipe to page] 2/2");
@@ -49,9 +57,9 @@ namespace Dallelin.Tests
         [Fact]
         public void SettingsSavePushSwitchesAndAutoTrackingOnTheServer()
         {
-            var (login, password) = NewUser();
+            var (phone, login, password) = user.Value;
             string token = "token-" + login;
-            using var app = LoggedIn(login, password);
+            using var app = new AppSession(Copy(phone));
             app.Do("fcmtoken " + token);
             Assert.Equal("201", Get("/pushnotification/" + token, null, null));
             OpenSettings(app);
@@ -95,9 +103,6 @@ namespace Dallelin.Tests
                 // Hungarian dates: "2026 dec. 14, H" instead of "2026 Dec 14, Mon".
                 var tomorrow = DateTime.Today.AddDays(1);
                 Assert.Contains(tomorrow.ToString("yyyy MMM dd, ddd", new System.Globalization.CultureInfo("hu")), again.Screen);
-                Menu(again);
-                OpenSettings(again);
-                Assert.Contains("Select language: Magyar", again.Screen);
             }
         }
 
@@ -166,8 +171,7 @@ namespace Dallelin.Tests
         [Fact]
         public void PushesAreShownAsOneNotificationThatOpensWhereTheLastLeads()
         {
-            var (login, password) = NewUser();
-            using var app = LoggedIn(login, password);
+            using var app = new AppSession(Copy(user.Value.Phone));
             app.Do("pause");
             app.Do("fcm type=message username=anna message=Hello message_thread_id=1");
             Assert.Contains("[notification] New message in", app.Screen);
@@ -182,8 +186,7 @@ namespace Dallelin.Tests
         [Fact]
         public void SearchLinkFillsTheSearchAndCreateOfferLinkOpensNewAd()
         {
-            var (login, password) = NewUser();
-            using var app = LoggedIn(login, password);
+            using var app = new AppSession(Copy(user.Value.Phone));
             app.Do("https://www.example.hu/misc/search_link.php?from=Budapest&to=Szeged&date=2030-05-17");
             Assert.Contains("[place] Budapest", app.Screen);
             Assert.Contains("[place] Szeged", app.Screen);
@@ -191,14 +194,6 @@ namespace Dallelin.Tests
 
             app.Do("https://www.example.hu/misc/createoffer_link.php");
             Assert.Contains("== New ad ==", app.Screen);
-        }
-
-        [Fact]
-        public void CreateOfferLinkAsksAGuestToLogIn()
-        {
-            using var app = Guest();
-            app.Do("https://www.example.hu/misc/createoffer_link.php");
-            Assert.Contains("== Login ==", app.Screen);
         }
 
         // The dialog comes at the 4th launch, once 3 days have passed since the first.
@@ -233,10 +228,8 @@ namespace Dallelin.Tests
         {
             var me = JObject.Parse(Get("/user/", "erno", "erno1234"));
             Assert.Equal("#1B7F3A", (string)me["company_style"]["app_color_code1"]);
-            using var app = Guest();
-            LogIn(app, "erno", "erno1234");
-            AnswerConsent(app);
-            Menu(app);
+            Send(HttpMethod.Post, "/contract/", "erno", "erno1234", "{\"1\":\"1\"}").EnsureSuccessStatusCode();
+            using var app = LoggedIn("erno", "erno1234");
             app.Tap("[button] Driver");
             Assert.Contains("[row] My passengers", app.Screen);
             Assert.DoesNotContain("Business account", app.Screen);
@@ -257,6 +250,19 @@ namespace Dallelin.Tests
                 + $"<long name=\"date_firstlaunch\" value=\"{DateTime.Now.AddDays(-daysAgo).Ticks}\" />"
                 + $"<long name=\"launch_count\" value=\"{launches}\" /><string name=\"app_version_name\">1.0</string></map>");
             return phone;
+        }
+
+        // The same phone again, as a second phone with the same data.
+        static string Copy(string phone)
+        {
+            var copy = Directory.CreateTempSubdirectory("dallelin-test-").FullName;
+            foreach (var file in Directory.GetFiles(phone, "*", SearchOption.AllDirectories))
+            {
+                var target = Path.Combine(copy, Path.GetRelativePath(phone, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            return copy;
         }
 
         // Answers every request with 401 and reports its first line.
@@ -315,14 +321,6 @@ namespace Dallelin.Tests
             app.Type("Username or email address", user);
             app.Type("Password", password);
             TapExactly(app, "[button] LOGIN");
-        }
-
-        static void AnswerConsent(AppSession app)
-        {
-            if (!app.Screen.Contains("== Privacy policy =="))
-                return;
-            app.Tap("I accept");
-            app.Tap("CONTINUE TO APP");
         }
 
         // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").

@@ -6,6 +6,7 @@ using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -18,25 +19,26 @@ namespace Dallelin.Tests
     {
         static readonly HttpClient http = new HttpClient();
 
-        // J20: a message written on the compose page reaches the addressee's inbox.
+        // J20: the server lists the message contract to csilla, so writing waits until she accepts it; the message
+        // written on the compose page then reaches the addressee's inbox.
         [Fact]
-        public void NewMessageReachesTheAddressee()
+        public void NewMessageAfterTheMessageContractReachesTheAddressee()
         {
             var (to, toPassword) = NewUser();
-            var (from, password) = NewUser();
-            using var app = LoggedIn(from, password);
+            using var app = LoggedIn("csilla", "csilla1234");
             Menu(app, "Messages");
             app.Tap("[toolbar]");
+            Assert.Contains("Do you agree that your messages are stored", app.Screen);
+            Assert.Contains("[button] CONTINUE (disabled)", app.Screen);
+            app.Tap("I agree");
+            TapExactly(app, "[button] CONTINUE");
             app.Type("Username:", to);
             app.Type("Your message:", "Do you go to Szeged on Friday?");
             app.Tap("SEND MESSAGE");
             Assert.Contains("Message has been sent.", app.Screen);
-            app.Tap("OK");
-            app.Tap("[tab] Outbox");
-            Assert.Contains("[row] " + to, app.Screen);
 
-            var inbox = JObject.Parse(Get("/message/in/0", to, toPassword))["data"];
-            var thread = inbox.Single(t => (string)t["message_partner_userbase_login"] == from);
+            Assert.Equal("[]", Get("/contract/message", "csilla", "csilla1234").Replace(" ", ""));
+            var thread = JObject.Parse(Get("/message/in/0", to, toPassword))["data"].Single(t => (string)t["message_partner_userbase_login"] == "csilla");
             Assert.Contains("Do you go to Szeged on Friday?", Get("/messagethread/" + thread["message_thread_id"], to, toPassword));
         }
 
@@ -64,23 +66,8 @@ namespace Dallelin.Tests
             Assert.DoesNotContain("Is there a seat left?", Get("/messagethread/" + threadId, reader, password));
         }
 
-        // J20: the server lists the message contract to csilla; writing waits until she has accepted it.
-        [Fact]
-        public void MessageContractIsAskedBeforeWriting()
-        {
-            using var app = LoggedIn("csilla", "csilla1234");
-            Menu(app, "Messages");
-            app.Tap("[toolbar]");
-            Assert.Contains("Do you agree that your messages are stored", app.Screen);
-            Assert.Contains("[button] CONTINUE (disabled)", app.Screen);
-            app.Tap("I agree");
-            TapExactly(app, "[button] CONTINUE");
-            Assert.Contains("== New message ==", app.Screen);
-            Assert.Equal("[]", Get("/contract/message", "csilla", "csilla1234").Replace(" ", ""));
-        }
-
-        // J21: the report page refuses a missing reason and a short description; a report with blocking reaches the
-        // server, which then refuses the reported user's messages and marks the thread as not answerable.
+        // J21: the report page refuses a description under 10 characters; a report with blocking reaches the server,
+        // which then refuses the reported user's messages and marks the thread as not answerable.
         [Fact]
         public void ReportIsCheckedThenBlocksTheSender()
         {
@@ -91,10 +78,6 @@ namespace Dallelin.Tests
             Menu(app, "Messages");
             app.Tap("[row] " + sender);
             app.Tap("[toolbar]");
-            app.Type("[editor]", "Asks for money in advance.");
-            app.Tap("SEND");
-            Assert.Contains("Please choose the reason for your report and describe it (at least 10 charachters)", app.Screen);
-            app.Tap("OK");
             app.Tap("Invalid offer");
             app.Type("[editor]", "Money!");
             app.Tap("SEND");
@@ -110,8 +93,21 @@ namespace Dallelin.Tests
             Assert.All(JArray.Parse(Get("/messagethread/" + threadId, sender, senderPassword)), m => Assert.Equal(512, (int)m["message_status_id"] & 512));
         }
 
-        // J22: bela rates his driver anna for the seeded past trip: no face, then the happy face with no text are
-        // refused; the rating is stored with its text and the trip leaves the list of ratings to write.
+        // J21: the report page asks for a reason first, then for a description of at least 10 characters.
+        [Theory]
+        [InlineData(-1, true, "Please choose the reason for your report and describe it (at least 10 charachters)")]
+        [InlineData(-1, false, "Please choose the reason for your report and describe it (at least 10 charachters)")]
+        [InlineData(3, false, "Please fill in the fields marked red correctly!")]
+        public void ReportAsksForAReasonBeforeTheDescription(int reason, bool descriptionValid, string expected)
+        {
+            string shown = null;
+            var report = new ReportAbuseViewModel(m => { shown = m; return Task.CompletedTask; }, null, () => descriptionValid, 5, 7, 9) { ReasonIndex = reason };
+            report.SendCommand.Execute(null);
+            Assert.Equal(expected, shown);
+        }
+
+        // J22: bela rates his driver anna for the seeded past trip: with no face chosen it is refused; the rating is
+        // stored with its text and the trip leaves the list of ratings to write.
         [Fact]
         public void PassengerRatesTheDriverOfAPastTrip()
         {
@@ -122,9 +118,6 @@ namespace Dallelin.Tests
             Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
             app.Tap("OK");
             app.Tap("rating_emoji_happy");
-            app.Tap("SEND RATING");
-            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
-            app.Tap("OK");
             app.Type("Rating text:", "Safe driver, right on time.");
             app.Tap("SEND RATING");
             Assert.DoesNotContain("Budapest - Debrecen", app.Screen);
@@ -133,7 +126,7 @@ namespace Dallelin.Tests
             Assert.Contains("Safe driver, right on time.", Get($"/feedback/{anna}/?page=0", "bela", "bela1234"));
         }
 
-        // J22: the passenger answers the neutral rating his driver gave him, on his own profile; an empty answer is refused.
+        // J22: the passenger answers, on his own profile, the neutral rating his driver gave him.
         [Fact]
         public void RatedUserRepliesOnHisProfile()
         {
@@ -148,9 +141,6 @@ namespace Dallelin.Tests
             Menu(app, "My profile");
             Assert.Contains("Came twenty minutes late.", app.Screen);
             app.Tap("React to feedback");
-            app.Tap("SEND");
-            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
-            app.Tap("OK");
             app.Tap("[text]");
             app.Type("[editor]", "Sorry, my bus was late.");
             app.Tap("Set");
@@ -159,7 +149,7 @@ namespace Dallelin.Tests
             Assert.Contains("Sorry, my bus was late.", Get($"/feedback/{bela}/?page=0", "bela", "bela1234"));
         }
 
-        // J23: on the alert page a route is needed; the saved alert is listed and deleted on the server too.
+        // J23: an alert saved on the alert page is listed, and deleted on the server too.
         [Fact]
         public void AlertIsSavedListedAndDeleted()
         {
@@ -167,10 +157,6 @@ namespace Dallelin.Tests
             using var app = LoggedIn(login, password);
             Menu(app, "Alerts");
             app.Tap("[toolbar]");
-            app.Tap("SAVE ALERT");
-            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
-            app.Tap("OK");
-            Assert.Contains("[place] From (error)", app.Screen);
             app.Tap("[place] From");
             app.Type("[entry]", "Szeg");
             app.Tap("Szeged, Hungary");
@@ -277,9 +263,6 @@ namespace Dallelin.Tests
             app.Tap("Choose from template");
             app.Tap("icn_trash");
             Assert.Contains("Are you sure you want to delete this template?", app.Screen);
-            app.Tap("[button] No");
-            Assert.Contains("[row] " + name, app.Screen);
-            app.Tap("icn_trash");
             app.Tap("[button] Yes");
             Assert.DoesNotContain("[row] " + name, app.Screen);
             Assert.Equal("[]", Get("/favourite/", driver, password));

@@ -1,0 +1,528 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Dallelin.Tests
+{
+    // Issue #15: a driver posts and runs ride ads (J31-J37), through the app as MainActivity starts it. Every test has
+    // its own driver (and passenger), registered on the server directly as another phone would.
+    public class DriverJobsTests
+    {
+        static readonly HttpClient http = new HttpClient();
+        const string Password = "secret12";
+
+        // J31
+        [Fact]
+        public void NewAdWithStopFeeDetailsAndOptionsIsStoredAndFoundBySearch()
+        {
+            var driver = NewUser(carSeats: 3);
+            string comment = "Stop " + driver, day = Day(5);
+            using var app = Driver(driver);
+            app.Tap("[row] New ad");
+            Place(app, "Select departure", "Buda", "Budapest (Hungary)", "08:00");
+            Place(app, "Select arrival", "Szeg", "Szeged (Hungary)", null);
+            Assert.Contains("[stop] 10:18 Szeged", app.Screen);
+            app.Tap("+ ADD NEW STOP");
+            Place(app, "City", "Kecs", "Kecskemét (Hungary)", null, stop: true);
+            Assert.Contains("[stop] 09:11 Kecskemét", app.Screen);
+            app.Pick("Trip date", day);
+            app.Type("Total cost / passenger:", "3000");
+            app.Tap("EDIT FEE DETAILS");
+            Assert.Contains("[row] Kecskemét / End price: / 1500 / HUF", app.Screen);
+            app.Do("type 2 1600");
+            app.Tap("UPDATE");
+            app.Tap("Highway");
+            app.Tap("[text] Comments");
+            app.Type("[editor]", comment);
+            app.Tap("[toolbar] Set");
+            app.Tap("POST AD");
+            Assert.Contains("Your ad has been successfully published", app.Screen);
+
+            var ad = MyAds(driver).Single(o => (string)o["caroffer_comment"] == comment);
+            Assert.Equal("3000", (string)ad["caroffer_fee"]);
+            Assert.Equal(4, (int)ad["caroffer_flag"] & 4);
+            Assert.Equal("Kecskemét", (string)ad["stops"][0]["city"]);
+            var found = Search("Budapest", "Kecskemét", day).Single(o => (int)o["caroffer_id"] == (int)ad["caroffer_id"]);
+            Assert.Equal("1600", (string)found["caroffer_fee"]);
+        }
+
+        [Fact]
+        public void SubmittingEmptyAdMarksDateAndRouteThenCost()
+        {
+            using var app = Driver(NewUser(carSeats: 3));
+            app.Tap("[row] New ad");
+            app.Tap("POST AD");
+            Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
+            app.Tap("OK");
+            Assert.Contains("(red line: error above)", app.Screen);
+            Assert.Contains("[stop] Select departure (error)", app.Screen);
+            Assert.Contains("[stop] Select arrival (error)", app.Screen);
+            Place(app, "Select departure", "Pécs", "Pécs (Hungary)", "09:00");
+            Place(app, "Select arrival", "Szeg", "Szeged (Hungary)", null);
+            app.Pick("Trip date", Day(3));
+            app.Tap("POST AD");
+            app.Tap("OK");
+            Assert.DoesNotContain("(red line", app.Screen);
+            Assert.DoesNotContain("Select departure (error)", app.Screen);
+            Assert.Contains("Total cost / passenger:  (error)", app.Screen);
+        }
+
+        [Fact]
+        public void RegularAdSavedAsTemplateMakesWeeklyRidesAndTemplate()
+        {
+            var driver = NewUser(carSeats: 3);
+            using var app = Driver(driver);
+            app.Tap("[row] New ad");
+            app.Tap("Regular Trip");
+            app.Tap("[toggle] ( ) Tu");
+            app.Tap("[toggle] ( ) Th");
+            Place(app, "Select departure", "Eger", "Eger (Hungary)", "07:00");
+            Place(app, "Select arrival", "Miskol", "Miskolc (Hungary)", null);
+            app.Type("Total cost / passenger:", "1500");
+            app.Tap("Save to Favourites");
+            app.Tap("Template title");
+            app.Type("[entry]", "Commute " + driver);
+            app.Tap("[toolbar] Set");
+            app.Tap("POST AD");
+            Assert.Contains("Your ad has been successfully published", app.Screen);
+
+            var regular = JObject.Parse(Get("/caroffer/list/futureregular", driver)).Properties().Single().Value;
+            var days = ((JObject)regular["date_list"]).Properties().Select(p => DateTime.Parse((string)p.Value["date"]).DayOfWeek).Distinct();
+            Assert.Equal(new[] { DayOfWeek.Tuesday, DayOfWeek.Thursday }, days.OrderBy(d => d));
+            Assert.Equal("Commute " + driver, (string)JArray.Parse(Get("/favourite/", driver)).Single()["favourite_name"]);
+        }
+
+        [Fact]
+        public void DriverWithoutValidatedPhoneIsSentToPhoneValidation()
+        {
+            using var app = Driver(NewUser(carSeats: 3, validatedPhone: false));
+            app.Tap("[row] New ad");
+            Place(app, "Select departure", "Győr", "Győr (Hungary)", "09:00");
+            Place(app, "Select arrival", "Szombat", "Szombathely (Hungary)", null);
+            app.Pick("Trip date", Day(2));
+            app.Type("Total cost / passenger:", "1800");
+            app.Tap("POST AD");
+            Assert.Contains("phone", app.Screen, StringComparison.OrdinalIgnoreCase);
+            Assert.DoesNotContain("successfully published", app.Screen);
+        }
+
+        // J32 and J33: the ad just published, then the driver's lists.
+        public class AfterPublishing
+        {
+            [Fact]
+            public void FinishedAdGoesToCalendarSharesAndOffersReturnTrip()
+            {
+                var driver = NewUser(carSeats: 3);
+                using var app = Driver(driver);
+                app.Tap("[row] New ad");
+                Place(app, "Select departure", "Győr", "Győr (Hungary)", "07:30");
+                Place(app, "Select arrival", "Pécs", "Pécs (Hungary)", null);
+                app.Pick("Trip date", Day(4));
+                app.Type("Total cost / passenger:", "2500");
+                app.Tap("POST AD");
+                // The server answers unpaid: no highlight coupons or credits, nothing too expensive.
+                Assert.DoesNotContain("credits", app.Screen);
+                Assert.DoesNotContain("PREMIUM", app.Screen);
+                int id = (int)MyAds(driver).Single()["caroffer_id"];
+                app.Tap("[button] SHARE");
+                Assert.Contains("https://m.facebook.com/sharer.php?u=" + Uri.EscapeDataString($"{AppSession.ServerUrl}/telekocsi/{id}.html"), app.Screen);
+                app.Do("back");
+                app.Tap("Add to my calendar");
+                app.Tap("POST RETURN TRIP AD");
+                app.Tap("[button] Allow");
+                Assert.Contains("[stop] 07:30 Pécs", app.Screen);
+                Assert.Contains("Győr", app.Screen);
+                var calendar = File.ReadAllText(Path.Combine(app.DataFolder, "calendar"));
+                Assert.Contains($"title=Győr - Pécs;", calendar);
+                Assert.Contains($"({Day(4)} 07:30)", calendar);
+                Assert.Contains("minutes=30", calendar);
+            }
+
+            [Fact]
+            public void MyAdsListsUpcomingRegularAndSingleAndSwipeCancels()
+            {
+                var driver = NewUser(carSeats: 3);
+                int single = PostAd(driver, "Szolnok", "Kecskemét", DateTime.Today.AddDays(2).AddHours(9), 2);
+                PostAd(driver, "Eger", "Miskolc", DateTime.Today.AddHours(6), 3, regular: new[] { 3 });
+                using var app = Driver(driver);
+                app.Tap("[row] My ads");
+                Assert.Contains("[row] Szolnok - Kecskemét", app.Screen);
+                Assert.Contains("Eger - Miskolc / ", app.Screen);
+                Assert.Contains("(regular ad)", app.Screen);
+                app.Tap("[tab] Regular");
+                Assert.Contains("[row] Eger - Miskolc / 06:00", app.Screen);
+                Assert.DoesNotContain("Szolnok", app.Screen);
+                app.Tap("[tab] Single");
+                Assert.DoesNotContain("Eger", app.Screen);
+                app.Do("tap " + (app.Find("[row] Szolnok - Kecskemét") + 1));
+                Assert.DoesNotContain("Szolnok", app.Screen);
+                Assert.Empty(MyAds(driver));
+                // The pending tab is shown only when the server holds back an ad; this one holds back none.
+                Assert.DoesNotContain("Pending", app.Screen);
+            }
+
+            [Fact]
+            public void OfflineRefreshShowsCachedAdsWithNotice()
+            {
+                var driver = NewUser(carSeats: 3);
+                PostAd(driver, "Szeged", "Szolnok", DateTime.Today.AddDays(3).AddHours(15), 2);
+                string phone;
+                using (var app = Driver(driver))
+                {
+                    app.Tap("[row] My ads");
+                    Assert.Contains("[row] Szeged - Szolnok", app.Screen);
+                    phone = app.DataFolder;
+                }
+                using var offline = new AppSession(phone, "http://127.0.0.1:9");
+                offline.Tap("OK");
+                if (!offline.Screen.Contains("== Menu =="))
+                    offline.Do("menu");
+                offline.Tap("[row] My ads");
+                offline.Tap("[pull to refresh]");
+                Assert.Contains("No network detected! Displaying cached data.", offline.Screen);
+                offline.Tap("OK");
+                Assert.Contains("[row] Szeged - Szolnok", offline.Screen);
+            }
+        }
+
+        // J34
+        public class Details
+        {
+            [Fact]
+            public void SeatCounterStopsAtCapacityAndAdIsModifiedThenCancelledOnYes()
+            {
+                var driver = NewUser(carSeats: 3);
+                int id = PostAd(driver, "Pécs", "Szeged", DateTime.Today.AddDays(2).AddHours(10), 2);
+                using var app = Driver(driver);
+                app.Tap("[row] My ads");
+                app.Tap("[row] Pécs - Szeged");
+                app.Tap("[+] Free spaces: 2");
+                Assert.Equal(3, (int)Offer(driver, id)["caroffer_free_place_count"]);
+                app.Tap("[+] Free spaces: 3");
+                Assert.Contains("Car's capacity reached!", app.Screen);
+                app.Tap("OK");
+                Assert.Contains("[+] Free spaces: 3", app.Screen);
+                Assert.Equal(3, (int)Offer(driver, id)["caroffer_free_place_count"]);
+                app.Tap("MODIFY AD");
+                app.Type("Total cost / passenger:", "2700");
+                app.Tap("SAVE CHANGES");
+                Assert.Contains("Your ad has been successfully modified", app.Screen);
+                Assert.Equal("2700", (string)Offer(driver, id)["caroffer_fee"]);
+                app.Tap("[toolbar] Finish");
+                app.Tap("[row] Pécs - Szeged");
+                app.Tap("CANCEL AD");
+                app.Tap("[button] No");
+                Assert.Single(MyAds(driver));
+                app.Tap("CANCEL AD");
+                app.Tap("[button] Yes");
+                Assert.Contains("Ad has been cancelled.", app.Screen);
+                Assert.Empty(MyAds(driver));
+            }
+
+            [Fact]
+            public void CancelAllOfRegularAdCancelsEveryDay()
+            {
+                var driver = NewUser(carSeats: 3);
+                PostAd(driver, "Győr", "Szombathely", DateTime.Today.AddHours(17), 2, regular: new[] { 2, 5 });
+                using var app = Driver(driver);
+                app.Tap("[row] My ads");
+                app.Tap("[tab] Regular");
+                app.Tap("[button] Tuesday");
+                app.Tap("CANCEL ALL");
+                Assert.Contains("Do you really want to cancel all occurences of this regular ad?", app.Screen);
+                app.Tap("[button] Yes");
+                Assert.Contains("Regular ad has been cancelled.", app.Screen);
+                Assert.Equal("[]", Get("/caroffer/list/futureregular", driver));
+            }
+        }
+
+        // J35 and J36b
+        public class Tracking
+        {
+            [Fact]
+            public void SharingPositionAsksPermissionsThenPostsDevicePosition()
+            {
+                var driver = NewUser(carSeats: 3);
+                int id = PostAd(driver, "Pécs", "Siófok", DateTime.Now.AddMinutes(40), 2);
+                int group = (int)Offer(driver, id)["caroffer_group_id"];
+                using var app = Driver(driver);
+                app.Do("location 46.07,18.23");
+                app.Tap("[row] My ads");
+                Assert.Contains("Pécs - Siófok", app.Screen);
+                app.Tap("SHARE MY POSITION");
+                Assert.Contains("== Position sharing ==", app.Screen);
+                app.Tap("ALLOW");
+                app.Tap("[button] Allow");
+                app.Tap("[button] Allow");
+                Assert.Contains("STOP SHARING MY POSITION", app.Screen);
+                Assert.Contains($"POST /position/{group} -> 200", AppSession.ServerLog);
+                app.Tap("STOP SHARING MY POSITION");
+                Assert.Contains("[button] SHARE MY POSITION", app.Screen);
+            }
+
+            [Theory]
+            [InlineData("NOT NOW", null)]
+            [InlineData("ALLOW", "[button] Deny")]
+            public void RefusingPositionSharingLeavesTrackingOff(string page, string dialog)
+            {
+                var driver = NewUser(carSeats: 3);
+                int id = PostAd(driver, "Szeged", "Pécs", DateTime.Now.AddMinutes(50), 2);
+                int group = (int)Offer(driver, id)["caroffer_group_id"];
+                using var app = Driver(driver);
+                app.Do("location 46.25,20.14");
+                app.Tap("[row] My ads");
+                app.Tap("SHARE MY POSITION");
+                app.Tap(page);
+                if (dialog != null)
+                    app.Tap(dialog);
+                Assert.Contains("[button] SHARE MY POSITION", app.Screen);
+                Assert.DoesNotContain($"POST /position/{group} ", AppSession.ServerLog);
+            }
+
+            [Fact]
+            public void AutoTrackingStartsSharingWhenAppStartsBeforeDeparture()
+            {
+                var driver = NewUser(carSeats: 3);
+                PostAd(driver, "Eger", "Szolnok", DateTime.Now.AddMinutes(10), 2);
+                Send(HttpMethod.Put, "/autotrack/", driver, "true");
+                string phone;
+                using (var app = Driver(driver))
+                {
+                    app.Tap("[row] My ads");
+                    // The permissions are given once; then the driver stops sharing.
+                    app.Tap("SHARE MY POSITION");
+                    app.Tap("ALLOW");
+                    app.Tap("[button] Allow");
+                    app.Tap("[button] Allow");
+                    app.Tap("STOP SHARING MY POSITION");
+                    phone = app.DataFolder;
+                }
+                using var again = new AppSession(phone);
+                if (!again.Screen.Contains("== Menu =="))
+                    again.Do("menu");
+                again.Tap("[row] My ads");
+                Assert.Contains("STOP SHARING MY POSITION", again.Screen);
+            }
+
+            [Fact]
+            public void PassengerAsksWhereIsMyDriverAndSeesLastPostedPosition()
+            {
+                var driver = NewUser(carSeats: 3);
+                int id = PostAd(driver, "Kecskemét", "Szeged", DateTime.Now.AddMinutes(70), 2);
+                int group = (int)Offer(driver, id)["caroffer_group_id"];
+                var passenger = NewUser();
+                Send(HttpMethod.Post, $"/reservation/{id},{passenger}", passenger, "{\"seat_count\":1}");
+                Send(HttpMethod.Post, $"/position/{group}", driver, "{\"x\":19.69,\"y\":46.9}");
+                using var app = new AppSession();
+                app.Tap("[toolbar] Skip");
+                LogIn(app, passenger);
+                if (!app.Screen.Contains("== Menu =="))
+                    app.Do("menu");
+                app.Tap("[row] My reservations");
+                app.Tap("WHERE IS MY DRIVER?");
+                Assert.Contains("== Where is my driver? ==", app.Screen);
+                Assert.Contains("latitude 46.9, longitude 19.69", app.Screen);
+            }
+        }
+
+        // J36
+        public class PassengerList
+        {
+            [Fact]
+            public void DriverSetsMeetingPlaceSeesPassengerListAndRemovesWithReason()
+            {
+                var driver = NewUser(carSeats: 3);
+                int id = PostAd(driver, "Budapest", "Eger", DateTime.Today.AddDays(2).AddHours(16), 2);
+                var passenger = NewUser();
+                Send(HttpMethod.Post, $"/reservation/{id},{passenger}", passenger, "{\"seat_count\":1}");
+                using var app = Driver(driver);
+                app.Tap("[row] My passengers");
+                Assert.Contains($"({passenger})", app.Screen);
+                app.Do("menu");
+                app.Tap("[row] My ads");
+                app.Tap("[row] Budapest - Eger");
+                app.Tap("SHOW MY PASSENGERS");
+                app.Tap("[tap] Enter meeting place");
+                app.Tap("[text] Meeting place");
+                app.Type("[editor]", "Keleti station");
+                app.Tap("[toolbar] Set");
+                app.Tap("SAVE");
+                Assert.Contains("Meeting place has been modified.", app.Screen);
+                Assert.Equal("Keleti station", (string)Passengers(driver).Single()["ride_agreed_meetplace"]);
+                app.Tap("OK");
+                app.Tap("SHOW MY PASSENGERS");
+                app.Tap("[button] DELETE");
+                app.Tap("[switch]");
+                app.Tap("I am not travelling");
+                app.Tap("PASSENGERDELETIONBUTTON");
+                Assert.Contains("The passenger has been removed from the trip.", app.Screen);
+                Assert.Empty(Passengers(driver));
+            }
+
+            [Theory]
+            [InlineData(null, null, "Please select a reason!")]
+            [InlineData("Other:", "abc", "Please fill in the fields marked red correctly!")]
+            public void RemovingPassengerNeedsAReason(string reason, string text, string message)
+            {
+                var driver = NewUser(carSeats: 3);
+                int id = PostAd(driver, "Miskolc", "Eger", DateTime.Today.AddDays(3).AddHours(8), 2);
+                var passenger = NewUser();
+                Send(HttpMethod.Post, $"/reservation/{id},{passenger}", passenger, "{\"seat_count\":1}");
+                using var app = Driver(driver);
+                app.Tap("[row] My passengers");
+                app.Tap("[button] DELETE");
+                app.Tap("[switch]");
+                if (reason != null)
+                    app.Tap(reason);
+                if (text != null)
+                    app.Type("Please enter a reason", text);
+                app.Tap("PASSENGERDELETIONBUTTON");
+                Assert.Contains(message, app.Screen);
+                Assert.Single(Passengers(driver));
+            }
+        }
+
+        // Helpers
+
+        static string Day(int days) => DateTime.Today.AddDays(days).ToString("yyyy-MM-dd");
+
+        // Fills the waypoint page opened by the element with the text: the place typed and chosen from the suggestions,
+        // the time when given.
+        static void Place(AppSession app, string opener, string typed, string choice, string time, bool stop = false)
+        {
+            if (!stop)
+                app.Tap(opener);
+            app.Tap("[place] City");
+            app.Type("[entry]", typed);
+            app.Tap(choice);
+            if (time != null)
+                app.Pick("[time]", time);
+            app.Tap("SET LOCATION");
+        }
+
+        // A fresh phone with the driver logged in and the app in driver mode, the menu open.
+        static AppSession Driver(string login)
+        {
+            var app = new AppSession();
+            app.Tap("[toolbar] Skip");
+            LogIn(app, login);
+            if (!app.Screen.Contains("== Menu =="))
+                app.Do("menu");
+            app.Tap("[button] Driver");
+            return app;
+        }
+
+        static void LogIn(AppSession app, string login)
+        {
+            app.Tap("[row] Login");
+            app.Type("Username or email address", login);
+            app.Type("Password", Password);
+            TapExactly(app, "[button] LOGIN");
+        }
+
+        static void TapExactly(AppSession app, string text)
+        {
+            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
+            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
+        }
+
+        // Posts an ad as the app does; regular: the weekdays (1 Monday .. 7 Sunday) of a regular ad, whose first day is
+        // only used for the time. Returns the (first) offer id.
+        static int PostAd(string login, string from, string to, DateTime departure, int seats, int[] regular = null)
+        {
+            var arrival = departure.AddMinutes(80);
+            var ad = new JObject
+            {
+                ["caroffer_departure"] = new JObject { ["city"] = from, ["country_code"] = "hu", ["hour"] = departure.Hour, ["minute"] = departure.Minute },
+                ["caroffer_arrival"] = new JObject { ["city"] = to, ["country_code"] = "hu", ["hour"] = arrival.Hour, ["minute"] = arrival.Minute },
+                ["caroffer_fee"] = 2000, ["currency"] = "HUF", ["caroffer_free_place_count"] = seats, ["caroffer_flag"] = 128, ["pay_cash"] = 1,
+                ["vehicle"] = new JObject { ["vehicle_plate_number"] = Plate(login) }
+            };
+            if (regular != null)
+                ad["regulardate"] = new JArray(regular);
+            else
+                ad["unique_date"] = departure.ToString("yyyy-MM-dd");
+            return (int)JObject.Parse(Send(HttpMethod.Post, "/caroffer/", login, ad))["caroffer_id"];
+        }
+
+        static JObject Offer(string login, int id) => JObject.Parse(Get("/caroffer/" + id, login));
+
+        static JArray Passengers(string login) => (JArray)JObject.Parse(Get("/passengers/", login))["data"];
+
+        static string Plate(string login) => "T-" + login.Substring(1, 5);
+
+        static JArray MyAds(string login) => (JArray)JObject.Parse(Get("/caroffer/list/futureunique/0", login))["data"];
+
+        static JArray Search(string from, string to, string day)
+        {
+            var query = new JObject { ["from"] = from, ["to"] = to, ["date"] = day };
+            return (JArray)JObject.Parse(Get("/search/?parameters=" + Uri.EscapeDataString(query.ToString()), null))["exact_offers"]["data"];
+        }
+
+        // Registers a user with the login contract answered, as another phone would; with a validated phone and a car
+        // of the given seats when asked.
+        static string NewUser(int carSeats = 0, bool validatedPhone = true)
+        {
+            string login = "d" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Send(HttpMethod.Post, "/user/", null, new JObject
+            {
+                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(Password),
+                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Driver", ["userbase_gender"] = "no"
+            });
+            Send(HttpMethod.Post, "/contract/", login, JObject.Parse("{\"1\":\"1\"}"));
+            if (validatedPhone)
+            {
+                Send(HttpMethod.Post, "/phonevalidation/", login, JObject.Parse("{\"data\":{\"country_code\":\"36\",\"phone_number\":\"30" + RandomNumberGenerator.GetInt32(1000000, 10000000) + "\"}}"));
+                Send(HttpMethod.Put, "/phonevalidation/", login, new JObject { ["token"] = SmsCode(login) });
+            }
+            if (carSeats > 0)
+                Send(HttpMethod.Post, "/vehicle/", login, new JObject
+                {
+                    ["vehicle_plate_number"] = Plate(login), ["vehicle_make"] = "Opel", ["vehicle_model"] = "Corsa",
+                    ["vehicle_color"] = "red", ["vehicle_capacity"] = carSeats
+                });
+            return login;
+        }
+
+        static string SmsCode(string login)
+        {
+            var pattern = new Regex(@"\(" + login + @"\): your validation code is (\d+)");
+            for (int i = 0; i < 50; i++)
+            {
+                var match = pattern.Match(AppSession.ServerLog);
+                if (match.Success)
+                    return match.Groups[1].Value;
+                Thread.Sleep(100);
+            }
+            throw new InvalidOperationException("no validation code for " + login);
+        }
+
+        static string Get(string path, string login) => Send(HttpMethod.Get, path, login, (string)null);
+
+        static string Send(HttpMethod method, string path, string login, JObject body) => Send(method, path, login, body?.ToString());
+
+        static string Send(HttpMethod method, string path, string login, string body)
+        {
+            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
+            if (login != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
+                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(Password))));
+            if (body != null)
+                request.Content = new StringContent(body, Encoding.UTF8, "application/json");
+            var response = http.Send(request);
+            var text = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
+            return text;
+        }
+
+        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+    }
+}

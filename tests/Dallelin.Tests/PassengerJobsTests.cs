@@ -1,0 +1,309 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Dallelin.Tests
+{
+    // Issue #12: a passenger finds and books rides (J10-J19b), run through the app as MainActivity starts it.
+    public class PassengerJobsTests
+    {
+        const string Password = "secret12";
+        static readonly HttpClient http = new HttpClient();
+
+        [Fact]
+        public void SearchWithOptionsListsTheServersOffersAndKeepsRecentsAndFavourite()
+        {
+            var driver = NewUser(true);
+            var day = DateTime.Today.AddDays(20);
+            NewOffer(driver, "Szeged", "Pécs", day, 3);
+            using var app = Guest();
+            app.Tap("Search");
+            // The city pages suggest as typed; the swap turns the route round.
+            City(app, "[place] From", "Pé", "Pécs");
+            City(app, "[place] To", "Sze", "Szeged");
+            app.Tap("(swap_vert)");
+            Assert.Contains("[place] Szeged", app.Screen);
+            app.Pick("Another date", day.ToString("yyyy-MM-dd"));
+            app.Tap("SHOW OPTIONS");
+            Text(app, "Minimum seats", "2");
+            app.Tap("Save to Favourites");
+            Text(app, "Title:", "Trip " + driver);
+            app.Tap("SEARCH");
+            Assert.Contains("Szeged → Pécs", app.Screen);
+            Assert.Contains($"{driver} / 10:00", app.Screen);
+            // The next day has nothing of this driver.
+            app.Tap("(step_forward)");
+            Assert.DoesNotContain(driver, app.Screen);
+            app.Do("back");
+            app.Tap("[tab] Favourites");
+            Assert.Contains("Trip " + driver + " / Szeged → Pécs", app.Screen);
+            app.Tap("[tab] Recents");
+            Assert.Contains("Szeged → Pécs / Max fare / - / Min space / 2", app.Screen);
+        }
+
+        [Fact]
+        public void RightNowSearchStartsFromTheNearestCityOfThePhonesPosition()
+        {
+            using var app = Guest();
+            app.Tap("Search");
+            app.Do("location 47.49,19.05");
+            app.Tap("(my_location)");
+            app.Tap("Allow");
+            Assert.Contains("[place] Budapest", app.Screen);
+            app.Tap("Here/Now");
+            Assert.Contains("Search radius", app.Screen);
+            app.Tap("SEARCH");
+            Assert.Contains("Budapest →", app.Screen);
+            Assert.Contains(DateTime.Today.ToString("MM/dd/yyyy"), app.Screen);
+        }
+
+        [Fact]
+        public void WithoutAPositionTheCurrentLocationIsNotFound()
+        {
+            using var app = Guest();
+            app.Tap("Search");
+            app.Tap("(my_location)");
+            app.Tap("Allow");
+            Assert.Contains("Could not get current location.", app.Screen);
+        }
+
+        [Fact]
+        public void EarlierStopsAtToday()
+        {
+            using var app = Guest();
+            app.Tap("Search");
+            app.Tap("Tomorrow");
+            app.Tap("SEARCH");
+            Assert.Contains(DateTime.Today.AddDays(1).ToString("MM/dd/yyyy"), app.Screen);
+            app.Tap("(step_back)");
+            app.Tap("(step_back)");
+            Assert.Contains(DateTime.Today.ToString("MM/dd/yyyy"), app.Screen);
+        }
+
+        [Fact]
+        public void GuestSeesDetailsAndItineraryAndIsSentToLoginToReserve()
+        {
+            var driver = NewUser(true);
+            var day = DateTime.Today.AddDays(22);
+            NewOffer(driver, "Debrecen", "Miskolc", day, 3);
+            using var app = Guest();
+            OpenOffer(app, "Debr", "Debrecen", "Misk", "Miskolc", day, driver);
+            Assert.Contains("3 / 3", app.Screen);
+            Assert.Contains("Skoda Fabia", app.Screen);
+            Assert.Contains("Test ride.", app.Screen);
+            app.Tap("[tap] " + driver);
+            Assert.Contains("User profile will be available if you log in.", app.Screen);
+            app.Tap("OK");
+            app.Tap("VIEW FULL ITINERARY");
+            Assert.Contains("Debrecen - Miskolc / Driver: " + driver, app.Screen);
+            app.Do("back");
+            app.Tap("LOGIN TO RESERVE");
+            Assert.Contains("== Login ==", app.Screen);
+        }
+
+        [Fact]
+        public void ReservingTakesTheSeatsOnTheServerAndListsTheReservation()
+        {
+            var driver = NewUser(true);
+            var passenger = NewUser(true);
+            var day = DateTime.Today.AddDays(23);
+            int offer = NewOffer(driver, "Szolnok", "Kecskemét", day, 3);
+            using var app = LoggedIn(passenger);
+            OpenOffer(app, "Szol", "Szolnok", "Kecs", "Kecskemét", day, driver);
+            app.Tap("RESERVATION");
+            // The counter stops at the free seats.
+            app.Tap("[+]");
+            app.Tap("[+]");
+            app.Tap("[+]");
+            Assert.Contains("Reservation for: 3", app.Screen);
+            app.Tap("[-]");
+            app.Tap("[button] RESERVATION");
+            Assert.Contains("Successful reservation", app.Screen);
+            Assert.Equal(1, (int)Offer(offer)["caroffer_free_place_count"]);
+            app.Tap("MY RESERVATIONS");
+            Assert.Contains($"{driver} / 10:00", app.Screen);
+            Assert.Contains("2 seat(s)", app.Screen);
+        }
+
+        [Fact]
+        public void CancellingNeedsAReasonAndGivesTheSeatsBack()
+        {
+            var driver = NewUser(true);
+            var passenger = NewUser(true);
+            int offer = NewOffer(driver, "Pécs", "Siófok", DateTime.Today.AddDays(24), 3);
+            Send(HttpMethod.Post, $"/reservation/{offer},{passenger}", passenger, "{\"seat_count\":2,\"payment_type\":\"cash\"}");
+            using var app = LoggedIn(passenger);
+            app.Do("menu");
+            app.Tap("My reservations");
+            app.Wait(driver);
+            app.Tap("DELETE_RESERVATION");
+            app.Tap("[switch]");
+            app.Tap("[button]");
+            Assert.Contains("Please select a reason!", app.Screen);
+            app.Tap("OK");
+            app.Tap("I am not travelling");
+            app.Tap("[button]");
+            Assert.Contains("You have been removed from the trip.", app.Screen);
+            Assert.Equal(3, (int)Offer(offer)["caroffer_free_place_count"]);
+        }
+
+        [Theory]
+        [InlineData(4, 409, "not enough free seats")]
+        [InlineData(0, 400, "number of seats is not valid")]
+        public void ServerRefusesSeatCountsItCannotGive(int seats, int status, string message)
+        {
+            var driver = NewUser(true);
+            var passenger = NewUser(true);
+            int offer = NewOffer(driver, "Eger", "Szolnok", DateTime.Today.AddDays(25), 3);
+            var response = Raw(HttpMethod.Post, $"/reservation/{offer},{passenger}", passenger, $"{{\"seat_count\":{seats},\"payment_type\":\"cash\"}}");
+            Assert.Equal(status, (int)response.StatusCode);
+            Assert.Contains(message, response.Content.ReadAsStringAsync().Result);
+            Assert.Equal(3, (int)Offer(offer)["caroffer_free_place_count"]);
+        }
+
+        [Fact]
+        public void ServerRefusesAPassengerWithoutValidatedPhone()
+        {
+            var driver = NewUser(true);
+            var passenger = NewUser(false);
+            int offer = NewOffer(driver, "Siófok", "Győr", DateTime.Today.AddDays(26), 3);
+            var response = Raw(HttpMethod.Post, $"/reservation/{offer},{passenger}", passenger, "{\"seat_count\":1,\"payment_type\":\"cash\"}");
+            Assert.Equal(403, (int)response.StatusCode);
+            Assert.Equal(3, (int)Offer(offer)["caroffer_free_place_count"]);
+        }
+
+        // The app on a fresh phone, past the welcome pages, at the side menu.
+        static AppSession Guest()
+        {
+            var app = new AppSession();
+            app.Tap("Skip");
+            return app;
+        }
+
+        static AppSession LoggedIn(string login)
+        {
+            var app = Guest();
+            app.Tap("Login");
+            app.Type("Username or email", login);
+            app.Type("Password", Password);
+            // The last button of the page; "LOGIN WITH FACEBOOK" comes first.
+            app.Do("tap " + (app.Find("[button] SIGNUP") - 1));
+            return app;
+        }
+
+        static void OpenOffer(AppSession app, string fromTyped, string from, string toTyped, string to, DateTime day, string driver)
+        {
+            if (!app.Screen.Contains("[place] From"))
+            {
+                if (!app.Screen.Contains("== Menu =="))
+                    app.Do("menu");
+                app.Tap("Search");
+            }
+            City(app, "[place] From", fromTyped, from);
+            City(app, "[place] To", toTyped, to);
+            app.Pick("Another date", day.ToString("yyyy-MM-dd"));
+            app.Tap("SEARCH");
+            app.Tap(driver + " /");
+            if (app.Screen.Contains("Swipe left or right"))
+                app.Tap("[button] OK");
+        }
+
+        static void City(AppSession app, string field, string typed, string city)
+        {
+            app.Tap(field);
+            app.Type("[entry]", typed);
+            app.Tap(city + ", Hungary");
+        }
+
+        static void Text(AppSession app, string field, string value)
+        {
+            app.Tap(field);
+            app.Type("[entry]", value);
+            app.Tap("Set");
+        }
+
+        static string NewUser(bool withPhone)
+        {
+            string login = "p" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var body = new JObject
+            {
+                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(Password),
+                ["userbase_surname"] = "Utas", ["userbase_lastname"] = "Péter", ["userbase_gender"] = "ffi"
+            };
+            Send(HttpMethod.Post, "/user/", null, body.ToString());
+            Send(HttpMethod.Post, "/contract/", login, "{\"1\":\"1\"}");
+            if (withPhone)
+            {
+                Send(HttpMethod.Post, "/phonevalidation/", login, "{\"data\":{\"country_code\":\"36\",\"phone_number\":\"30" + RandomNumberGenerator.GetInt32(1000000, 10000000) + "\"}}");
+                Send(HttpMethod.Put, "/phonevalidation/", login, "{\"token\":\"" + SmsCode(login) + "\"}");
+            }
+            return login;
+        }
+
+        // The last SMS code the server sent to the user (it prints them to its console).
+        static string SmsCode(string login)
+        {
+            var pattern = new Regex(@"\(" + login + @"\): your validation code is (\d+)");
+            for (int i = 0; ; i++)
+            {
+                var match = pattern.Matches(AppSession.ServerLog).LastOrDefault();
+                if (match != null || i == 50)
+                    return match?.Groups[1].Value;
+                Thread.Sleep(100);
+            }
+        }
+
+        // A ride of the driver (with a new car of its own) at 10:00 on the day, posted as the driver's phone would.
+        static int NewOffer(string driver, string from, string to, DateTime day, int seats)
+        {
+            string plate = "T-" + driver.Substring(1, 6);
+            var car = new JObject
+            {
+                ["vehicle_plate_number"] = plate, ["vehicle_make"] = "Skoda", ["vehicle_model"] = "Fabia", ["vehicle_color"] = "red",
+                ["vehicle_create_date"] = "2019", ["vehicle_capacity"] = 4, ["vehicle_flag"] = 0
+            };
+            Send(HttpMethod.Post, "/vehicle/", driver, car.ToString());
+            var ad = new JObject
+            {
+                ["caroffer_departure"] = new JObject { ["city"] = from, ["country_code"] = "hu", ["hour"] = 10, ["minute"] = 0 },
+                ["caroffer_arrival"] = new JObject { ["city"] = to, ["country_code"] = "hu", ["hour"] = 12, ["minute"] = 0 },
+                ["vehicle"] = new JObject { ["vehicle_plate_number"] = plate },
+                ["caroffer_free_place_count"] = seats, ["caroffer_fee"] = 2000, ["caroffer_comment"] = "Test ride.",
+                ["date"] = new JArray(day.ToString("yyyy-MM-dd"))
+            };
+            Send(HttpMethod.Post, "/caroffer/", driver, ad.ToString());
+            var mine = JObject.Parse(Send(HttpMethod.Get, "/caroffer/list/futureunique/0", driver, null));
+            return (int)mine["data"][0]["caroffer_id"];
+        }
+
+        static JObject Offer(int id) => JObject.Parse(Send(HttpMethod.Get, "/caroffer/" + id, null, null));
+
+        static string Send(HttpMethod method, string path, string login, string json)
+        {
+            var response = Raw(method, path, login, json);
+            var text = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
+            return text;
+        }
+
+        static HttpResponseMessage Raw(HttpMethod method, string path, string login, string json)
+        {
+            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
+            if (login != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
+                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(Password))));
+            if (json != null)
+                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
+            return http.Send(request);
+        }
+
+        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+    }
+}
