@@ -310,7 +310,7 @@ namespace Dallelin
                 App.RefreshManager.ResetRefreshTimer(this);
             }
             IsPullRefreshing = true;
-            await ResetList(true);
+            await ResetOfferList();
             IsPullRefreshing = false;
         }
 

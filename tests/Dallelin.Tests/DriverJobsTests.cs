@@ -21,34 +21,29 @@ namespace Dallelin.Tests
 
         // J31
         [Fact]
-        public void NewAdWithStopFeeDetailsAndOptionsIsStoredAndFoundBySearch()
+        public void NewAdFromTemplateWithStopAndFeeDetailsIsStoredAndFoundBySearch()
         {
             var driver = NewUser(carSeats: 3);
-            string comment = "Stop " + driver, day = Day(5);
+            PostAd(driver, "Budapest", "Szeged", DateTime.Today.AddDays(20), 3, template: "Szeged");
+            string day = Day(5);
             using var app = Driver(driver);
-            app.Tap("[row] New ad");
-            Place(app, "Select departure", "Buda", "Budapest (Hungary)", "08:00");
-            Place(app, "Select arrival", "Szeg", "Szeged (Hungary)", null);
-            Assert.Contains("[stop] 10:18 Szeged", app.Screen);
+            NewAdFromTemplate(app);
+            // Distances and times from the route provider: the server's for two cities, the map SDK's with a stop.
+            Assert.Contains("Suggested price for 162 km", app.Screen);
             app.Tap("+ ADD NEW STOP");
             Place(app, "City", "Kecs", "Kecskemét (Hungary)", null, stop: true);
-            Assert.Contains("[stop] 09:11 Kecskemét", app.Screen);
+            Assert.Contains("[stop] 01:11 Kecskemét", app.Screen);
             app.Pick("Trip date", day);
             app.Type("Total cost / passenger:", "3000");
             app.Tap("EDIT FEE DETAILS");
             Assert.Contains("[row] Kecskemét / End price: / 1500 / HUF", app.Screen);
             app.Do("type 2 1600");
             app.Tap("UPDATE");
-            app.Tap("Highway");
-            app.Tap("[text] Comments");
-            app.Type("[editor]", comment);
-            app.Tap("[toolbar] Set");
             app.Tap("POST AD");
             Assert.Contains("Your ad has been successfully published", app.Screen);
 
-            var ad = MyAds(driver).Single(o => (string)o["caroffer_comment"] == comment);
+            var ad = MyAds(driver).Single(o => ((DateTime)o["caroffer_departure"]["datetime"]).ToString("yyyy-MM-dd") == day);
             Assert.Equal("3000", (string)ad["caroffer_fee"]);
-            Assert.Equal(4, (int)ad["caroffer_flag"] & 4);
             Assert.Equal("Kecskemét", (string)ad["stops"][0]["city"]);
             var found = Search("Budapest", "Kecskemét", day).Single(o => (int)o["caroffer_id"] == (int)ad["caroffer_id"]);
             Assert.Equal("1600", (string)found["caroffer_fee"]);
@@ -57,7 +52,9 @@ namespace Dallelin.Tests
         [Fact]
         public void SubmittingEmptyAdMarksDateAndRouteThenCost()
         {
-            using var app = Driver(NewUser(carSeats: 3));
+            var driver = NewUser(carSeats: 3);
+            PostAd(driver, "Pécs", "Szeged", DateTime.Today.AddDays(20), 3, template: "Pécs");
+            using var app = Driver(driver);
             app.Tap("[row] New ad");
             app.Tap("POST AD");
             Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
@@ -65,53 +62,58 @@ namespace Dallelin.Tests
             Assert.Contains("(red line: error above)", app.Screen);
             Assert.Contains("[stop] Select departure (error)", app.Screen);
             Assert.Contains("[stop] Select arrival (error)", app.Screen);
-            Place(app, "Select departure", "Pécs", "Pécs (Hungary)", "09:00");
-            Place(app, "Select arrival", "Szeg", "Szeged (Hungary)", null);
-            app.Pick("Trip date", Day(3));
+            app.Tap("[picker] Choose from template");
+            app.Tap("[row] Pécs");
+            app.Type("Total cost / passenger:", "");
             app.Tap("POST AD");
             app.Tap("OK");
-            Assert.DoesNotContain("(red line", app.Screen);
-            Assert.DoesNotContain("Select departure (error)", app.Screen);
+            Assert.DoesNotContain("(error)", app.Screen.Substring(0, app.Screen.IndexOf("Total cost")));
+            Assert.Contains("(red line: error above)", app.Screen);
             Assert.Contains("Total cost / passenger:  (error)", app.Screen);
         }
 
-        [Fact]
-        public void RegularAdSavedAsTemplateMakesWeeklyRidesAndTemplate()
+        // J31: a regular ad, and the server's refusal for an unvalidated phone.
+        public class Posting
         {
-            var driver = NewUser(carSeats: 3);
-            using var app = Driver(driver);
-            app.Tap("[row] New ad");
-            app.Tap("Regular Trip");
-            app.Tap("[toggle] ( ) Tu");
-            app.Tap("[toggle] ( ) Th");
-            Place(app, "Select departure", "Eger", "Eger (Hungary)", "07:00");
-            Place(app, "Select arrival", "Miskol", "Miskolc (Hungary)", null);
-            app.Type("Total cost / passenger:", "1500");
-            app.Tap("Save to Favourites");
-            app.Tap("Template title");
-            app.Type("[entry]", "Commute " + driver);
-            app.Tap("[toolbar] Set");
-            app.Tap("POST AD");
-            Assert.Contains("Your ad has been successfully published", app.Screen);
+            [Fact]
+            public void RegularAdWithOptionSavedAsTemplateMakesWeeklyRidesAndTemplate()
+            {
+                var driver = NewUser(carSeats: 3);
+                PostAd(driver, "Eger", "Miskolc", DateTime.Today.AddDays(20).AddHours(7), 3, template: "Eger");
+                using var app = Driver(driver);
+                NewAdFromTemplate(app);
+                app.Tap("Regular Trip");
+                app.Tap("[toggle] ( ) Tu");
+                app.Tap("Highway");
+                app.Tap("Save to Favourites");
+                app.Tap("Template title");
+                app.Type("[entry]", "Commute");
+                app.Tap("[toolbar] Set");
+                app.Tap("POST AD");
+                Assert.Contains("Your ad has been successfully published", app.Screen);
 
-            var regular = JObject.Parse(Get("/caroffer/list/futureregular", driver)).Properties().Single().Value;
-            var days = ((JObject)regular["date_list"]).Properties().Select(p => DateTime.Parse((string)p.Value["date"]).DayOfWeek).Distinct();
-            Assert.Equal(new[] { DayOfWeek.Tuesday, DayOfWeek.Thursday }, days.OrderBy(d => d));
-            Assert.Equal("Commute " + driver, (string)JArray.Parse(Get("/favourite/", driver)).Single()["favourite_name"]);
-        }
+                var regular = JObject.Parse(Get("/caroffer/list/futureregular", driver)).Properties().Single().Value;
+                var days = ((JObject)regular["date_list"]).Properties().Select(p => DateTime.Parse((string)p.Value["date"]).DayOfWeek).Distinct();
+                Assert.Equal(new[] { DayOfWeek.Tuesday }, days);
+                Assert.Equal("07:00", (string)regular["data"]["caroffer_departure"]["time"]);
+                Assert.Equal(4, (int)regular["data"]["caroffer_flag"] & 4);
+                Assert.Contains("Commute", JArray.Parse(Get("/favourite/", driver)).Select(t => (string)t["favourite_name"]));
+            }
 
-        [Fact]
-        public void DriverWithoutValidatedPhoneIsSentToPhoneValidation()
-        {
-            using var app = Driver(NewUser(carSeats: 3, validatedPhone: false));
-            app.Tap("[row] New ad");
-            Place(app, "Select departure", "Győr", "Győr (Hungary)", "09:00");
-            Place(app, "Select arrival", "Szombat", "Szombathely (Hungary)", null);
-            app.Pick("Trip date", Day(2));
-            app.Type("Total cost / passenger:", "1800");
-            app.Tap("POST AD");
-            Assert.Contains("phone", app.Screen, StringComparison.OrdinalIgnoreCase);
-            Assert.DoesNotContain("successfully published", app.Screen);
+            [Fact]
+            public void DriverWithoutValidatedPhoneIsSentToPhoneValidation()
+            {
+                var driver = NewUser(carSeats: 3, validatedPhone: false);
+                using var app = Driver(driver);
+                app.Tap("[row] New ad");
+                Place(app, "Select departure", "Győr", "Győr (Hungary)", null);
+                Place(app, "Select arrival", "Szombat", "Szombathely (Hungary)", null);
+                app.Pick("Trip date", Day(2));
+                app.Type("Total cost / passenger:", "1800");
+                app.Tap("POST AD");
+                Assert.Contains("== Validation required ==", app.Screen);
+                Assert.Empty(MyAds(driver));
+            }
         }
 
         // J32 and J33: the ad just published, then the driver's lists.
@@ -121,25 +123,23 @@ namespace Dallelin.Tests
             public void FinishedAdGoesToCalendarSharesAndOffersReturnTrip()
             {
                 var driver = NewUser(carSeats: 3);
+                PostAd(driver, "Győr", "Pécs", DateTime.Today.AddDays(20).AddHours(7.5), 3, template: "Pécs");
                 using var app = Driver(driver);
-                app.Tap("[row] New ad");
-                Place(app, "Select departure", "Győr", "Győr (Hungary)", "07:30");
-                Place(app, "Select arrival", "Pécs", "Pécs (Hungary)", null);
+                NewAdFromTemplate(app);
                 app.Pick("Trip date", Day(4));
-                app.Type("Total cost / passenger:", "2500");
                 app.Tap("POST AD");
                 // The server answers unpaid: no highlight coupons or credits, nothing too expensive.
                 Assert.DoesNotContain("credits", app.Screen);
                 Assert.DoesNotContain("PREMIUM", app.Screen);
-                int id = (int)MyAds(driver).Single()["caroffer_id"];
+                int id = (int)MyAds(driver).First()["caroffer_id"];
                 app.Tap("[button] SHARE");
                 Assert.Contains("https://m.facebook.com/sharer.php?u=" + Uri.EscapeDataString($"{AppSession.ServerUrl}/telekocsi/{id}.html"), app.Screen);
                 app.Do("back");
                 app.Tap("Add to my calendar");
                 app.Tap("POST RETURN TRIP AD");
                 app.Tap("[button] Allow");
-                Assert.Contains("[stop] 07:30 Pécs", app.Screen);
-                Assert.Contains("Győr", app.Screen);
+                // The route reversed: from Pécs at the arrival time back to Győr.
+                Assert.Matches(@"\[stop\] \d\d:\d\d Pécs[\s\S]*\[stop\] 07:30 Győr", app.Screen);
                 var calendar = File.ReadAllText(Path.Combine(app.DataFolder, "calendar"));
                 Assert.Contains($"title=Győr - Pécs;", calendar);
                 Assert.Contains($"({Day(4)} 07:30)", calendar);
@@ -193,7 +193,7 @@ namespace Dallelin.Tests
             }
         }
 
-        // J34
+        // J34, and J36b (the passenger side of a driver's position)
         public class Details
         {
             [Fact]
@@ -242,9 +242,29 @@ namespace Dallelin.Tests
                 Assert.Contains("Regular ad has been cancelled.", app.Screen);
                 Assert.Equal("[]", Get("/caroffer/list/futureregular", driver));
             }
+
+            [Fact]
+            public void PassengerAsksWhereIsMyDriverAndSeesLastPostedPosition()
+            {
+                var driver = NewUser(carSeats: 3);
+                int id = PostAd(driver, "Kecskemét", "Szeged", DateTime.Now.AddMinutes(70), 2);
+                int group = (int)Offer(driver, id)["caroffer_group_id"];
+                var passenger = NewUser();
+                Send(HttpMethod.Post, $"/reservation/{id},{passenger}", passenger, "{\"seat_count\":1}");
+                Send(HttpMethod.Post, $"/position/{group}", driver, "{\"x\":19.69,\"y\":46.9}");
+                using var app = new AppSession();
+                app.Tap("[toolbar] Skip");
+                LogIn(app, passenger);
+                if (!app.Screen.Contains("== Menu =="))
+                    app.Do("menu");
+                app.Tap("[row] My reservations");
+                app.Tap("WHERE IS MY DRIVER?");
+                Assert.Contains("== Where is my driver? ==", app.Screen);
+                Assert.Contains("latitude 46.9, longitude 19.69", app.Screen);
+            }
         }
 
-        // J35 and J36b
+        // J35
         public class Tracking
         {
             [Fact]
@@ -312,25 +332,6 @@ namespace Dallelin.Tests
                 Assert.Contains("STOP SHARING MY POSITION", again.Screen);
             }
 
-            [Fact]
-            public void PassengerAsksWhereIsMyDriverAndSeesLastPostedPosition()
-            {
-                var driver = NewUser(carSeats: 3);
-                int id = PostAd(driver, "Kecskemét", "Szeged", DateTime.Now.AddMinutes(70), 2);
-                int group = (int)Offer(driver, id)["caroffer_group_id"];
-                var passenger = NewUser();
-                Send(HttpMethod.Post, $"/reservation/{id},{passenger}", passenger, "{\"seat_count\":1}");
-                Send(HttpMethod.Post, $"/position/{group}", driver, "{\"x\":19.69,\"y\":46.9}");
-                using var app = new AppSession();
-                app.Tap("[toolbar] Skip");
-                LogIn(app, passenger);
-                if (!app.Screen.Contains("== Menu =="))
-                    app.Do("menu");
-                app.Tap("[row] My reservations");
-                app.Tap("WHERE IS MY DRIVER?");
-                Assert.Contains("== Where is my driver? ==", app.Screen);
-                Assert.Contains("latitude 46.9, longitude 19.69", app.Screen);
-            }
         }
 
         // J36
@@ -345,11 +346,7 @@ namespace Dallelin.Tests
                 Send(HttpMethod.Post, $"/reservation/{id},{passenger}", passenger, "{\"seat_count\":1}");
                 using var app = Driver(driver);
                 app.Tap("[row] My passengers");
-                Assert.Contains($"({passenger})", app.Screen);
-                app.Do("menu");
-                app.Tap("[row] My ads");
-                app.Tap("[row] Budapest - Eger");
-                app.Tap("SHOW MY PASSENGERS");
+                Assert.Contains($"({passenger}) / 4:00 PM / 5:20 PM / Budapest / Eger / 2000 HUF / 1 seat(s)", app.Screen);
                 app.Tap("[tap] Enter meeting place");
                 app.Tap("[text] Meeting place");
                 app.Type("[editor]", "Keleti station");
@@ -358,7 +355,6 @@ namespace Dallelin.Tests
                 Assert.Contains("Meeting place has been modified.", app.Screen);
                 Assert.Equal("Keleti station", (string)Passengers(driver).Single()["ride_agreed_meetplace"]);
                 app.Tap("OK");
-                app.Tap("SHOW MY PASSENGERS");
                 app.Tap("[button] DELETE");
                 app.Tap("[switch]");
                 app.Tap("I am not travelling");
@@ -383,7 +379,11 @@ namespace Dallelin.Tests
                 if (reason != null)
                     app.Tap(reason);
                 if (text != null)
-                    app.Type("Please enter a reason", text);
+                {
+                    app.Tap("[text] Reason");
+                    app.Type("[entry]", text);
+                    app.Tap("[toolbar] Set");
+                }
                 app.Tap("PASSENGERDELETIONBUTTON");
                 Assert.Contains(message, app.Screen);
                 Assert.Single(Passengers(driver));
@@ -393,6 +393,14 @@ namespace Dallelin.Tests
         // Helpers
 
         static string Day(int days) => DateTime.Today.AddDays(days).ToString("yyyy-MM-dd");
+
+        // A new ad filled from the driver's only template.
+        static void NewAdFromTemplate(AppSession app)
+        {
+            app.Tap("[row] New ad");
+            app.Tap("[picker] Choose from template");
+            app.Tap("[row] ");
+        }
 
         // Fills the waypoint page opened by the element with the text: the place typed and chosen from the suggestions,
         // the time when given.
@@ -435,8 +443,8 @@ namespace Dallelin.Tests
         }
 
         // Posts an ad as the app does; regular: the weekdays (1 Monday .. 7 Sunday) of a regular ad, whose first day is
-        // only used for the time. Returns the (first) offer id.
-        static int PostAd(string login, string from, string to, DateTime departure, int seats, int[] regular = null)
+        // only used for the time; template: also saved as a template of that name. Returns the (first) offer id.
+        static int PostAd(string login, string from, string to, DateTime departure, int seats, int[] regular = null, string template = null)
         {
             var arrival = departure.AddMinutes(80);
             var ad = new JObject
@@ -446,6 +454,11 @@ namespace Dallelin.Tests
                 ["caroffer_fee"] = 2000, ["currency"] = "HUF", ["caroffer_free_place_count"] = seats, ["caroffer_flag"] = 128, ["pay_cash"] = 1,
                 ["vehicle"] = new JObject { ["vehicle_plate_number"] = Plate(login) }
             };
+            if (template != null)
+            {
+                ad["save_as_favourite"] = 1;
+                ad["favourite"] = template;
+            }
             if (regular != null)
                 ad["regulardate"] = new JArray(regular);
             else

@@ -317,7 +317,10 @@ namespace Dallelin.Tests
         {
             var (login, password) = NewUser();
             Send(HttpMethod.Post, "/phonevalidation/", login, password, new JObject { ["data"] = new JObject { ["country_code"] = country, ["phone_number"] = number } }.ToString(), true);
-            string code = Regex.Match(AppSession.ServerLog, Regex.Escape($"({login}): your validation code is ") + @"(\d+)").Groups[1].Value;
+            // The server's console reaches the log a moment after the request has been answered.
+            string code = "";
+            for (int i = 0; i < 50 && code == ""; i++, System.Threading.Thread.Sleep(100))
+                code = Regex.Match(AppSession.ServerLog, Regex.Escape($"({login}): your validation code is ") + @"(\d+)").Groups[1].Value;
             Send(HttpMethod.Put, "/phonevalidation/", login, password, new JObject { ["token"] = code }.ToString(), true);
             Send(HttpMethod.Post, "/vehicle/", login, password, new JObject
             {

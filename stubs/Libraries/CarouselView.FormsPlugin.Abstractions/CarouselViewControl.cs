@@ -82,6 +82,12 @@ namespace CarouselView.FormsPlugin.Abstractions
 
 		void OnItemsChanged(object sender, NotifyCollectionChangedEventArgs e)
 		{
+			// As the plugin's renderers do: a page inserted at or before the shown one moves Position on, so
+			// the shown page stays in view.
+			if (e.Action == NotifyCollectionChangedAction.Add && shownItem != null && e.NewStartingIndex <= Position)
+			{
+				Position += e.NewItems.Count;
+			}
 			ShowItem(false);
 		}
 

@@ -1,5 +1,9 @@
-// Stand-in for Android.Locations.Location, Geocoder and Address. There is no geocoding service here (IsPresent is false).
+// Stand-in for Android.Locations.Location, Geocoder and Address. The Geocoder's online service is the city table of the
+// map SDK stand-in (stubs/HereSdk/cities.json): a name ("City, country") gives the city of that name.
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json;
 using System.Threading.Tasks;
 
 namespace Android.Locations {
@@ -32,8 +36,22 @@ namespace Android.Locations {
 		{
 		}
 
-		public static bool IsPresent => false;
+		static readonly Lazy<JsonElement> cities = new Lazy<JsonElement> (() => {
+			using (var stream = typeof (Geocoder).Assembly.GetManifestResourceStream ("cities.json"))
+				return JsonDocument.Parse (stream).RootElement.GetProperty ("cities").Clone ();
+		});
 
-		public Task<IList<Address>> GetFromLocationNameAsync (string locationName, int maxResults) => Task.FromResult<IList<Address>> (new List<Address> ());
+		public static bool IsPresent => true;
+
+		public Task<IList<Address>> GetFromLocationNameAsync (string locationName, int maxResults)
+		{
+			var name = (locationName ?? "").Split (',') [0].Trim ();
+			IList<Address> found = cities.Value.EnumerateArray ()
+				.Where (c => string.Equals (c.GetProperty ("name").GetString (), name, StringComparison.OrdinalIgnoreCase))
+				.Take (maxResults)
+				.Select (c => new Address { Latitude = c.GetProperty ("latitude").GetDouble (), Longitude = c.GetProperty ("longitude").GetDouble () })
+				.ToList ();
+			return Task.FromResult (found);
+		}
 	}
 }
