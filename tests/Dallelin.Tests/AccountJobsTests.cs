@@ -49,14 +49,14 @@ namespace Dallelin.Tests
         {
             using var app = Guest();
             app.Tap("[row] Login");
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
             Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
             app.Tap("OK");
             Assert.Contains("Username or email address:  (error)", app.Screen);
             Assert.Contains("Password:  (error)", app.Screen);
             app.Type("Username or email address", "anna");
             app.Type("Password", "not-her-password");
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
             Assert.Contains("Wrong user name or password", app.Screen);
             app.Tap("OK");
             Assert.Contains("[row] Login", Menu(app));
@@ -68,11 +68,11 @@ namespace Dallelin.Tests
             using var app = Guest();
             app.Tap("[row] Login");
             app.Tap("LOGIN WITH FACEBOOK");
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
             Assert.Contains("You have to accept the terms of use and the privacy policy to register!", app.Screen);
             app.Tap("OK");
             app.Tap("I accept the terms");
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
             // Logged in on the server, which made the account: its login contract is asked for.
             Assert.Contains("CONTINUE TO APP", app.Wait("CONTINUE TO APP"));
         }
@@ -103,18 +103,18 @@ namespace Dallelin.Tests
             string login = Unique();
             using var app = Guest();
             FillRegistration(app, "anna", "secret12", "secret13");
-            TapExactly(app, "[button] SIGNUP");
+            app.TapExactly("[button] SIGNUP");
             Assert.Contains("Passwords do not match!", app.Screen);
             app.Tap("OK");
             app.Type("password confirmation:", "secret12");
-            TapExactly(app, "[button] SIGNUP");
+            app.TapExactly("[button] SIGNUP");
             // The server's field error marks the field.
             Assert.Contains("This user name is taken", app.Screen);
             app.Tap("OK");
             Assert.Contains("[entry] Username: anna (error)", app.Screen);
             Assert.DoesNotContain("@example.com (error)", app.Screen);
             app.Type("Username:", login);
-            TapExactly(app, "[button] SIGNUP");
+            app.TapExactly("[button] SIGNUP");
             Assert.Contains("[row] Logout", Menu(app));
             Assert.Equal(login, (string)Me(login, "secret12")["userbase_login"]);
         }
@@ -214,13 +214,13 @@ namespace Dallelin.Tests
             app.Tap("[row] Login");
             app.Type("Username or email address", user);
             app.Type("Password", password);
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
         }
 
         static void FillRegistration(AppSession app, string login, string password, string confirmation)
         {
             app.Tap("[row] Login");
-            TapExactly(app, "[button] SIGNUP");
+            app.TapExactly("[button] SIGNUP");
             app.Type("Username:", login);
             app.Type("First name:", "Teszt");
             app.Type("Last name:", "Elek");
@@ -232,12 +232,6 @@ namespace Dallelin.Tests
         }
 
         // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").
-        static void TapExactly(AppSession app, string text)
-        {
-            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
-            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
-        }
-
         static string Unique() => "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         // Registers on the server directly, as another phone would; optionally answers the login contract too.

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -141,6 +142,13 @@ namespace Dallelin.Tests
         }
 
         public string Tap(string text) => Do("tap " + Find(text));
+
+        /// <summary>Taps the element whose line ends with exactly this text (where several lines contain it).</summary>
+        public string TapExactly(string text)
+        {
+            var line = Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
+            return Do("tap " + line.Substring(0, line.IndexOf('.')));
+        }
 
         public string Type(string field, string value) => Do($"type {Find(field)} {value}");
 

@@ -433,13 +433,7 @@ namespace Dallelin.Tests
             app.Tap("[row] Login");
             app.Type("Username or email address", login);
             app.Type("Password", Password);
-            TapExactly(app, "[button] LOGIN");
-        }
-
-        static void TapExactly(AppSession app, string text)
-        {
-            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
-            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
+            app.TapExactly("[button] LOGIN");
         }
 
         // Posts an ad as the app does; regular: the weekdays (1 Monday .. 7 Sunday) of a regular ad, whose first day is

@@ -90,7 +90,7 @@ namespace Dallelin.Tests
             string login = NewUser(withPhone: false);
             using var app = LogIn(login);
             OpenRide(app);
-            TapExactly(app, "[button] RESERVATION");
+            app.TapExactly("[button] RESERVATION");
             Assert.Contains("Please enter a valid phone number for verification", app.Screen);
             string number = Number();
             app.Type("[entry] 36:", "36");
@@ -257,7 +257,7 @@ namespace Dallelin.Tests
             app.Tap("[row] Login");
             app.Type("Username or email address", login);
             app.Type("Password", Password);
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
             return app;
         }
 
@@ -276,7 +276,7 @@ namespace Dallelin.Tests
             app.Tap("[button] SEARCH");
             app.Tap("[row] anna");
             if (app.Screen.Contains("Swipe left or right"))
-                TapExactly(app, "[button] OK");
+                app.TapExactly("[button] OK");
         }
 
         // A text field of the car page: touched, typed on its entry page, set.
@@ -285,12 +285,6 @@ namespace Dallelin.Tests
             app.Tap("[text] " + field);
             app.Type("[entry]", value);
             app.Tap("[toolbar]");
-        }
-
-        static void TapExactly(AppSession app, string text)
-        {
-            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
-            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
         }
 
         static string Unique() => "P" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();

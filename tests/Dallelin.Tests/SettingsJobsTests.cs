@@ -41,13 +41,13 @@ namespace Dallelin.Tests
             app.Type("Name:", "Teszt Elek");
             app.Type("City:", "Szeged");
             app.Type("Address:", "Fő utca 1");
-            TapExactly(app, "[button] SAVE");
+            app.TapExactly("[button] SAVE");
             Assert.Contains("Please fill in the fields marked red correctly!", app.Screen);
             app.Tap("OK");
             Assert.Contains("ZIP Code:  (error)", app.Screen);
 
             app.Type("ZIP Code:", "6720");
-            TapExactly(app, "[button] SAVE");
+            app.TapExactly("[button] SAVE");
             Assert.Contains("Account purchase is not available", app.Screen);
             app.Tap("OK");
             Assert.Contains("[button] SAVE", app.Screen);
@@ -158,7 +158,7 @@ namespace Dallelin.Tests
                 app.Tap("[row] Login");
                 app.Type("Username or email address", "anna");
                 app.Type("Password", "anna1234");
-                TapExactly(app, "[button] LOGIN");
+                app.TapExactly("[button] LOGIN");
                 Assert.True(requests.TryTake(out string request, 10000));
                 Assert.StartsWith("GET /user/ ", request);
             }
@@ -320,16 +320,10 @@ namespace Dallelin.Tests
             app.Tap("[row] Login");
             app.Type("Username or email address", user);
             app.Type("Password", password);
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
         }
 
         // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").
-        static void TapExactly(AppSession app, string text)
-        {
-            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
-            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
-        }
-
         // Registers on the server directly, as another phone would, and answers the login contract.
         static (string, string) NewUser()
         {

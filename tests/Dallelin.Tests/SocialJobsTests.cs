@@ -31,7 +31,7 @@ namespace Dallelin.Tests
             Assert.Contains("Do you agree that your messages are stored", app.Screen);
             Assert.Contains("[button] CONTINUE (disabled)", app.Screen);
             app.Tap("I agree");
-            TapExactly(app, "[button] CONTINUE");
+            app.TapExactly("[button] CONTINUE");
             app.Type("Username:", to);
             app.Type("Your message:", "Do you go to Szeged on Friday?");
             app.Tap("SEND MESSAGE");
@@ -53,11 +53,11 @@ namespace Dallelin.Tests
             Menu(app, "Messages");
             app.Tap("[row] " + writer);
             Assert.Contains("Is there a seat left?", app.Screen);
-            TapExactly(app, "[button] Send");
+            app.TapExactly("[button] Send");
             Assert.Contains("Please enter your message in the above box first!", app.Screen);
             app.Tap("OK");
             app.Type("[editor]", "Yes, one.");
-            TapExactly(app, "[button] Send");
+            app.TapExactly("[button] Send");
             Assert.Contains("[row] Yes, one.", app.Screen);
             app.Tap("[row action] Delete");
             Assert.DoesNotContain("Is there a seat left?", app.Screen);
@@ -276,7 +276,7 @@ namespace Dallelin.Tests
             app.Tap("[row] Login");
             app.Type("Username or email address:", login);
             app.Type("Password:", password);
-            TapExactly(app, "[button] LOGIN");
+            app.TapExactly("[button] LOGIN");
             if (app.Screen.Contains("CONTINUE TO APP"))
             {
                 app.Tap("I accept");
@@ -289,12 +289,6 @@ namespace Dallelin.Tests
         {
             app.Do("menu");
             app.Tap("[row] " + item);
-        }
-
-        static void TapExactly(AppSession app, string text)
-        {
-            var line = app.Screen.Split('\n').Select(l => l.Trim()).First(l => l.EndsWith(". " + text));
-            app.Do("tap " + line.Substring(0, line.IndexOf('.')));
         }
 
         static string Unique() => "s" + Guid.NewGuid().ToString("N").Substring(0, 10);
