@@ -6,7 +6,8 @@ using Newtonsoft.Json.Linq;
 namespace Dallelin
 {
     /// <summary>
-    /// The map vendor's web autocomplete, asked on the server address of ServerCommunicator.
+    /// The map vendor's web autocomplete (its Autocomplete API), asked through WebApiCommunicator
+    /// with the web API key of RegionalSettings.
     /// </summary>
     public class HEREServerCommunicator
     {
@@ -34,8 +35,8 @@ namespace Dallelin
         /// </summary>
         public async Task<List<ILocationOrPlace>> GetAutoCompleteFromHEREWeb(string query, int maxResults)
         {
-            var response = await ServerCommunicator.Instance.ExecuteRequestAsync(ServerCommunicator.ServerRequestType.GetRequest, "", "",
-                "/here/autocomplete?q=" + Uri.EscapeDataString(query) + "&maxresults=" + maxResults);
+            var response = await WebApiCommunicator.ExecuteRequestAsync(ServerCommunicator.ServerRequestType.GetRequest, "", "", "https://autocomplete.search.hereapi.com",
+                "/v1/autocomplete?q=" + Uri.EscapeDataString(query) + "&limit=" + maxResults + "&apiKey=" + RegionalSettings.HereWebApiKey);
             ServerCommunicator.CheckServerResponse<ServerErrorResponseGeneral>(response);
 
             var result = new List<ILocationOrPlace>();

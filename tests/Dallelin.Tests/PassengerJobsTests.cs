@@ -28,6 +28,8 @@ namespace Dallelin.Tests
             // The city pages suggest as typed; the swap turns the route round.
             City(app, "[place] From", "Pé", "Pécs");
             City(app, "[place] To", "Sze", "Szeged");
+            // The suggestions are the map vendor's web autocomplete, asked with its key.
+            Assert.Matches(@"GET /v1/autocomplete\?q=Sze&limit=\d+&apiKey=\w", AppSession.ServerLog);
             app.Tap("(swap_vert)");
             Assert.Contains("[place] Szeged", app.Screen);
             app.Pick("Another date", day.ToString("yyyy-MM-dd"));
