@@ -24,6 +24,9 @@ namespace Dallelin.AndroidHost
         MainActivity activity;
         DallelinFcmMessageHandlerService messaging;
 
+        /// <summary>Whether the app has closed (its activity finished and destroyed).</summary>
+        public bool Closed { get; private set; }
+
         /// <summary>How long the main thread must stay without work before a step counts as done.</summary>
         public TimeSpan Settle { get; set; } = TimeSpan.FromMilliseconds(1200);
 
@@ -105,7 +108,16 @@ namespace Dallelin.AndroidHost
                 foreach (var action in n.Notification.Actions)
                 {
                     var a = action;
-                    notes.Add(("   [notification action] " + a.Title, () => a.ActionIntent?.Send()));
+                    // In front, the shade is pulled over the app first: it pauses, and resumes when the shade goes after the tap.
+                    notes.Add(("   [notification action] " + a.Title, () =>
+                    {
+                        bool inFront = !inBackground && outside.Count == 0;
+                        if (inFront)
+                            activity.PerformPause();
+                        a.ActionIntent?.Send();
+                        if (inFront)
+                            new Handler(Looper.MainLooper).Post(activity.PerformResume);
+                    }));
                 }
             }
             lock (Toast.Shown)
@@ -176,7 +188,17 @@ namespace Dallelin.AndroidHost
                         }
                     }
                     else if (!screen.CancelDialog())
+                    {
                         activity.OnBackPressed();
+                        // The app finished its activity (back on a root page): Android pauses, stops and destroys it.
+                        if (activity.IsFinishing)
+                        {
+                            activity.PerformPause();
+                            activity.PerformStop();
+                            activity.PerformDestroy();
+                            Closed = true;
+                        }
+                    }
                     break;
                 case "menu":
                     if (Xamarin.Forms.Application.Current.MainPage is MasterDetailPage md)
@@ -224,8 +246,9 @@ namespace Dallelin.AndroidHost
                     System.Threading.Tasks.Task.Run(() => messaging.OnNewToken(line.Substring(8).Trim())).Wait();
                     break;
                 case "location":
-                    // The phone moves: the device position the location stand-in reports from now on.
+                    // The phone moves: the device position the location stand-in reports from now on, and hands to each active request.
                     System.Environment.SetEnvironmentVariable("DALLELIN_LOCATION", line.Substring(8).Trim());
+                    Android.Gms.Location.FusedLocationProviderClient.Moved();
                     break;
                 default:
                     if (line.StartsWith("http://") || line.StartsWith("https://"))

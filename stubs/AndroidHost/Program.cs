@@ -32,6 +32,12 @@ namespace Dallelin.AndroidHost
                 var error = Java.Lang.JavaSystem.ExitStatus != null ? "the app is not running" : host.Command(line);
                 if (error != null)
                     Console.WriteLine("! " + error);
+                // Back on the app's root page closed it: the phone shows its home screen and the host ends (the server with it).
+                if (host.Closed)
+                {
+                    Console.WriteLine("== home screen: the app has closed ==");
+                    return 0;
+                }
                 Console.WriteLine(Java.Lang.JavaSystem.ExitStatus != null ? "== home screen: the app has exited ==" : host.Render());
                 Console.Write("> ");
             }

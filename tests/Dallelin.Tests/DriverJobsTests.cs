@@ -273,6 +273,8 @@ namespace Dallelin.Tests
                 var driver = NewUser(carSeats: 3);
                 int id = PostAd(driver, "Pécs", "Siófok", DateTime.Now.AddMinutes(40), 2);
                 int group = (int)Offer(driver, id)["caroffer_group_id"];
+                var passenger = NewUser();
+                Send(HttpMethod.Post, $"/reservation/{id},{passenger}", passenger, "{\"seat_count\":1}");
                 using var app = Driver(driver);
                 app.Do("location 46.07,18.23");
                 app.Tap("[row] My ads");
@@ -284,6 +286,9 @@ namespace Dallelin.Tests
                 app.Tap("[button] Allow");
                 Assert.Contains("STOP SHARING MY POSITION", app.Screen);
                 Assert.Contains($"POST /position/{group} -> 200", AppSession.ServerLog);
+                // Each move while sharing is posted: the passenger sees the new position.
+                app.Do("location 46.3,18.5");
+                Assert.Matches(@"""x"":18\.[45]\d*,""y"":46\.[23]", Get($"/position/{group}", passenger));
                 app.Tap("STOP SHARING MY POSITION");
                 Assert.Contains("[button] SHARE MY POSITION", app.Screen);
             }

@@ -181,6 +181,12 @@ namespace Dallelin.Tests
 
             app.Tap("[notification]");
             Assert.Contains("== Inbox ==", app.Screen);
+
+            // A push's button tapped with the app in front: the shade pauses the app, whose OnResume clears the notification.
+            app.Do("fcm type=rejected_reservation caroffer_id=1");
+            app.Tap("[notification action] Start new search");
+            Assert.Contains("== Search ==", app.Screen);
+            Assert.DoesNotContain("[notification]", app.Screen);
         }
 
         [Fact]

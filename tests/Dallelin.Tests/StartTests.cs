@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace Dallelin.Tests
@@ -18,6 +19,11 @@ namespace Dallelin.Tests
                 Assert.Contains("== Menu ==", app.Screen);
                 Assert.Contains("[row] Search", app.Screen);
                 Assert.Contains("[row] Login", app.Screen);
+
+                // Back closes the open menu first; back on the root page then closes the app (the host ends, no prompt).
+                app.Do("back");
+                Assert.Contains("== Search ==", app.Screen);
+                Assert.Contains("the app has closed", Assert.Throws<TimeoutException>(() => app.Do("back")).Message);
             }
         }
     }

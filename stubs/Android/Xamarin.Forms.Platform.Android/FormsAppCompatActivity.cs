@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android.FormsAppCompatActivity: loads the app and turns the activity's lifecycle
-// into the app's (OnStart, OnSleep, OnResume) the way Xamarin.Forms does; the back key goes to the app's pages first.
+// into the app's (OnStart, OnSleep, OnResume) the way Xamarin.Forms does; the back key closes an open side menu, else goes
+// to the app's pages first.
 // Nothing is drawn (no screen here): a host reads Application.Current.MainPage itself.
 using System;
 using Android.Content;
@@ -48,6 +49,11 @@ namespace Xamarin.Forms.Platform.Android {
 
 		public override void OnBackPressed ()
 		{
+			// An open side menu shown as a flyout closes first.
+			if (application?.MainPage is MasterDetailPage menu && menu.IsPresented && !((IMasterDetailPageController) menu).ShouldShowSplitMode) {
+				menu.IsPresented = false;
+				return;
+			}
 			if (application?.MainPage?.SendBackButtonPressed () == true)
 				return;
 			base.OnBackPressed ();

@@ -1,6 +1,8 @@
 // Stand-in for Google Play services location (Android.Gms.Location, Android.Gms.Common, Android.Gms.Tasks). The device
-// position is a setting: DALLELIN_LOCATION = "latitude,longitude" (none when unset); updates deliver it once.
+// position is a setting: DALLELIN_LOCATION = "latitude,longitude" (none when unset); updates deliver it when asked for and
+// at each move (Moved) while the request is active.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using Android.Content;
 using Android.OS;
@@ -40,8 +42,26 @@ namespace Android.Gms.Location {
 	}
 
 	public class FusedLocationProviderClient : Java.Lang.Object {
+		// The active requests of every client, each with its looper; a request with the same callback replaces the earlier one.
+		static readonly Dictionary<LocationCallback, Looper> active = new Dictionary<LocationCallback, Looper> ();
+
 		internal FusedLocationProviderClient ()
 		{
+		}
+
+		/// <summary>Stand-in hook: the phone has moved (DALLELIN_LOCATION); each active request gets the new position.</summary>
+		public static void Moved ()
+		{
+			lock (active)
+				foreach (var request in active)
+					Deliver (request.Key, request.Value);
+		}
+
+		static void Deliver (LocationCallback callback, Looper looper)
+		{
+			var location = Current ();
+			if (location != null)
+				new Handler (looper).Post (() => callback.OnLocationResult (new LocationResult (location)));
 		}
 
 		static Android.Locations.Location Current ()
@@ -62,13 +82,18 @@ namespace Android.Gms.Location {
 
 		public Android.Gms.Tasks.Task RequestLocationUpdates (LocationRequest request, LocationCallback callback, Looper looper)
 		{
-			var location = Current ();
-			if (location != null)
-				new Handler (looper).Post (() => callback.OnLocationResult (new LocationResult (location)));
+			lock (active)
+				active [callback] = looper;
+			Deliver (callback, looper);
 			return new Android.Gms.Tasks.Task ();
 		}
 
-		public Android.Gms.Tasks.Task RemoveLocationUpdates (LocationCallback callback) => new Android.Gms.Tasks.Task ();
+		public Android.Gms.Tasks.Task RemoveLocationUpdates (LocationCallback callback)
+		{
+			lock (active)
+				active.Remove (callback);
+			return new Android.Gms.Tasks.Task ();
+		}
 	}
 
 	public class LocationRequest : Java.Lang.Object {
