@@ -52,14 +52,16 @@ class Offer
     // Fees of the legs the driver priced, keyed by (from, to) index in Points.
     public Dictionary<(int, int), int> PartFees = new();
     public DateTime Created;
-    public bool Regular, Cancelled, PayCard;
+    // Pending: too expensive for an account without premium, so no search finds it.
+    public bool Regular, Cancelled, PayCard, Pending;
     public Point Departure => Points[0];
     public Point Arrival => Points[^1];
 }
 
 class Booking
 {
-    public int Id, OfferId, PassengerId, Seats;
+    // Leg: the id the seats were booked under, the offer's own or one of its legs (Store.LegId).
+    public int Id, OfferId, Leg, PassengerId, Seats;
     public string MeetPlace = "", CancelReason;
     // Card: to be paid by card, which never happens here (booking_status 1, "go to payment").
     public bool Cancelled, Card;
@@ -107,7 +109,7 @@ class Store
 {
     public const double SpeedKmh = 70;
     const int PageSize = 10;
-    const int Validated = 1 << 1, PhoneValid = 1 << 2, BusinessUser = 1 << 16;
+    const int Validated = 1 << 1, PhoneValid = 1 << 2, PremiumUser = 1 << 5, BusinessUser = 1 << 16;
     const long AutoPosition = 1L << 29;
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
@@ -129,7 +131,10 @@ class Store
     readonly Dictionary<string, int> pushFlags = new();
     readonly Dictionary<string, byte[]> images = new();
     readonly List<(int OfferId, int UserId, int Count)> waitingList = new();
-    readonly JsonNode pois, contract, messageContract, accountTypes;
+    // Legs of rides with stops by the id a search gave them: the offer and the indices of its stops.
+    readonly Dictionary<int, (int OfferId, int From, int To)> legs = new();
+    readonly JsonNode pois, contract, messageContract, accountTypes, premiumLimits;
+    readonly double bookingFeeRate;
     int lastId;
 
     int Next() => ++lastId;
@@ -186,7 +191,7 @@ class Store
         {
             var offer = firstOfEntry[I(r, "offer")];
             offer.Free -= I(r, "seats");
-            bookings.Add(new Booking { Id = Next(), OfferId = offer.Id, PassengerId = FindLogin(S(r, "passenger")).Id, Seats = I(r, "seats") });
+            bookings.Add(new Booking { Id = Next(), OfferId = offer.Id, Leg = offer.Id, PassengerId = FindLogin(S(r, "passenger")).Id, Seats = I(r, "seats") });
         }
         foreach (var f in seed["ratings"].AsArray())
             feedbacks.Add(new Feedback { Id = Next(), RaterId = FindLogin(S(f, "rater")).Id, RatedId = FindLogin(S(f, "rated")).Id, Value = I(f, "value"), Comment = S(f, "comment"), Date = Trim(DateTime.Now.AddDays(-I(f, "days_ago"))) });
@@ -196,6 +201,8 @@ class Store
         foreach (var login in messageContract["pending"].AsArray())
             FindLogin((string)login).MessageContractPending = true;
         accountTypes = seed["account_types"];
+        premiumLimits = seed["premium_limit_per_km"];
+        bookingFeeRate = D(seed, "booking_fee_rate");
     }
 
     #region helpers
@@ -319,9 +326,36 @@ class Store
 
     public Account UserOf(int id) => users.FirstOrDefault(a => a.Id == id);
 
-    public Offer FindOffer(int id) => offers.FirstOrDefault(o => o.Id == id && !o.Cancelled);
+    /// <summary>
+    /// The offer of an offer's id or of one of its legs' ids.
+    /// </summary>
+    public Offer FindOffer(int id)
+    {
+        int own = legs.TryGetValue(id, out var leg) ? leg.OfferId : id;
+        return offers.FirstOrDefault(o => o.Id == own && !o.Cancelled);
+    }
 
     Offer OwnOffer(Account me, int id) => offers.FirstOrDefault(o => o.Id == id && !o.Cancelled && o.DriverId == me.Id);
+
+    /// <summary>
+    /// The id of the leg from stop i to stop j, which the app sends back for its details, check and
+    /// reservation: the offer's own for the whole route, else one given on first use.
+    /// </summary>
+    int LegId(Offer o, int i, int j)
+    {
+        if (i == 0 && j == o.Points.Count - 1)
+            return o.Id;
+        int id = legs.FirstOrDefault(l => l.Value == (o.Id, i, j)).Key;
+        if (id == 0)
+            legs[id = Next()] = (o.Id, i, j);
+        return id;
+    }
+
+    /// <summary>
+    /// The stops of the leg an id names; the whole route for the offer's own id.
+    /// </summary>
+    (int i, int j) Span(Offer o, int id) =>
+        legs.TryGetValue(id, out var leg) && leg.To < o.Points.Count ? (leg.From, leg.To) : (0, o.Points.Count - 1);
 
     Offer OfferOf(Booking b) => offers.First(o => o.Id == b.OfferId);
 
@@ -426,30 +460,26 @@ class Store
         return whole > 0 ? (int)Math.Round(o.Fee * Along(i, j) / whole / 10) * 10 : o.Fee;
     }
 
-    int MinFee(Offer o)
-    {
-        int min = o.Fee;
-        for (int i = 0; i < o.Points.Count - 1; i++)
-            for (int j = i + 1; j < o.Points.Count; j++)
-                min = Math.Min(min, LegFee(o, i, j));
-        return min;
-    }
-
     Dictionary<string, object> OfferJson(Offer o, int i, int j, int minFee)
     {
         var driver = UserOf(o.DriverId);
         return new Dictionary<string, object>
         {
-            ["caroffer_group_id"] = o.GroupId, ["caroffer_id"] = o.Id, ["caroffer_driver_name"] = driver.Login,
+            ["caroffer_group_id"] = o.GroupId, ["caroffer_id"] = LegId(o, i, j), ["caroffer_driver_name"] = driver.Login,
             ["caroffer_fee"] = LegFee(o, i, j).ToString(), ["caroffer_fee_min"] = minFee.ToString(), ["caroffer_currency"] = o.Currency,
             ["caroffer_free_place_count"] = o.Free, ["caroffer_driver_userbase_feature"] = driver.Feature, ["user_score"] = Score(driver),
             ["caroffer_flag"] = o.Flag, ["caroffer_departure"] = PointJson(o.Points[i]), ["caroffer_arrival"] = PointJson(o.Points[j]), ["caroffer_is_surround"] = 0
         };
     }
 
-    Dictionary<string, object> Details(Offer o, Account me)
+    /// <summary>
+    /// The offer from the departure to the arrival of the leg the id names (the whole route for the
+    /// offer's own id).
+    /// </summary>
+    Dictionary<string, object> Details(Offer o, Account me, int id = 0)
     {
-        var d = OfferJson(o, 0, o.Points.Count - 1, MinFee(o));
+        var (i, j) = Span(o, id);
+        var d = OfferJson(o, i, j, LegFee(o, i, j));
         var active = Active(o);
         bool own = me?.Id == o.DriverId, future = o.Departure.Time > DateTime.Now;
         d["caroffer_max_passenger"] = o.Capacity;
@@ -458,18 +488,18 @@ class Store
         d["caroffer_comment"] = o.Comment;
         d["caroffer_capacity"] = o.Capacity;
         d["caroffer_visit_count"] = o.Visits;
-        d["stops"] = o.Points.Skip(1).Take(o.Points.Count - 2).Select(PointJson).ToList();
+        d["stops"] = o.Points.Skip(i + 1).Take(j - i - 1).Select(PointJson).ToList();
         d["vehicle"] = CarJson(cars.First(c => c.Id == o.CarId));
         d["passengers"] = new
         {
             whole_route = new
             {
-                list = active.Select(b => new { userbase_login = UserOf(b.PassengerId).Login, seat_count = b.Seats, departure = o.Departure.Id, arrival = o.Arrival.Id }).ToList(),
+                list = active.Select(b => new { userbase_login = UserOf(b.PassengerId).Login, seat_count = b.Seats, departure = o.Points[Span(o, b.Leg).i].Id, arrival = o.Points[Span(o, b.Leg).j].Id }).ToList(),
                 count = active.Count
             }
         };
         d["promotion"] = new { free_ride = new { count = 0, next_ride_is_free = "0" } };
-        d["caroffer_requested"] = new { from = o.Departure.Id, to = o.Arrival.Id };
+        d["caroffer_requested"] = new { from = o.Points[i].Id, to = o.Points[j].Id };
         d["rights"] = new { own = Bit(own), existing = "1", canmodify = Bit(own && future), canreserve = Bit(me != null && !own && future && o.Free > 0), logged = Bit(me != null) };
         return d;
     }
@@ -492,12 +522,13 @@ class Store
     object ReservationJson(Booking b, bool future)
     {
         var o = OfferOf(b);
+        var (i, j) = Span(o, b.Leg);
         var driver = UserOf(o.DriverId);
         return new
         {
-            caroffer_id = o.Id, caroffer_group_id = o.GroupId, driver_userbase_id = driver.Id, driver_userbase_login = driver.Login,
-            caroffer_departure = PointJson(o.Departure), caroffer_arrival = PointJson(o.Arrival), caroffer_fee = o.Fee.ToString(), caroffer_currency = o.Currency,
-            reservation_min_price = o.Fee.ToString(), reservation_count = b.Seats, free_ride_count = 0, do_message_thread_id = (int?)null,
+            caroffer_id = b.Leg, caroffer_group_id = o.GroupId, driver_userbase_id = driver.Id, driver_userbase_login = driver.Login,
+            caroffer_departure = PointJson(o.Points[i]), caroffer_arrival = PointJson(o.Points[j]), caroffer_fee = LegFee(o, i, j).ToString(), caroffer_currency = o.Currency,
+            reservation_min_price = LegFee(o, i, j).ToString(), reservation_count = b.Seats, free_ride_count = 0, do_message_thread_id = (int?)null,
             booking_status = b.Card ? 1 : 0, booking_code = (string)null, is_future_reservation = future
         };
     }
@@ -505,13 +536,14 @@ class Store
     object PassengerJson(Booking b)
     {
         var o = OfferOf(b);
+        var (i, j) = Span(o, b.Leg);
         var p = UserOf(b.PassengerId);
         return new
         {
             caroffer_create_date = o.Created.ToString("yyyy-MM-dd HH:mm:ss", Inv), passenger_userbase_id = p.Id, passenger_userbase_login = p.Login,
             passenger_userbase_wholename = $"{p.SurName} {p.LastName}".Trim(), reservation_count = b.Seats, caroffer_group_id = o.GroupId, caroffer_id = o.Id,
-            caroffer_fee = o.Fee.ToString(), caroffer_currency = o.Currency, reservation_min_price = o.Fee.ToString(), free_ride_count = 0,
-            ride_agreed_meetplace = b.MeetPlace, passenger_phone_number = p.Phone, caroffer_departure = PointJson(o.Departure), caroffer_arrival = PointJson(o.Arrival),
+            caroffer_fee = LegFee(o, i, j).ToString(), caroffer_currency = o.Currency, reservation_min_price = LegFee(o, i, j).ToString(), free_ride_count = 0,
+            ride_agreed_meetplace = b.MeetPlace, passenger_phone_number = p.Phone, caroffer_departure = PointJson(o.Points[i]), caroffer_arrival = PointJson(o.Points[j]),
             payment_status = "cash", passenger_score = Score(p), do_amount = (int?)null, do_currency = (string)null, do_message_thread_id = (int?)null
         };
     }
@@ -770,6 +802,11 @@ class Store
 
     public IResult Pois() => Ok(new { MissingPoisBegin = pois, MissingPoisEnd = new JsonArray() });
 
+    /// <summary>
+    /// The booking fee the passenger pays on top of the driver's price: seed.json's rate of it.
+    /// </summary>
+    public IResult BookingFee(JsonNode request) => Ok(Math.Round(I(request, "price") * bookingFeeRate));
+
     public IResult Distance(JsonNode request)
     {
         City from = FindCity(S(request, "originCity")), to = FindCity(S(request, "arrivalCity"));
@@ -888,7 +925,7 @@ class Store
 
         var exact = new List<(Offer o, int i, int j)>();
         var near = new List<(Offer o, int i, int j)>();
-        foreach (var o in offers.Where(o => !o.Cancelled))
+        foreach (var o in offers.Where(o => !o.Cancelled && !o.Pending))
         {
             var hit = Match(o, from, to, radius);
             if (hit == null)
@@ -915,7 +952,7 @@ class Store
         object tracked = null;
         if (rightNow)
         {
-            var moving = offers.Where(o => !o.Cancelled && o.Departure.Time <= now && o.Arrival.Time.AddHours(1) >= now && positions.ContainsKey(o.GroupId))
+            var moving = offers.Where(o => !o.Cancelled && !o.Pending && o.Departure.Time <= now && o.Arrival.Time.AddHours(1) >= now && positions.ContainsKey(o.GroupId))
                 .Select(o => (o, km: Km(D(q, "y_coordinate"), D(q, "x_coordinate"), positions[o.GroupId].Y, positions[o.GroupId].X)))
                 .Where(x => x.km <= radius).OrderBy(x => x.km).ToList();
             tracked = Page(moving, 0, x =>
@@ -940,7 +977,7 @@ class Store
             return Gone();
         if (me?.Id != o.DriverId)
             o.Visits++;
-        return Ok(Details(o, me));
+        return Ok(Details(o, me, id));
     }
 
     /// <summary>
@@ -982,15 +1019,15 @@ class Store
     public IResult ListOffers(Account me, string type, int page)
     {
         var now = DateTime.Now;
-        var mine = offers.Where(o => o.DriverId == me.Id && !o.Cancelled);
+        var mine = offers.Where(o => o.DriverId == me.Id && !o.Cancelled && !o.Pending);
         var list = type switch
         {
             "futureunique" => mine.Where(o => !o.Regular && o.Departure.Time > now).OrderBy(o => o.Departure.Time),
             "futureoften" or "futureregular" => mine.Where(o => o.Regular && o.Departure.Time > now).OrderBy(o => o.Departure.Time),
             "past" => mine.Where(o => o.Arrival.Time < now).OrderByDescending(o => o.Departure.Time),
             "current" => mine.Where(o => o.Departure.Time <= now.AddHours(3) && o.Arrival.Time.AddHours(1) >= now).OrderBy(o => o.Departure.Time),
-            // Pending offers wait for a paid account; no offer is held back here.
-            "expensive" => Enumerable.Empty<Offer>().OrderBy(o => o.Id),
+            // Pending offers wait for a paid account, which is never given here.
+            "expensive" => offers.Where(o => o.DriverId == me.Id && !o.Cancelled && o.Pending).OrderBy(o => o.Departure.Time),
             _ => null
         };
         if (list == null)
@@ -1159,12 +1196,20 @@ class Store
         if (B(ad, "save_as_favourite") && !string.IsNullOrWhiteSpace(S(ad, "favourite")))
             templates.Add(new Template { Id = Next(), UserId = me.Id, Name = S(ad, "favourite"), Ad = ad.DeepClone() });
 
-        // The reply repeats the offer with its id; nothing is too expensive or highlighted here.
+        // Without a premium or business account an offer dearer per passenger per km than seed.json's
+        // limit for its currency is pending; the premium order it waits for is refused here.
+        var cities = saved[0].Points.Select(p => FindCity(p.City)).ToList();
+        bool tooExpensive = me.Company == null && (me.Feature & (PremiumUser | BusinessUser)) == 0 && cities.All(c => c != null) && premiumLimits?[saved[0].Currency] is JsonNode limit
+            && saved[0].Fee > (double)limit * Enumerable.Range(0, cities.Count - 1).Sum(k => Km(cities[k], cities[k + 1]));
+        foreach (var o in saved)
+            o.Pending = tooExpensive;
+
+        // The reply repeats the offer with its id; nothing is highlighted here.
         var reply = ad.DeepClone().AsObject();
         foreach (var key in new[] { "save_as_favourite", "pay_card", "pay_cash" })
             reply[key] = Bit(B(ad, key));
         reply["caroffer_id"] = saved[0].Id;
-        reply["was_too_expensive"] = false;
+        reply["was_too_expensive"] = tooExpensive;
         reply["highlightData"] = null;
         return Ok(reply);
     }
@@ -1236,6 +1281,7 @@ class Store
             : (me.Feature & PhoneValid) == 0 ? "Please validate your phone number before you reserve a seat"
             : null;
         int earlier = bookings.Count(b => b.PassengerId == me.Id && !b.Cancelled && OfferOf(b).DriverId == o.DriverId);
+        var (i, j) = Span(o, id);
         return Ok(new
         {
             result = problem == null ? "success" : "error",
@@ -1243,8 +1289,8 @@ class Store
             previous_reservation_cnt = earlier.ToString(),
             data = new
             {
-                caroffer_fee_commission = (double?)null, caroffer_comment = o.Comment, caroffer_departure_city = o.Departure.City,
-                caroffer_arrival_city = o.Arrival.City, caroffer_date = Iso(o.Departure.Time), caroffer_fee = o.Fee.ToString(), caroffer_currency = o.Currency
+                caroffer_fee_commission = (double?)null, caroffer_comment = o.Comment, caroffer_departure_city = o.Points[i].City,
+                caroffer_arrival_city = o.Points[j].City, caroffer_date = Iso(o.Points[i].Time), caroffer_fee = LegFee(o, i, j).ToString(), caroffer_currency = o.Currency
             },
             // Cash to the driver always; card when the driver takes cards (the payment itself is then refused).
             payment = new { cash = "1", card = o.PayCard ? "1" : "0" },
@@ -1273,11 +1319,11 @@ class Store
         if (seats > o.Free)
             return Fail(409, "14", "There are not enough free seats on this ride");
         o.Free -= seats;
-        bookings.Add(new Booking { Id = Next(), OfferId = o.Id, PassengerId = me.Id, Seats = seats, Card = S(body, "payment_type") == "card" });
+        bookings.Add(new Booking { Id = Next(), OfferId = o.Id, Leg = id, PassengerId = me.Id, Seats = seats, Card = S(body, "payment_type") == "card" });
         Console.WriteLine($"{me.Login} reserved {seats} seat(s) on ride {o.Id}; {o.Free} left");
         return Ok(new
         {
-            reservation_caroffer_id = o.Id, userbase_login = me.Id, reservation_cancelled = "0", reservation_datetime = Iso(DateTime.Now),
+            reservation_caroffer_id = id, userbase_login = me.Id, reservation_cancelled = "0", reservation_datetime = Iso(DateTime.Now),
             reservation_caroffer = new { data = new { caroffer_fee_commission = (double?)null, caroffer_currency = o.Currency } }
         });
     }
@@ -1491,7 +1537,7 @@ class Store
             t = threads.FirstOrDefault(x => x.OfferId == offerId && x.Luggage == luggage && ((x.A == me.Id && x.B == to.Id) || (x.A == to.Id && x.B == me.Id)));
             if (t == null)
             {
-                var o = offers.FirstOrDefault(x => x.Id == offerId);
+                var o = FindOffer(offerId);
                 t = new ChatThread { Id = Next(), A = me.Id, B = to.Id, OfferId = offerId, Luggage = luggage, Subject = o == null ? "" : $"{o.Departure.City} - {o.Arrival.City}" };
                 threads.Add(t);
             }
@@ -1501,9 +1547,10 @@ class Store
         if (to.Blocked.Contains(me.Id))
             return Fail(403, "403", "This user does not accept messages from you");
         var m = new ChatMessage { Id = Next(), ThreadId = t.Id, From = me.Id, To = to.Id, Text = text, Date = Trim(DateTime.Now), Status = I(body, "visible") == 1 ? 8 : 0 };
-        if (int.TryParse(S(body, "offer_amount"), out int amount) && amount > 0)
+        // What is sent with the amount field in a parcel conversation carries parcel data, amount 0 when none was given.
+        if (t.Luggage && S(body, "offer_amount") != null)
         {
-            m.Amount = amount;
+            m.Amount = int.TryParse(S(body, "offer_amount"), out int amount) ? amount : 0;
             m.Currency = S(body, "offer_currency") ?? "HUF";
         }
         messages.Add(m);
@@ -1610,12 +1657,13 @@ class Store
     object MissingJson(Booking b)
     {
         var o = OfferOf(b);
+        var (i, j) = Span(o, b.Leg);
         Account driver = UserOf(o.DriverId), passenger = UserOf(b.PassengerId);
         return new
         {
             driver_userbase_id = driver.Id, driver_userbase_login = driver.Login, passenger_userbase_id = passenger.Id, passenger_userbase_login = passenger.Login,
-            caroffer_id = o.Id, reservation_count = b.Seats, caroffer_fee = o.Fee.ToString(), reservation_min_price = o.Fee.ToString(), caroffer_currency = o.Currency,
-            caroffer_departure = PointJson(o.Departure), caroffer_arrival = PointJson(o.Arrival)
+            caroffer_id = o.Id, reservation_count = b.Seats, caroffer_fee = LegFee(o, i, j).ToString(), reservation_min_price = LegFee(o, i, j).ToString(), caroffer_currency = o.Currency,
+            caroffer_departure = PointJson(o.Points[i]), caroffer_arrival = PointJson(o.Points[j])
         };
     }
 
