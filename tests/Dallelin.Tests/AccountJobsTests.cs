@@ -71,6 +71,9 @@ namespace Dallelin.Tests
             app.TapExactly("[button] LOGIN");
             Assert.Contains("You have to accept the terms of use and the privacy policy to register!", app.Screen);
             app.Tap("OK");
+            app.Tap("[link] privacy policy");
+            Assert.Contains("Privacy policy / Your profile", app.Screen);
+            app.Do("back");
             app.Tap("I accept the terms");
             app.TapExactly("[button] LOGIN");
             // Logged in on the server, which made the account: its login contract is asked for.

@@ -36,7 +36,8 @@ namespace Dallelin.Tests
             app.Pick("Trip date", day);
             app.Type("Total cost / passenger:", "3000");
             app.Tap("EDIT FEE DETAILS");
-            Assert.Contains("[row] Kecskemét / End price: / 1500 / HUF", app.Screen);
+            // The passenger's end price: the driver's plus the server's booking fee (10%).
+            Assert.Contains("[row] Kecskemét / End price: / 1650 / HUF", app.Screen);
             app.Do("type 2 1600");
             app.Tap("UPDATE");
             app.Tap("POST AD");
@@ -45,8 +46,12 @@ namespace Dallelin.Tests
             var ad = MyAds(driver).Single(o => ((DateTime)o["caroffer_departure"]["datetime"]).ToString("yyyy-MM-dd") == day);
             Assert.Equal("3000", (string)ad["caroffer_fee"]);
             Assert.Equal("Kecskemét", (string)ad["stops"][0]["city"]);
-            var found = Search("Budapest", "Kecskemét", day).Single(o => (int)o["caroffer_id"] == (int)ad["caroffer_id"]);
+            var found = Search("Budapest", "Kecskemét", day).Single(o => (int)o["caroffer_group_id"] == (int)ad["caroffer_group_id"]);
             Assert.Equal("1600", (string)found["caroffer_fee"]);
+            // The leg found opens as that leg.
+            var leg = Offer(driver, (int)found["caroffer_id"]);
+            Assert.Equal("Kecskemét", (string)leg["caroffer_arrival"]["city"]);
+            Assert.Equal("1600", (string)leg["caroffer_fee"]);
         }
 
         [Fact]
@@ -152,6 +157,9 @@ namespace Dallelin.Tests
                 var driver = NewUser(carSeats: 3);
                 PostAd(driver, "Szolnok", "Kecskemét", DateTime.Today.AddDays(2).AddHours(9), 2);
                 PostAd(driver, "Eger", "Miskolc", DateTime.Today.AddHours(6), 3, regular: new[] { 3 });
+                // Above 60 HUF per km for an account without premium: held back.
+                PostAd(driver, "Székesfehérvár", "Siófok", DateTime.Today.AddDays(4).AddHours(9), 2, fee: 3000);
+                Assert.Empty(Search("Székesfehérvár", "Siófok", Day(4)).Where(o => (string)o["caroffer_driver_name"] == driver));
                 using var app = Driver(driver);
                 app.Tap("[row] My ads");
                 Assert.Contains("[row] Szolnok - Kecskemét", app.Screen);
@@ -165,8 +173,8 @@ namespace Dallelin.Tests
                 app.Do("tap " + (app.Find("[row] Szolnok - Kecskemét") + 1));
                 Assert.DoesNotContain("Szolnok", app.Screen);
                 Assert.Empty(MyAds(driver));
-                // The pending tab is shown only when the server holds back an ad; this one holds back none.
-                Assert.DoesNotContain("Pending", app.Screen);
+                app.Tap("[tab] Pending");
+                Assert.Contains("[row] Székesfehérvár - Siófok", app.Screen);
             }
 
             [Fact]
@@ -438,14 +446,14 @@ namespace Dallelin.Tests
 
         // Posts an ad as the app does; regular: the weekdays (1 Monday .. 7 Sunday) of a regular ad, whose first day is
         // only used for the time; template: also saved as a template of that name. Returns the (first) offer id.
-        static int PostAd(string login, string from, string to, DateTime departure, int seats, int[] regular = null, string template = null)
+        static int PostAd(string login, string from, string to, DateTime departure, int seats, int[] regular = null, string template = null, int fee = 2000)
         {
             var arrival = departure.AddMinutes(80);
             var ad = new JObject
             {
                 ["caroffer_departure"] = new JObject { ["city"] = from, ["country_code"] = "hu", ["hour"] = departure.Hour, ["minute"] = departure.Minute },
                 ["caroffer_arrival"] = new JObject { ["city"] = to, ["country_code"] = "hu", ["hour"] = arrival.Hour, ["minute"] = arrival.Minute },
-                ["caroffer_fee"] = 2000, ["currency"] = "HUF", ["caroffer_free_place_count"] = seats, ["caroffer_flag"] = 128, ["pay_cash"] = 1,
+                ["caroffer_fee"] = fee, ["currency"] = "HUF", ["caroffer_free_place_count"] = seats, ["caroffer_flag"] = 128, ["pay_cash"] = 1,
                 ["vehicle"] = new JObject { ["vehicle_plate_number"] = Plate(login) }
             };
             if (template != null)

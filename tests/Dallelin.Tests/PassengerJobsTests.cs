@@ -274,8 +274,8 @@ namespace Dallelin.Tests
                 using var app = LoggedIn(passenger);
                 OpenOffer(app, "Győ", "Győr", day, driver);
                 app.Tap("REQUEST PACKET DELIVERY");
+                // No amount of the passenger's own: it is optional.
                 app.Type("[editor] Your message", "A box of 2 kg.");
-                app.Type("[entry] 0:", "1500");
                 app.Tap("SEND OFFER");
                 Assert.Contains("Your offer has been sent.", app.Screen);
                 Send(HttpMethod.Post, "/message/", driver, new JObject
