@@ -10,7 +10,7 @@ namespace Dallelin
 	{
 		/// <summary>
 		/// Item 0 is a hint such as "Please choose", not a real choice, so index 0 counts as no
-		/// selection.
+		/// selection. A list of one item has no hint: that item is the choice.
 		/// </summary>
 		public bool FirstItemIsHint { get; set; }
 
@@ -42,7 +42,7 @@ namespace Dallelin
 		/// </summary>
 		public string GetDisplayText()
 		{
-			if (SelectedIndex < 0 || SelectedIndex >= Items.Count || (FirstItemIsHint && SelectedIndex == 0))
+			if (SelectedIndex < 0 || SelectedIndex >= Items.Count || (FirstItemIsHint && Items.Count > 1 && SelectedIndex == 0))
 				return "";
 
 			return Items[SelectedIndex];

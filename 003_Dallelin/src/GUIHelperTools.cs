@@ -194,12 +194,12 @@ namespace Dallelin
         }
 
         /// <summary>
-        /// exact shows the fee itself; otherwise the lowest fee, which lists mark with a dash when
-        /// there are more (FeeConverter).
+        /// exact shows the fee itself; otherwise the lowest fee where there are more fees, which lists
+        /// mark with a dash (FeeConverter).
         /// </summary>
         public static string GetFareDisplayString(IFeeConvertable fee, bool exact)
         {
-            string amount = !exact && !string.IsNullOrEmpty(fee.MinimumFee) ? fee.MinimumFee : fee.Fee;
+            string amount = !exact && fee.HasMoreFees() && !string.IsNullOrEmpty(fee.MinimumFee) ? fee.MinimumFee : fee.Fee;
             return string.Format("{0} {1}", amount, fee.Currency).Trim();
         }
 

@@ -352,14 +352,14 @@ namespace Dallelin
 			Templates = data.FavouriteList;
 
 			if (isModification)
-				FillFromOffer(data.Offer, data.IsRegular);
+				await FillFromOffer(data.Offer, data.IsRegular);
 			else if (data.LastNewAdTemplate != null)
 				FillFromDefaults(data.LastNewAdTemplate);
 
 			RefreshTripInfo();
 		}
 
-		void FillFromOffer(CarOfferWithDetails offer, bool isRegular)
+		async Task FillFromOffer(CarOfferWithDetails offer, bool isRegular)
 		{
 			Departure = new NewAdCarOfferWayPoint(offer.Departure);
 			Arrival = new NewAdCarOfferWayPoint(offer.Arrival);
@@ -368,6 +368,10 @@ namespace Dallelin
 			TripDateIsEmpty = false;
 			RegularTrip = isRegular;
 			DaysOfWeekIndices = GUIHelperTools.GetZeroBasedDOW(TripDate.DayOfWeek);
+			// All dates of a regular ad are modified: start with the weekdays of the dates the server lists for its group.
+			RegularCarOfferServerMessage regular = null;
+			if (isRegular && await ServerRequest(true, async () => regular = await AdManager.Instance.GetRegularCarOffers(CarOfferType.futureregular)) && regular.ContainsKey(offer.GroupID))
+				DaysOfWeekIndices = regular[offer.GroupID].Dates.Values.SelectMany(d => GUIHelperTools.GetZeroBasedDOW(d.Date.DayOfWeek)).Distinct().OrderBy(d => d).ToList();
 			Currency = AppCurrencies.GetValidatedCurrency(offer.Currency);
 			int fee;
 			if (int.TryParse(offer.Fee, out fee))

@@ -96,7 +96,7 @@ namespace Dallelin
         public string ImageBaseUrl { get; private set; }
 
         /// <summary>
-        /// The bare domain (host[:port]), without scheme and "www.".
+        /// The bare domain (host), without scheme, port and "www.".
         /// </summary>
         public string BaseDomain { get; private set; }
 
@@ -111,7 +111,7 @@ namespace Dallelin
             if (version.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || version.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
                 GeneralBaseUrl = version.TrimEnd('/');
-                BaseDomain = new Uri(GeneralBaseUrl).Authority;
+                BaseDomain = new Uri(GeneralBaseUrl).Host;
             }
             else
             {

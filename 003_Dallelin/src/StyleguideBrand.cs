@@ -65,7 +65,7 @@ namespace Dallelin
                 DarkBackgroundColor = newCompany.Color2;
                 BackgroundTextColor = newCompany.Color3;
 
-                var meansLight = ((BackgroundTextColor.R + BackgroundTextColor.G + BackgroundTextColor.B) / 3) > 128.0;
+                var meansLight = ((BackgroundTextColor.R + BackgroundTextColor.G + BackgroundTextColor.B) / 3) > 0.5;
                 StatusBarTextColor = meansLight ? Color.White : Color.Black;
 
                 // The separator is the background text colour at half opacity; for example, white

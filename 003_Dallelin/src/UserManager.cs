@@ -273,12 +273,25 @@ namespace Dallelin
         /// <summary>
         /// Pays the reservation by card: with saved cards the card selection page opens (it calls
         /// onSuccess itself), else a new card is paid at once. A refusal comes back as a failed
-        /// result with the server's text.
+        /// result with the server's text. A driver asking for invoice data gets an address first:
+        /// without a valid one the invoice page opens, saves it and then pays.
         /// </summary>
         public async Task<PaymentResult> SelectOrDoPayment(int carOfferId, INavigation navigation, User driver, UserAddress address, Action onSuccess)
         {
             try
             {
+                if (driver != null && driver.Option.HasFlag(UserOption.REQUIRES_INVOICE_DATA) && (address == null || !address.IsValid()))
+                {
+                    await navigation.PushAsync(new InvoiceDataPage(address, async adr =>
+                    {
+                        await navigation.PopAsync();
+                        var result = await SelectOrDoPayment(carOfferId, navigation, driver, adr, onSuccess);
+                        if (!result.Success && !string.IsNullOrEmpty(result.ResultString))
+                            await GUIHelperTools.DisplayAlert(navigation.NavigationStack.Last(), result.ResultString);
+                    }));
+                    return new PaymentResult(true);
+                }
+
                 if (address != null && driver != null && driver.Option.HasFlag(UserOption.REQUIRES_INVOICE_DATA))
                 {
                     await UpdateAddress(address);

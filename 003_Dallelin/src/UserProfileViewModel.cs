@@ -132,13 +132,13 @@ namespace Dallelin
 
 		/// <summary>
 		/// On the own profile the phone number can be changed; the new number is validated by SMS
-		/// and the profile is reloaded after.
+		/// and the logged-in user's cached copy and the profile are reloaded after.
 		/// </summary>
 		public async Task SavePhone()
 		{
 			if (ThisIsMyself && await confirmation(Vernacular.Catalog.GetString("Do you want to change your phone number?")))
 			{
-				await navigation.PushAsync(new PhoneValidationPage(Phone, () => Reload(false).Forget(), false));
+				await navigation.PushAsync(new PhoneValidationPage(Phone, async () => { await LocalUserManager.Instance.GetUserServerData(null, true); await Reload(false); }, false));
 			}
 		}
 	}
