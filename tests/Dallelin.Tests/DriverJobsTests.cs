@@ -236,6 +236,11 @@ namespace Dallelin.Tests
                 app.Tap("[row] My ads");
                 app.Tap("[tab] Regular");
                 app.Tap("[button] Tuesday");
+                // Modify all starts with every weekday of the ad.
+                app.Tap("MODIFY ALL");
+                Assert.Contains("[toggle] (x) Tu", app.Screen);
+                Assert.Contains("[toggle] (x) Fr", app.Screen);
+                app.Do("back");
                 app.Tap("CANCEL ALL");
                 Assert.Contains("Do you really want to cancel all occurences of this regular ad?", app.Screen);
                 app.Tap("[button] Yes");

@@ -127,6 +127,7 @@ namespace Dallelin.Tests
                 using var app = LoggedIn(passenger);
                 OpenOffer(app, "Szol", "Szolnok", day, driver);
                 app.Tap("RESERVATION");
+                Assert.Contains("[picker] Payment: In cash", app.Screen);
                 // The counter stops at the free seats.
                 app.Tap("[+]");
                 app.Tap("[+]");
@@ -208,7 +209,17 @@ namespace Dallelin.Tests
                     app.Wait("dora");
                     Assert.Contains("1 of your reservations will be canceled within a few minutes", app.Screen);
                     app.Tap("[button] Pay");
+                    // dora asks for invoice data and the passenger has no address yet.
+                    Assert.Contains("== Billing address ==", app.Screen);
+                    app.Type("Name:", "Utas Péter");
+                    app.Type("ZIP Code:", "6720");
+                    app.Type("City:", "Szeged");
+                    app.Type("Address:", "Fő utca 1");
+                    app.Tap("Form of organization");
+                    app.Tap("Natural person");
+                    app.Tap("SAVE");
                     Assert.Contains("Card payment is not available.", app.Screen);
+                    Assert.Equal("Fő utca 1", (string)JObject.Parse(Send(HttpMethod.Get, "/invoiceaddress/", passenger, null))["address"]);
                 }
                 finally
                 {

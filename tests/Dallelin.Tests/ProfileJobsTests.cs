@@ -102,6 +102,8 @@ namespace Dallelin.Tests
             Assert.Contains("Validation was successful!", app.Screen);
             app.Tap("[button] OK");
             Assert.Contains("Reservation summary", app.Screen);
+            // The ride's own fee, not its cheapest leg.
+            Assert.Contains("Fee / person\n   3500 HUF", app.Screen);
             var me = Me(login);
             Assert.Equal("+36 " + number, (string)me["userbase_phone"]);
             Assert.NotEqual(0, (int)me["userbase_feature"] & 4);
@@ -124,6 +126,9 @@ namespace Dallelin.Tests
             app.Tap("[button] OK");
             Assert.Contains("[tap] +36 " + number, app.Screen);
             Assert.Equal("+36 " + number, (string)Me(phone.Login)["userbase_phone"]);
+            // My profile opened again from the menu shows the new number too.
+            OpenMyProfile(app);
+            Assert.Contains("[tap] +36 " + number, app.Screen);
         }
 
         [Fact]

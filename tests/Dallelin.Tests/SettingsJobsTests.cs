@@ -119,8 +119,7 @@ namespace Dallelin.Tests
             Assert.Contains("Offer only trips you really make.", app.Screen);
             app.Do("back");
             app.Tap("[button] Feedback");
-            Assert.Contains("mailto:androidz@", app.Screen);
-            Assert.Contains("subject=Feedback", app.Screen);
+            Assert.Contains("mailto:androidz@" + new Uri(AppSession.ServerUrl).Host + "?subject=Feedback", app.Screen);
             app.Do("back");
 
             app.Tap("[button] Delete account");
