@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Security.Cryptography;
-using System.Text;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -13,7 +10,6 @@ namespace Dallelin.Tests
     // Issue #11: start, account and consent jobs (J01-J09), run through the app as MainActivity starts it.
     public class AccountJobsTests
     {
-        static readonly HttpClient http = new HttpClient();
 
         [Fact]
         public void FirstRunAsCarOwnerOpensDriverMenuAndWelcomeIsNotShownAgain()
@@ -235,38 +231,12 @@ namespace Dallelin.Tests
         static string Unique() => "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         // Registers on the server directly, as another phone would; optionally answers the login contract too.
-        static (string, string) NewUser(bool answerContract)
-        {
-            string login = Unique(), password = "secret12";
-            var body = new JObject
-            {
-                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(password),
-                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "ffi"
-            };
-            Send(HttpMethod.Post, "/user/", null, null, body.ToString());
-            if (answerContract)
-                Send(HttpMethod.Post, "/contract/", login, password, "{\"1\":\"1\"}");
-            return (login, password);
-        }
+        static (string, string) NewUser(bool answerContract) => (AppSession.NewUser(answerContract), AppSession.Password);
 
         static JObject Me(string login, string password) => JObject.Parse(Get("/user/", login, password));
 
         static string Get(string path, string login, string password) => Send(HttpMethod.Get, path, login, password, null);
 
-        static string Send(HttpMethod method, string path, string login, string password, string json)
-        {
-            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
-            if (login != null)
-                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(password))));
-            if (json != null)
-                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
-            var response = http.Send(request);
-            var text = response.Content.ReadAsStringAsync().Result;
-            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
-            return text;
-        }
-
-        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+        static string Send(HttpMethod method, string path, string login, string password, string json) => AppSession.Send(method, path, login, json, password);
     }
 }

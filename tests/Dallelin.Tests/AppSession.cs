@@ -3,9 +3,15 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.Sockets;
+using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
+using Newtonsoft.Json.Linq;
+using Xunit;
 
 namespace Dallelin.Tests
 {
@@ -156,6 +162,68 @@ namespace Dallelin.Tests
 
         /// <summary>Lets the app work until the screen shows the text (the host answers "! not shown: ..." if it does not).</summary>
         public string Wait(string text) => Do("wait " + text);
+
+        // The server called directly, as another phone would.
+
+        public const string Password = "secret12";
+        static readonly HttpClient http = new HttpClient();
+
+        /// <summary>Registers a user with the password above, the login contract answered unless told not; optionally with a
+        /// phone number validated by its SMS code.</summary>
+        public static string NewUser(bool answerContract = true, bool withPhone = false)
+        {
+            string login = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var body = new JObject
+            {
+                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(Password),
+                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "ffi"
+            };
+            Send(HttpMethod.Post, "/user/", null, body.ToString());
+            if (answerContract)
+                Send(HttpMethod.Post, "/contract/", login, "{\"1\":\"1\"}");
+            if (withPhone)
+            {
+                Send(HttpMethod.Post, "/phonevalidation/", login, "{\"data\":{\"country_code\":\"36\",\"phone_number\":\"30" + RandomNumberGenerator.GetInt32(1000000, 10000000) + "\"}}");
+                Send(HttpMethod.Put, "/phonevalidation/", login, "{\"token\":\"" + SmsCode(login) + "\"}");
+            }
+            return login;
+        }
+
+        /// <summary>The last SMS code the server sent to the user (it prints them to its console a moment after answering).</summary>
+        public static string SmsCode(string login)
+        {
+            var pattern = new Regex(@"\(" + login + @"\): your validation code is (\d+)");
+            for (int i = 0; ; i++)
+            {
+                var match = pattern.Matches(ServerLog).LastOrDefault();
+                if (match != null || i == 50)
+                    return match?.Groups[1].Value;
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>A call that must succeed; its answer.</summary>
+        public static string Send(HttpMethod method, string path, string login, string json, string password = Password)
+        {
+            var response = Call(method, path, login, json, password);
+            var text = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
+            return text;
+        }
+
+        /// <summary>A call with the user's login (the password MD5-hashed, as the app sends it), or none.</summary>
+        public static HttpResponseMessage Call(HttpMethod method, string path, string login, string json, string password = Password)
+        {
+            var request = new HttpRequestMessage(method, ServerUrl + path);
+            if (login != null)
+                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
+                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(password))));
+            if (json != null)
+                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
+            return http.Send(request);
+        }
+
+        public static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
 
         public void Dispose()
         {

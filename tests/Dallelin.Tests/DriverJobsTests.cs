@@ -2,13 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Security.Cryptography;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Dallelin.Tests.AppSession;
 
 namespace Dallelin.Tests
 {
@@ -16,9 +12,6 @@ namespace Dallelin.Tests
     // its own driver (and passenger), registered on the server directly as another phone would.
     public class DriverJobsTests
     {
-        static readonly HttpClient http = new HttpClient();
-        const string Password = "secret12";
-
         // J31
         [Fact]
         public void NewAdFromTemplateWithStopAndFeeDetailsIsStoredAndFoundBySearch()
@@ -457,7 +450,7 @@ namespace Dallelin.Tests
                 ad["regulardate"] = new JArray(regular);
             else
                 ad["unique_date"] = departure.ToString("yyyy-MM-dd");
-            return (int)JObject.Parse(Send(HttpMethod.Post, "/caroffer/", login, ad))["caroffer_id"];
+            return (int)JObject.Parse(Send(HttpMethod.Post, "/caroffer/", login, ad.ToString()))["caroffer_id"];
         }
 
         static JObject Offer(string login, int id) => JObject.Parse(Get("/caroffer/" + id, login));
@@ -478,58 +471,16 @@ namespace Dallelin.Tests
         // of the given seats when asked.
         static string NewUser(int carSeats = 0, bool validatedPhone = true)
         {
-            string login = "d" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Send(HttpMethod.Post, "/user/", null, new JObject
-            {
-                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(Password),
-                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Driver", ["userbase_gender"] = "no"
-            });
-            Send(HttpMethod.Post, "/contract/", login, JObject.Parse("{\"1\":\"1\"}"));
-            if (validatedPhone)
-            {
-                Send(HttpMethod.Post, "/phonevalidation/", login, JObject.Parse("{\"data\":{\"country_code\":\"36\",\"phone_number\":\"30" + RandomNumberGenerator.GetInt32(1000000, 10000000) + "\"}}"));
-                Send(HttpMethod.Put, "/phonevalidation/", login, new JObject { ["token"] = SmsCode(login) });
-            }
+            string login = AppSession.NewUser(withPhone: validatedPhone);
             if (carSeats > 0)
                 Send(HttpMethod.Post, "/vehicle/", login, new JObject
                 {
                     ["vehicle_plate_number"] = Plate(login), ["vehicle_make"] = "Opel", ["vehicle_model"] = "Corsa",
                     ["vehicle_color"] = "red", ["vehicle_capacity"] = carSeats
-                });
+                }.ToString());
             return login;
         }
 
-        static string SmsCode(string login)
-        {
-            var pattern = new Regex(@"\(" + login + @"\): your validation code is (\d+)");
-            for (int i = 0; i < 50; i++)
-            {
-                var match = pattern.Match(AppSession.ServerLog);
-                if (match.Success)
-                    return match.Groups[1].Value;
-                Thread.Sleep(100);
-            }
-            throw new InvalidOperationException("no validation code for " + login);
-        }
-
-        static string Get(string path, string login) => Send(HttpMethod.Get, path, login, (string)null);
-
-        static string Send(HttpMethod method, string path, string login, JObject body) => Send(method, path, login, body?.ToString());
-
-        static string Send(HttpMethod method, string path, string login, string body)
-        {
-            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
-            if (login != null)
-                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(Password))));
-            if (body != null)
-                request.Content = new StringContent(body, Encoding.UTF8, "application/json");
-            var response = http.Send(request);
-            var text = response.Content.ReadAsStringAsync().Result;
-            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
-            return text;
-        }
-
-        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+        static string Get(string path, string login) => Send(HttpMethod.Get, path, login, null);
     }
 }

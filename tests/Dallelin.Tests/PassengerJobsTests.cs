@@ -1,21 +1,15 @@
 using System;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Security.Cryptography;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Dallelin.Tests.AppSession;
 
 namespace Dallelin.Tests
 {
     // Issue #12: a passenger finds and books rides (J10-J19b), run through the app as MainActivity starts it.
     public class PassengerJobsTests
     {
-        const string Password = "secret12";
-        static readonly HttpClient http = new HttpClient();
 
         [Fact]
         public void SearchWithOptionsListsTheServersOffersAndKeepsRecentsAndFavourite()
@@ -341,36 +335,7 @@ namespace Dallelin.Tests
             app.Tap("Set");
         }
 
-        static string NewUser(bool withPhone)
-        {
-            string login = "p" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            var body = new JObject
-            {
-                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(Password),
-                ["userbase_surname"] = "Utas", ["userbase_lastname"] = "Péter", ["userbase_gender"] = "ffi"
-            };
-            Send(HttpMethod.Post, "/user/", null, body.ToString());
-            Send(HttpMethod.Post, "/contract/", login, "{\"1\":\"1\"}");
-            if (withPhone)
-            {
-                Send(HttpMethod.Post, "/phonevalidation/", login, "{\"data\":{\"country_code\":\"36\",\"phone_number\":\"30" + RandomNumberGenerator.GetInt32(1000000, 10000000) + "\"}}");
-                Send(HttpMethod.Put, "/phonevalidation/", login, "{\"token\":\"" + SmsCode(login) + "\"}");
-            }
-            return login;
-        }
-
-        // The last SMS code the server sent to the user (it prints them to its console).
-        static string SmsCode(string login)
-        {
-            var pattern = new Regex(@"\(" + login + @"\): your validation code is (\d+)");
-            for (int i = 0; ; i++)
-            {
-                var match = pattern.Matches(AppSession.ServerLog).LastOrDefault();
-                if (match != null || i == 50)
-                    return match?.Groups[1].Value;
-                Thread.Sleep(100);
-            }
-        }
+        static string NewUser(bool withPhone) => AppSession.NewUser(withPhone: withPhone);
 
         // A ride of the driver (with a new car of its own) at 10:00 on the day, posted as the driver's phone would.
         static int NewOffer(string driver, string from, string to, DateTime day, int seats, int hour = 10)
@@ -403,25 +368,6 @@ namespace Dallelin.Tests
 
         static JObject Offer(int id) => JObject.Parse(Send(HttpMethod.Get, "/caroffer/" + id, null, null));
 
-        static string Send(HttpMethod method, string path, string login, string json)
-        {
-            var response = Raw(method, path, login, json);
-            var text = response.Content.ReadAsStringAsync().Result;
-            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
-            return text;
-        }
-
-        static HttpResponseMessage Raw(HttpMethod method, string path, string login, string json)
-        {
-            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
-            if (login != null)
-                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(Password))));
-            if (json != null)
-                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
-            return http.Send(request);
-        }
-
-        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+        static HttpResponseMessage Raw(HttpMethod method, string path, string login, string json) => Call(method, path, login, json);
     }
 }

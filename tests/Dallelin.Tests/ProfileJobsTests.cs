@@ -2,20 +2,16 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Security.Cryptography;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static Dallelin.Tests.AppSession;
 
 namespace Dallelin.Tests
 {
     // Issue #14: profiles, pictures, phone validation and vehicles (J27-J30), run through the app as MainActivity starts it.
     public class ProfileJobsTests : IClassFixture<ProfileJobsTests.Phone>
     {
-        const string Password = "secret12";
         static readonly HttpClient http = new HttpClient();
         // A 4x4 red PNG: the photo the phone's camera and gallery hand back (DALLELIN_PHOTO).
         static readonly byte[] photo = Convert.FromBase64String(
@@ -293,36 +289,7 @@ namespace Dallelin.Tests
 
         // Registers on the server directly, as another phone would, with the login contract answered; optionally
         // with a phone number validated by its SMS code.
-        static string NewUser(bool withPhone)
-        {
-            string login = Unique().ToLowerInvariant();
-            var body = new JObject
-            {
-                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(Password),
-                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "no"
-            };
-            Send(HttpMethod.Post, "/user/", null, body.ToString());
-            Send(HttpMethod.Post, "/contract/", login, "{\"1\":\"1\"}");
-            if (withPhone)
-            {
-                Send(HttpMethod.Post, "/phonevalidation/", login, "{\"data\":{\"country_code\":\"36\",\"phone_number\":\"" + Number() + "\"}}");
-                Send(HttpMethod.Put, "/phonevalidation/", login, "{\"token\":\"" + SmsCode(login) + "\"}");
-            }
-            return login;
-        }
-
-        // The last SMS code the server sent to the user (it prints them to its console).
-        static string SmsCode(string login)
-        {
-            var pattern = new Regex(@"\(" + login + @"\): your validation code is (\d+)");
-            for (int i = 0; ; i++)
-            {
-                var match = pattern.Matches(AppSession.ServerLog).LastOrDefault();
-                if (match != null || i == 50)
-                    return match?.Groups[1].Value;
-                Thread.Sleep(100);
-            }
-        }
+        static string NewUser(bool withPhone) => AppSession.NewUser(withPhone: withPhone);
 
         static int NewCar(string login, string plate)
         {
@@ -339,21 +306,5 @@ namespace Dallelin.Tests
         static JObject Me(string login) => JObject.Parse(Send(HttpMethod.Get, "/user/", login, null));
 
         static byte[] Picture(string path) => http.GetByteArrayAsync(AppSession.ServerUrl + path).Result;
-
-        static string Send(HttpMethod method, string path, string login, string json)
-        {
-            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
-            if (login != null)
-                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(Password))));
-            if (json != null)
-                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
-            var response = http.Send(request);
-            var text = response.Content.ReadAsStringAsync().Result;
-            Assert.True(response.IsSuccessStatusCode, path + ": " + text);
-            return text;
-        }
-
-        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
     }
 }

@@ -4,9 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Net.Sockets;
-using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json.Linq;
@@ -18,8 +16,6 @@ namespace Dallelin.Tests
     // MainActivity starts it.
     public class SettingsJobsTests
     {
-        static readonly HttpClient http = new HttpClient();
-
         // One user logged in once on a phone; the tests that only need some logged-in user start a copy of that phone.
         static readonly Lazy<(string Phone, string Login, string Password)> user = new Lazy<(string, string, string)>(() =>
         {
@@ -325,40 +321,12 @@ namespace Dallelin.Tests
 
         // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").
         // Registers on the server directly, as another phone would, and answers the login contract.
-        static (string, string) NewUser()
-        {
-            string login = "s" + Guid.NewGuid().ToString("N").Substring(0, 10), password = "secret12";
-            var body = new JObject
-            {
-                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(password),
-                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "ffi"
-            };
-            Send(HttpMethod.Post, "/user/", null, null, body.ToString()).EnsureSuccessStatusCode();
-            Send(HttpMethod.Post, "/contract/", login, password, "{\"1\":\"1\"}").EnsureSuccessStatusCode();
-            return (login, password);
-        }
+        static (string, string) NewUser() => (AppSession.NewUser(), AppSession.Password);
 
-        static string Get(string path, string login, string password)
-        {
-            var response = Send(HttpMethod.Get, path, login, password, null);
-            response.EnsureSuccessStatusCode();
-            return response.Content.ReadAsStringAsync().Result;
-        }
+        static string Get(string path, string login, string password) => AppSession.Send(HttpMethod.Get, path, login, null, password);
 
         static HttpStatusCode Status(string path, string login, string password) => Send(HttpMethod.Get, path, login, password, null).StatusCode;
 
-        static HttpResponseMessage Send(HttpMethod method, string path, string login, string password, string json)
-        {
-            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
-            if (login != null)
-                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(password))));
-            if (json != null)
-                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
-            return http.SendAsync(request).Result;
-        }
-
-        static string Md5(string text) =>
-            Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+        static HttpResponseMessage Send(HttpMethod method, string path, string login, string password, string json) => AppSession.Call(method, path, login, json, password);
     }
 }

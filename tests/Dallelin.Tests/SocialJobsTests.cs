@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Security.Cryptography;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
@@ -17,7 +14,6 @@ namespace Dallelin.Tests
     // bela (passenger) is the only one that can still be rated, and csilla is the seeded user with the message contract open.
     public class SocialJobsTests
     {
-        static readonly HttpClient http = new HttpClient();
 
         // J20: the server lists the message contract to csilla, so writing waits until she accepts it; the message
         // written on the compose page then reaches the addressee's inbox.
@@ -294,28 +290,14 @@ namespace Dallelin.Tests
         static string Unique() => "s" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         // A user registered on the server, with the login contract answered.
-        static (string, string) NewUser()
-        {
-            string login = Unique(), password = "secret12";
-            Send(HttpMethod.Post, "/user/", null, null, new JObject
-            {
-                ["userbase_login"] = login, ["userbase_email"] = login + "@example.com", ["userbase_password"] = Md5(password),
-                ["userbase_surname"] = "Teszt", ["userbase_lastname"] = "Elek", ["userbase_gender"] = "ffi"
-            }.ToString(), true);
-            Send(HttpMethod.Post, "/contract/", login, password, "{\"1\":\"1\"}", true);
-            return (login, password);
-        }
+        static (string, string) NewUser() => (AppSession.NewUser(), AppSession.Password);
 
         // A user with a validated phone (the code the server would send by SMS is read from its console) and a car.
         static (string, string) NewDriver(string country, string number)
         {
             var (login, password) = NewUser();
             Send(HttpMethod.Post, "/phonevalidation/", login, password, new JObject { ["data"] = new JObject { ["country_code"] = country, ["phone_number"] = number } }.ToString(), true);
-            // The server's console reaches the log a moment after the request has been answered.
-            string code = "";
-            for (int i = 0; i < 50 && code == ""; i++, System.Threading.Thread.Sleep(100))
-                code = Regex.Match(AppSession.ServerLog, Regex.Escape($"({login}): your validation code is ") + @"(\d+)").Groups[1].Value;
-            Send(HttpMethod.Put, "/phonevalidation/", login, password, new JObject { ["token"] = code }.ToString(), true);
+            Send(HttpMethod.Put, "/phonevalidation/", login, password, new JObject { ["token"] = AppSession.SmsCode(login) }.ToString(), true);
             Send(HttpMethod.Post, "/vehicle/", login, password, new JObject
             {
                 ["vehicle_plate_number"] = "T-" + login.Substring(1, 5), ["vehicle_make"] = "Opel", ["vehicle_model"] = "Corsa", ["vehicle_color"] = "red",
@@ -349,18 +331,10 @@ namespace Dallelin.Tests
 
         static HttpResponseMessage Send(HttpMethod method, string path, string login, string password, string json, bool mustSucceed = false)
         {
-            var request = new HttpRequestMessage(method, AppSession.ServerUrl + path);
-            if (login != null)
-                request.Headers.Authorization = new AuthenticationHeaderValue("Basic",
-                    Convert.ToBase64String(Encoding.UTF8.GetBytes(login + ":" + Md5(password))));
-            if (json != null)
-                request.Content = new StringContent(json, Encoding.UTF8, "application/json");
-            var response = http.Send(request);
+            var response = AppSession.Call(method, path, login, json, password);
             if (mustSucceed)
                 Assert.True(response.IsSuccessStatusCode, path + ": " + response.Content.ReadAsStringAsync().Result);
             return response;
         }
-
-        static string Md5(string text) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
     }
 }
