@@ -227,7 +227,7 @@ namespace Dallelin.Tests
             app.Tap("I accept the terms");
         }
 
-        // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").
+        // A name nobody has taken yet.
         static string Unique() => "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         // Registers on the server directly, as another phone would; optionally answers the login contract too.

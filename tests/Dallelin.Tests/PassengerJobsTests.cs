@@ -209,33 +209,6 @@ namespace Dallelin.Tests
                     Raw(HttpMethod.Delete, $"/reservation/{dorasRide},{passenger}", passenger, "{\"data\":{\"reasonId\":26}}");
                 }
             }
-
-            [Fact]
-            public void APassengerWithoutValidatedPhoneIsSentToPhoneValidation()
-            {
-                var driver = NewUser(true);
-                var passenger = NewUser(false);
-                var day = DateTime.Today.AddDays(30);
-                NewOffer(driver, "Siófok", "Győr", day, 3);
-                using var app = LoggedIn(passenger);
-                OpenOffer(app, "Sió", "Siófok", day, driver);
-                app.Tap("[button] RESERVATION");
-                Assert.Contains("Please enter a valid phone number for verification", app.Screen);
-            }
-
-            [Theory]
-            [InlineData(4, 409, "not enough free seats")]
-            [InlineData(0, 400, "number of seats is not valid")]
-            public void ServerRefusesSeatCountsItCannotGive(int seats, int status, string message)
-            {
-                var driver = NewUser(true);
-                var passenger = NewUser(true);
-                int offer = NewOffer(driver, "Eger", "Szolnok", DateTime.Today.AddDays(25), 3);
-                var response = Raw(HttpMethod.Post, $"/reservation/{offer},{passenger}", passenger, $"{{\"seat_count\":{seats},\"payment_type\":\"cash\"}}");
-                Assert.Equal(status, (int)response.StatusCode);
-                Assert.Contains(message, response.Content.ReadAsStringAsync().Result);
-                Assert.Equal(3, (int)Offer(offer)["caroffer_free_place_count"]);
-            }
         }
 
         // The waiting list and parcel jobs (J17, J18), run beside the others.

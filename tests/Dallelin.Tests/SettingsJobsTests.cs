@@ -319,7 +319,6 @@ namespace Dallelin.Tests
             app.TapExactly("[button] LOGIN");
         }
 
-        // Tap on the element whose text is exactly this ("[button] LOGIN", not "[button] LOGIN WITH FACEBOOK").
         // Registers on the server directly, as another phone would, and answers the login contract.
         static (string, string) NewUser() => (AppSession.NewUser(), AppSession.Password);
 

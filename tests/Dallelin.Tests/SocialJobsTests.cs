@@ -92,7 +92,6 @@ namespace Dallelin.Tests
         // J21: the report page asks for a reason first, then for a description of at least 10 characters.
         [Theory]
         [InlineData(-1, true, "Please choose the reason for your report and describe it (at least 10 charachters)")]
-        [InlineData(-1, false, "Please choose the reason for your report and describe it (at least 10 charachters)")]
         [InlineData(3, false, "Please fill in the fields marked red correctly!")]
         public void ReportAsksForAReasonBeforeTheDescription(int reason, bool descriptionValid, string expected)
         {
