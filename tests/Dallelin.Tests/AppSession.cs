@@ -42,16 +42,17 @@ namespace Dallelin.Tests
         public string Screen { get; private set; }
 
         /// <summary>Starts the app; a session given an earlier session's data folder is the same phone started again. A
-        /// server address nobody answers on is a phone without network.</summary>
-        public AppSession(string dataFolder = null, string server = null)
+        /// server address nobody answers on is a phone without network. The photo is the image file the phone's camera and
+        /// gallery hand back (none: they hand back nothing).</summary>
+        public AppSession(string dataFolder = null, string server = null, string photo = null)
         {
             DataFolder = dataFolder ?? Directory.CreateTempSubdirectory("dallelin-test-").FullName;
-            host = Start("AndroidHost.dll", $"--server {server ?? ServerUrl} --data {DataFolder}");
+            host = Start("AndroidHost.dll", $"--server {server ?? ServerUrl} --data {DataFolder}", photo);
             new Thread(ReadOutput) { IsBackground = true }.Start();
             Screen = ReadScreen();
         }
 
-        static Process Start(string dll, string arguments)
+        static Process Start(string dll, string arguments, string photo = null)
         {
             var info = new ProcessStartInfo("dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, dll)}\" {arguments}")
             {
@@ -59,6 +60,8 @@ namespace Dallelin.Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false,
             };
+            if (photo != null)
+                info.Environment["DALLELIN_PHOTO"] = photo;
             return Process.Start(info);
         }
 

@@ -222,18 +222,7 @@ namespace Dallelin.Tests
         }
 
         // The fixture's phone started again, its camera and gallery handing back the test photo.
-        AppSession Start()
-        {
-            Environment.SetEnvironmentVariable("DALLELIN_PHOTO", phone.PhotoFile);
-            try
-            {
-                return new AppSession(phone.Folder);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("DALLELIN_PHOTO", null);
-            }
-        }
+        AppSession Start() => new AppSession(phone.Folder, photo: phone.PhotoFile);
 
         // My profile, phone number tapped, change confirmed: the "Change phone" page.
         AppSession ChangePhone()
