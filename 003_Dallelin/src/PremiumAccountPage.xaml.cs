@@ -17,11 +17,12 @@ namespace Dallelin
 
 		public PremiumAccountPage()
 		{
-            // The view model calls back into these methods to build the grids once data arrives.
+			InitializeComponent();
+            // The view model calls back into these methods to build the grids once data arrives (at once when the
+            // reply is already there), so the page's grids are made first.
             viewModel = new PremiumAccountViewModel(ErrorReturned, Navigation, LoadPremiumUserFeatureList, LoadTermsAndPrices);
 			BindingContext = viewModel;
 			Title = Catalog.GetString("Business account");
-			InitializeComponent();
 		}
 
 		protected async Task ErrorReturned(string message) { await GUIHelperTools.DisplayAlert(this, message); }
