@@ -10,7 +10,6 @@ namespace Dallelin.Tests
     // Issue #11: start, account and consent jobs (J01-J09), run through the app as MainActivity starts it.
     public class AccountJobsTests
     {
-
         [Fact]
         public void FirstRunAsCarOwnerOpensDriverMenuAndWelcomeIsNotShownAgain()
         {

@@ -10,7 +10,6 @@ namespace Dallelin.Tests
     // Issue #12: a passenger finds and books rides (J10-J19b), run through the app as MainActivity starts it.
     public class PassengerJobsTests
     {
-
         [Fact]
         public void SearchWithOptionsListsTheServersOffersAndKeepsRecentsAndFavourite()
         {

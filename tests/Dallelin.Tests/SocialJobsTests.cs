@@ -14,7 +14,6 @@ namespace Dallelin.Tests
     // bela (passenger) is the only one that can still be rated, and csilla is the seeded user with the message contract open.
     public class SocialJobsTests
     {
-
         // J20: the server lists the message contract to csilla, so writing waits until she accepts it; the message
         // written on the compose page then reaches the addressee's inbox.
         [Fact]
