@@ -1,5 +1,3 @@
-using System;
-using System.Net.Http;
 using System.Threading.Tasks;
 
 namespace Dallelin
@@ -39,37 +37,16 @@ namespace Dallelin
 
     /// <summary>
     /// Asks a vendor's web API at the vendor's own address. Where the "DebugModePrefix" setting
-    /// holds a server address, the call goes to that server instead, through ServerCommunicator.
-    /// The vendors' web APIs are read with GET and take no login.
+    /// holds a server address, the call goes to that server instead.
     /// </summary>
     public static class WebApiCommunicator
     {
         public const string GoogleBaseUrl = "https://maps.googleapis.com";
 
-        static readonly HttpClient Client = new HttpClient() { Timeout = new TimeSpan(0, 0, 30) };
-
-        public static async Task<ServerMessage> ExecuteRequestAsync(ServerCommunicator.ServerRequestType type, string loginToken, string body, string baseUrl, string path)
+        public static Task<ServerMessage> ExecuteRequestAsync(ServerCommunicator.ServerRequestType type, string loginToken, string body, string baseUrl, string path)
         {
-            if (ServerCommunicator.ServerVersion.Trim().StartsWith("http", StringComparison.OrdinalIgnoreCase))
-            {
-                return await ServerCommunicator.Instance.ExecuteRequestAsync(type, loginToken, body, path);
-            }
-
-            var result = new ServerMessage();
-            try
-            {
-                using (var response = await Client.GetAsync(baseUrl + path))
-                {
-                    result.StatusCode = (int)response.StatusCode;
-                    result.OK = response.IsSuccessStatusCode;
-                    result.Response = await response.Content.ReadAsStringAsync();
-                }
-            }
-            catch (Exception ex)
-            {
-                result.Exception = ex;
-            }
-            return result;
+            var server = ServerCommunicator.Instance;
+            return server.ExecuteRequestAsync(type, loginToken, body, path, baseUrl: server.ServerAddressSet ? null : baseUrl);
         }
     }
 }

@@ -101,6 +101,11 @@ namespace Dallelin
         public string BaseDomain { get; private set; }
 
         /// <summary>
+        /// Whether the server setting holds a server address; the vendors' web APIs are then asked there too.
+        /// </summary>
+        public bool ServerAddressSet { get; private set; }
+
+        /// <summary>
         /// Firebase token of this device, set by the platform's push helper.
         /// </summary>
         public string PushId { get; set; }
@@ -108,7 +113,8 @@ namespace Dallelin
         private ServerCommunicator()
         {
             string version = ServerVersion.Trim();
-            if (version.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || version.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
+            ServerAddressSet = version.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || version.StartsWith("https://", StringComparison.OrdinalIgnoreCase);
+            if (ServerAddressSet)
             {
                 GeneralBaseUrl = version.TrimEnd('/');
                 BaseDomain = new Uri(GeneralBaseUrl).Host;
@@ -123,12 +129,13 @@ namespace Dallelin
 
         /// <summary>
         /// path starts with "/" and may carry its query string. An empty body sends no content.
-        /// A failed request comes back with Exception set rather than thrown.
+        /// A failed request comes back with Exception set rather than thrown. baseUrl, where given, is
+        /// asked instead of the server's.
         /// </summary>
-        public Task<ServerMessage> ExecuteRequestAsync(ServerRequestType type, string loginToken, string body, string path, TimeSpan? timeout = null)
+        public Task<ServerMessage> ExecuteRequestAsync(ServerRequestType type, string loginToken, string body, string path, TimeSpan? timeout = null, string baseUrl = null)
         {
             HttpContent content = string.IsNullOrEmpty(body) ? null : new StringContent(body, Encoding.UTF8, "application/json");
-            return SendAsync(type, loginToken, content, path, timeout);
+            return SendAsync(type, loginToken, content, path, timeout, baseUrl);
         }
 
         /// <summary>
@@ -141,12 +148,12 @@ namespace Dallelin
             return SendAsync(ServerRequestType.PostRequest, loginToken, content, path, null);
         }
 
-        private async Task<ServerMessage> SendAsync(ServerRequestType type, string loginToken, HttpContent content, string path, TimeSpan? timeout)
+        private async Task<ServerMessage> SendAsync(ServerRequestType type, string loginToken, HttpContent content, string path, TimeSpan? timeout, string baseUrl = null)
         {
             var result = new ServerMessage();
             try
             {
-                var request = new HttpRequestMessage(GetMethod(type), GeneralBaseUrl + path) { Content = content };
+                var request = new HttpRequestMessage(GetMethod(type), (baseUrl ?? GeneralBaseUrl) + path) { Content = content };
                 if (!string.IsNullOrEmpty(loginToken))
                 {
                     request.Headers.Authorization = new AuthenticationHeaderValue("Basic", loginToken);
