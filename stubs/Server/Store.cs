@@ -460,13 +460,14 @@ class Store
         return whole > 0 ? (int)Math.Round(o.Fee * Along(i, j) / whole / 10) * 10 : o.Fee;
     }
 
-    Dictionary<string, object> OfferJson(Offer o, int i, int j, int minFee)
+    Dictionary<string, object> OfferJson(Offer o, int i, int j)
     {
         var driver = UserOf(o.DriverId);
+        var fee = LegFee(o, i, j).ToString();
         return new Dictionary<string, object>
         {
             ["caroffer_group_id"] = o.GroupId, ["caroffer_id"] = LegId(o, i, j), ["caroffer_driver_name"] = driver.Login,
-            ["caroffer_fee"] = LegFee(o, i, j).ToString(), ["caroffer_fee_min"] = minFee.ToString(), ["caroffer_currency"] = o.Currency,
+            ["caroffer_fee"] = fee, ["caroffer_fee_min"] = fee, ["caroffer_currency"] = o.Currency,
             ["caroffer_free_place_count"] = o.Free, ["caroffer_driver_userbase_feature"] = driver.Feature, ["user_score"] = Score(driver),
             ["caroffer_flag"] = o.Flag, ["caroffer_departure"] = PointJson(o.Points[i]), ["caroffer_arrival"] = PointJson(o.Points[j]), ["caroffer_is_surround"] = 0
         };
@@ -479,7 +480,7 @@ class Store
     Dictionary<string, object> Details(Offer o, Account me, int id = 0)
     {
         var (i, j) = Span(o, id);
-        var d = OfferJson(o, i, j, LegFee(o, i, j));
+        var d = OfferJson(o, i, j);
         var active = Active(o);
         bool own = me?.Id == o.DriverId, future = o.Departure.Time > DateTime.Now;
         d["caroffer_max_passenger"] = o.Capacity;
@@ -510,7 +511,7 @@ class Store
     /// </summary>
     object SearchHit(Offer o, int i, int j, int surround, Place from = null, Place to = null, double radius = 0)
     {
-        var d = OfferJson(o, i, j, LegFee(o, i, j));
+        var d = OfferJson(o, i, j);
         d["caroffer_is_surround"] = surround;
         d["caroffer_departure_list"] = Enumerable.Range(0, j).Where(k => k == i || from != null && (o.Points[k].Type & 1) != 0 && Closeness(o.Points[k], from, radius) != 0)
             .Select(k => PointJson(o.Points[k])).ToList();
@@ -523,12 +524,13 @@ class Store
     {
         var o = OfferOf(b);
         var (i, j) = Span(o, b.Leg);
+        var fee = LegFee(o, i, j).ToString();
         var driver = UserOf(o.DriverId);
         return new
         {
             caroffer_id = b.Leg, caroffer_group_id = o.GroupId, driver_userbase_id = driver.Id, driver_userbase_login = driver.Login,
-            caroffer_departure = PointJson(o.Points[i]), caroffer_arrival = PointJson(o.Points[j]), caroffer_fee = LegFee(o, i, j).ToString(), caroffer_currency = o.Currency,
-            reservation_min_price = LegFee(o, i, j).ToString(), reservation_count = b.Seats, free_ride_count = 0, do_message_thread_id = (int?)null,
+            caroffer_departure = PointJson(o.Points[i]), caroffer_arrival = PointJson(o.Points[j]), caroffer_fee = fee, caroffer_currency = o.Currency,
+            reservation_min_price = fee, reservation_count = b.Seats, free_ride_count = 0, do_message_thread_id = (int?)null,
             booking_status = b.Card ? 1 : 0, booking_code = (string)null, is_future_reservation = future
         };
     }
@@ -537,12 +539,13 @@ class Store
     {
         var o = OfferOf(b);
         var (i, j) = Span(o, b.Leg);
+        var fee = LegFee(o, i, j).ToString();
         var p = UserOf(b.PassengerId);
         return new
         {
             caroffer_create_date = o.Created.ToString("yyyy-MM-dd HH:mm:ss", Inv), passenger_userbase_id = p.Id, passenger_userbase_login = p.Login,
             passenger_userbase_wholename = $"{p.SurName} {p.LastName}".Trim(), reservation_count = b.Seats, caroffer_group_id = o.GroupId, caroffer_id = o.Id,
-            caroffer_fee = LegFee(o, i, j).ToString(), caroffer_currency = o.Currency, reservation_min_price = LegFee(o, i, j).ToString(), free_ride_count = 0,
+            caroffer_fee = fee, caroffer_currency = o.Currency, reservation_min_price = fee, free_ride_count = 0,
             ride_agreed_meetplace = b.MeetPlace, passenger_phone_number = p.Phone, caroffer_departure = PointJson(o.Points[i]), caroffer_arrival = PointJson(o.Points[j]),
             payment_status = "cash", passenger_score = Score(p), do_amount = (int?)null, do_currency = (string)null, do_message_thread_id = (int?)null
         };
@@ -994,7 +997,7 @@ class Store
             for (int j = i + 1; j < o.Points.Count; j++)
                 if ((o.Points[i].Type & 1) != 0 && (o.Points[j].Type & 2) != 0
                     && (string.IsNullOrEmpty(from) || Same(o.Points[i].City, from)) && (string.IsNullOrEmpty(to) || Same(o.Points[j].City, to)))
-                    legs.Add(OfferJson(o, i, j, LegFee(o, i, j)));
+                    legs.Add(OfferJson(o, i, j));
         return Ok(new { legs });
     }
 
@@ -1658,11 +1661,12 @@ class Store
     {
         var o = OfferOf(b);
         var (i, j) = Span(o, b.Leg);
+        var fee = LegFee(o, i, j).ToString();
         Account driver = UserOf(o.DriverId), passenger = UserOf(b.PassengerId);
         return new
         {
             driver_userbase_id = driver.Id, driver_userbase_login = driver.Login, passenger_userbase_id = passenger.Id, passenger_userbase_login = passenger.Login,
-            caroffer_id = o.Id, reservation_count = b.Seats, caroffer_fee = LegFee(o, i, j).ToString(), reservation_min_price = LegFee(o, i, j).ToString(), caroffer_currency = o.Currency,
+            caroffer_id = o.Id, reservation_count = b.Seats, caroffer_fee = fee, reservation_min_price = fee, caroffer_currency = o.Currency,
             caroffer_departure = PointJson(o.Points[i]), caroffer_arrival = PointJson(o.Points[j])
         };
     }
