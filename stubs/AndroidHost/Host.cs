@@ -108,16 +108,7 @@ namespace Dallelin.AndroidHost
                 foreach (var action in n.Notification.Actions)
                 {
                     var a = action;
-                    // In front, the shade is pulled over the app first: it pauses, and resumes when the shade goes after the tap.
-                    notes.Add(("   [notification action] " + a.Title, () =>
-                    {
-                        bool inFront = !inBackground && outside.Count == 0;
-                        if (inFront)
-                            activity.PerformPause();
-                        a.ActionIntent?.Send();
-                        if (inFront)
-                            new Handler(Looper.MainLooper).Post(activity.PerformResume);
-                    }));
+                    notes.Add(("   [notification action] " + a.Title, () => a.ActionIntent?.Send()));
                 }
             }
             lock (Toast.Shown)

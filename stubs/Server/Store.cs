@@ -1165,6 +1165,9 @@ class Store
         var start = ad["caroffer_departure"];
         // A ride leaving now still counts: "Leaving now!" gives the minute it was tapped, a few minutes before posting.
         days = days.Where(day => day.AddHours(I(start, "hour")).AddMinutes(I(start, "minute")) > DateTime.Now.AddMinutes(-5)).ToList();
+        // A date of a regular ad saved on its own keeps the group id but is no longer one of its dates: "Modify all" leaves it as it is.
+        if (old != null && old.Regular && regular)
+            days.RemoveAll(day => offers.Any(o => o.GroupId == old.GroupId && !o.Cancelled && !o.Regular && o.Departure.Time.Date == day));
         if (days.Count == 0)
             errors.Add(new[] { "date", "Please choose a date in the future" });
         if (errors.Count > 0)
@@ -1179,7 +1182,7 @@ class Store
         else
         {
             int group = old?.GroupId ?? Next();
-            var kept = old == null ? new List<Offer>() : offers.Where(o => o.GroupId == group && !o.Cancelled && o.Departure.Time > DateTime.Now).ToList();
+            var kept = old == null ? new List<Offer>() : offers.Where(o => o.GroupId == group && o.Regular == old.Regular && !o.Cancelled && o.Departure.Time > DateTime.Now).ToList();
             foreach (var day in days)
             {
                 var o = kept.FirstOrDefault(x => x.Departure.Time.Date == day);
@@ -1245,7 +1248,7 @@ class Store
 
     public IResult CancelGroup(Account me, int group)
     {
-        var list = offers.Where(o => o.GroupId == group && o.DriverId == me.Id && !o.Cancelled && o.Departure.Time > DateTime.Now).ToList();
+        var list = offers.Where(o => o.GroupId == group && o.DriverId == me.Id && o.Regular && !o.Cancelled && o.Departure.Time > DateTime.Now).ToList();
         if (list.Count == 0)
             return Gone();
         foreach (var o in list)

@@ -237,16 +237,24 @@ namespace Dallelin.Tests
                 app.Tap("[row] My ads");
                 app.Tap("[tab] Regular");
                 app.Tap("[button] Tuesday");
+                // That date saved on its own leaves the group: "Modify all" and the group's cancel keep it as it is.
+                app.Tap("MODIFY AD");
+                app.Tap("SAVE CHANGES");
+                app.Tap("[toolbar] Finish");
+                app.Tap("[button] Tuesday");
                 // Modify all starts with every weekday of the ad.
                 app.Tap("MODIFY ALL");
                 Assert.Contains("[toggle] (x) Tu", app.Screen);
                 Assert.Contains("[toggle] (x) Fr", app.Screen);
-                app.Do("back");
+                app.Tap("SAVE CHANGES");
+                app.Tap("[toolbar] Finish");
+                app.Tap("[button] Tuesday");
                 app.Tap("CANCEL ALL");
                 Assert.Contains("Do you really want to cancel all occurences of this regular ad?", app.Screen);
                 app.Tap("[button] Yes");
                 Assert.Contains("Regular ad has been cancelled.", app.Screen);
                 Assert.Equal("[]", Get("/caroffer/list/futureregular", driver));
+                Assert.Single(MyAds(driver));
             }
 
             [Fact]

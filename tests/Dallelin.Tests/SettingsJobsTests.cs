@@ -177,7 +177,10 @@ namespace Dallelin.Tests
             app.Tap("[notification]");
             Assert.Contains("== Inbox ==", app.Screen);
 
-            // A push's button tapped with the app in front: the shade pauses the app, whose OnResume clears the notification.
+            // A push tapped with the app in front: the app pauses for the new intent, and its OnResume clears the notification,
+            // so the next push comes on its own, with its buttons.
+            app.Do("fcm type=message username=bela message=Hi message_thread_id=1");
+            app.Tap("[notification]");
             app.Do("fcm type=rejected_reservation caroffer_id=1");
             app.Tap("[notification action] Start new search");
             Assert.Contains("== Search ==", app.Screen);

@@ -18,6 +18,7 @@ namespace Android.App {
 	public class Activity : ContextThemeWrapper {
 		static readonly List<Activity> running = new List<Activity> ();
 		Window window;
+		bool resumed;
 
 		public Activity ()
 		{
@@ -105,9 +106,17 @@ namespace Android.App {
 
 		public void PerformRestart () => OnRestart ();
 
-		public void PerformResume () => OnResume ();
+		public void PerformResume ()
+		{
+			resumed = true;
+			OnResume ();
+		}
 
-		public void PerformPause () => OnPause ();
+		public void PerformPause ()
+		{
+			resumed = false;
+			OnPause ();
+		}
 
 		public void PerformStop () => OnStop ();
 
@@ -118,7 +127,16 @@ namespace Android.App {
 				running.Remove (this);
 		}
 
-		public void PerformNewIntent (Intent intent) => OnNewIntent (intent);
+		// Android never hands a new intent to an activity in front: it pauses it, then resumes it after OnNewIntent.
+		public void PerformNewIntent (Intent intent)
+		{
+			bool inFront = resumed;
+			if (inFront)
+				PerformPause ();
+			OnNewIntent (intent);
+			if (inFront)
+				PerformResume ();
+		}
 
 		public void PerformActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
 	}
