@@ -24,12 +24,12 @@ namespace Com.Here.Time {
 		[global::Android.Runtime.Register ("compareTo", "(Ljava/lang/Object;)I", "")]
 		public unsafe int CompareTo (global::Java.Lang.Object? p0)
 		{
-			// This overload still calls compareTo with the Duration-typed signature, so p0 is
-			// expected to be a Duration peer. Null goes across as a null Java reference.
+			// This overload calls compareTo with the Object-typed signature, so Java checks that p0
+			// is a Duration. Null goes across as a null Java reference.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				int __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("compareTo.(Lcom/here/time/Duration;)I", this, __args);
+				int __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("compareTo.(Ljava/lang/Object;)I", this, __args);
 				return __rm;
 			} finally {
 				// Keeps p0 from being collected while Java may still use its raw handle.
