@@ -81,10 +81,10 @@ namespace Dallelin
             {
                 var pendingResultText = Catalog.GetString("Your ad was too expensive and has been added to your pending ads. It will be visible to passengers if you order a premium account.");
 
-                StringOnAppearing = FinishText;
+                StringOnAppearing = pendingResultText;
             }
-            // This assignment runs after the too-expensive branch, so StringOnAppearing receives
-            // the value FinishText had before it is set here.
+            // This assignment runs after the too-expensive branch, which gives StringOnAppearing
+            // the pending notice rather than FinishText.
             FinishText = isModification ? Catalog.GetString("Your ad has been successfully modified") : Catalog.GetString("Your ad has been successfully published");
             OnPropertyChanged("FinishText");
 
