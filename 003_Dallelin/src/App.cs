@@ -455,7 +455,7 @@ namespace Dallelin
 					// just silently check if we have all the permissions set needed.
 						
 					Logger.Log(LogLevel.Info, "Auto-tracking started before departure", "CheckTracking");
-					Instance.EnsureTrackingIsOnWithDisplayPermissionsPage(inBackground, true).Forget();
+					Instance.EnsureTrackingIsOnWithDisplayPermissionsPage(!inBackground, true).Forget();
 				}
 			}
 			else

@@ -333,14 +333,18 @@ namespace Dallelin.Tests
                 PostAd(driver, "Eger", "Szolnok", DateTime.Now.AddMinutes(10), 2);
                 Send(HttpMethod.Put, "/autotrack/", driver, "true");
                 string phone;
-                using (var app = Driver(driver))
+                using (var app = new AppSession())
                 {
-                    app.Tap("[row] My ads");
-                    // The permissions are given once; then the driver stops sharing.
-                    app.Tap("SHARE MY POSITION");
+                    app.Tap("[toolbar] Skip");
+                    LogIn(app, driver);
+                    // In the app in front, auto-tracking asks for the permissions once; then the driver stops sharing.
                     app.Tap("ALLOW");
                     app.Tap("[button] Allow");
                     app.Tap("[button] Allow");
+                    if (!app.Screen.Contains("== Menu =="))
+                        app.Do("menu");
+                    app.Tap("[button] Driver");
+                    app.Tap("[row] My ads");
                     app.Tap("STOP SHARING MY POSITION");
                     phone = app.DataFolder;
                 }
