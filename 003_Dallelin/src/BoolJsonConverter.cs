@@ -24,14 +24,15 @@
  		    {
  			      JToken t = JToken.FromObject(value);
  
- 			      if (t.Type != JTokenType.Integer)
+ 			      if (t.Type != JTokenType.Integer && t.Type != JTokenType.Boolean)
  			      {
  				        t.WriteTo(writer);
  			      }
  			      else
  			      {
  				        // Any integer other than 1 is written as 0. The cast needs a boxed int.
- 				        writer.WriteRawValue(((int)value == _TrueValue ? _TrueValue : _FalseValue).ToString());
+ 				        bool isTrue = value is bool ? (bool)value : (int)value == _TrueValue;
+ 				        writer.WriteRawValue((isTrue ? _TrueValue : _FalseValue).ToString());
  						    return;
  			      }
  		    } // WriteJson
