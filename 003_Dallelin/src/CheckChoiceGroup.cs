@@ -79,7 +79,7 @@ namespace Dallelin
 			{
 				Children.RemoveAt(0);
 			}
-			if (ItemsSource.Count() > 0)
+			if (ItemsSource != null && ItemsSource.Count() > 0)
 			{
 				itemButtons.Clear();
 				int index = 0;
