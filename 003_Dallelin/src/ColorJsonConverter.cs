@@ -15,7 +15,7 @@ namespace Dallelin
 		public override void WriteJson (JsonWriter writer, object value, JsonSerializer serializer)
 		{
 			JToken token = JToken.FromObject (value);
-			if (token.Type != JTokenType.Boolean) {
+			if (token.Type != JTokenType.Boolean || !(value is Color)) {
 				token.WriteTo (writer);
 			} else {
 				writer.WriteRawValue (((Color)value).ToString ());
