@@ -22,7 +22,7 @@ namespace Dallelin.Tests
             using var app = Driver(driver);
             NewAdFromTemplate(app);
             // Distances and times from the route provider: the server's for two cities, the map SDK's with a stop.
-            Assert.Contains("Suggested price for 162 km", app.Screen);
+            Assert.Contains("Suggested price for 162 km: 1800 HUF", app.Screen);
             app.Tap("+ ADD NEW STOP");
             Place(app, "City", "Kecs", "Kecskemét (Hungary)", null, stop: true);
             Assert.Contains("[stop] 01:11 Kecskemét", app.Screen);
