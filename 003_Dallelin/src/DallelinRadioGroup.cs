@@ -259,7 +259,7 @@ namespace Dallelin
         }
 
         /// <summary>
-        /// The callback indexes itemButtons directly with both the old and new values, so any value
+        /// The callback indexes itemButtons directly with the new value, so any new value
         /// of zero or more must be below the button count. A value of -1 leaves nothing pressed.
         /// Before any buttons exist the change is only stored; RebuildItems applies it later.
         /// </summary>
@@ -270,7 +270,7 @@ namespace Dallelin
             {
                 var newValue = (int)newValueRaw;
                 var oldValue = (int)oldValueRaw;
-                if (oldValue >= 0)
+                if (oldValue >= 0 && oldValue < ochooser.itemButtons.Count)
                 {
                     ochooser.itemButtons[oldValue].IsPressed = false;
                 }
