@@ -24,7 +24,7 @@ namespace Dallelin
 					   typeof(string),
 					   typeof(DallelinTextEditor),
 					   "",
-					   BindingMode.OneWay,
+					   BindingMode.TwoWay,
 					   null,
 					   TextPropertyChanged
 					  );
