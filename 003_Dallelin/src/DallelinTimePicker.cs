@@ -13,7 +13,7 @@ namespace Dallelin
             // Height is set once at construction from the platform check.
             HeightRequest = App.IsIos ? StyleGuide.EntryFieldsHeight : StyleGuide.AndroidPickerHeight;
 			// Escaped colon keeps a literal separator between hours and minutes.
-			Format = @"hh\:mm";
+			Format = @"HH\:mm";
         }
         #endregion
         #region properties
