@@ -15,9 +15,9 @@ namespace Dallelin
 			double fi2 = (lat2 * Math.PI) / 180;
 			double lambd2 = (lon2 * Math.PI) / 180;
 			double deltLambd = lambd2 - lambd1;
-			// Rounding can push the argument slightly above 1 for almost identical points, and
-			// then Acos returns NaN.
-			double d = Math.Acos(Math.Sin(fi1) * Math.Sin(fi2) + Math.Cos(fi1) * Math.Cos(fi2) * Math.Cos(deltLambd));
+			// Rounding can push the argument slightly above 1 for almost identical points, so
+			// it is kept within [-1, 1] before Acos.
+			double d = Math.Acos(Math.Min(1.0, Math.Max(-1.0, Math.Sin(fi1) * Math.Sin(fi2) + Math.Cos(fi1) * Math.Cos(fi2) * Math.Cos(deltLambd))));
 			double distance = 6371 * d;
 			return distance;
 		}
