@@ -36,6 +36,8 @@ namespace Dallelin.Droid
         /// </summary>
         private static bool serviceBound = false;                   // Whether the service is currently bound.
 
+        private static bool bindRequested = false;                  // Whether BindService was called and not yet unbound.
+
         public static AndroidLocationServiceHandler Current => current;
 
         /// <summary>
@@ -68,13 +70,12 @@ namespace Dallelin.Droid
             locationServiceConnection.ServiceConnected += (object sender, ServiceConnectedEventArgs e) => {
                 Android.Util.Log.Debug(logTag, "Service Connected");
 
+                // Set before subscribers are notified, so a subscriber that calls the static
+                // helpers from LocationServiceConnected sees the bound state.
+                serviceBound = true;
+
                 // Notify any other subscribers that the service is connected.
                 LocationServiceConnected(this, e);
-
-                // Set after subscribers are notified. A subscriber that calls the static helpers
-                // from LocationServiceConnected still sees the unbound state and gets 0 or a
-                // no-op.
-                serviceBound = true;
             };
         }
 
@@ -98,6 +99,7 @@ namespace Dallelin.Droid
                 Android.Util.Log.Debug(logTag, "Calling service binding");
 
                 // Bind the context into this handler class with LocationServiceBackgroundService service calls.
+                bindRequested = true;
                 global::Android.App.Application.Context.BindService(bindLocationServiceIntent, locationServiceConnection, Bind.AutoCreate);
 
             }).Start();
@@ -140,9 +142,10 @@ namespace Dallelin.Droid
         {
             Log.Debug(logTag, "StopLocationService");
 
-            if (locationServiceConnection != null && serviceBound == true)
+            if (locationServiceConnection != null && (serviceBound == true || bindRequested))
             {
                 Log.Debug(logTag, "Unbinding from LocationService");
+                bindRequested = false;
 
                 // Then unbind the service connection next to the LocationService
                 global::Android.App.Application.Context.UnbindService(locationServiceConnection);
