@@ -122,7 +122,7 @@ namespace Dallelin.Droid
 
         /// <summary>
         /// Inserts the event and then an alert reminder. An offset of 900 s gives a 15 minute
-        /// reminder. The reminder is written whether setReminder is true or false.
+        /// reminder. The reminder is written only when setReminder is true.
         /// </summary>
         private bool CreateNewEventWithQuery(int calIndex, string eventTitle, long startMillis, long endMillis, float reminderOffset, bool setReminder, string recurringRule)
         {
@@ -134,7 +134,7 @@ namespace Dallelin.Droid
             eVals.Put("dtstart", startMillis);
             eVals.Put("dtend", endMillis);
 
-            eVals.Put("hasAlarm", "1");
+            eVals.Put("hasAlarm", setReminder ? "1" : "0");
             eVals.Put("hasAttendeeData", 1);
 
             if (recurringRule != null)
@@ -149,12 +149,15 @@ namespace Dallelin.Droid
             // The new event id is the last path segment of the Uri the insert returns.
             long eventid = long.Parse(eu.LastPathSegment);
 
-            ContentValues rVals = new ContentValues();
-            rVals.Put("minutes", (int)(reminderOffset / 60));   //set N min notification
-            rVals.Put("event_id", eventid);
-            rVals.Put("method", (int)RemindersMethod.Alert);
+            if (setReminder)
+            {
+                ContentValues rVals = new ContentValues();
+                rVals.Put("minutes", (int)(reminderOffset / 60));   //set N min notification
+                rVals.Put("event_id", eventid);
+                rVals.Put("method", (int)RemindersMethod.Alert);
 
-            Android.Net.Uri ru = contentResolver.Insert(CalendarContract.Reminders.ContentUri, rVals);
+                Android.Net.Uri ru = contentResolver.Insert(CalendarContract.Reminders.ContentUri, rVals);
+            }
 
             return true;
         }
