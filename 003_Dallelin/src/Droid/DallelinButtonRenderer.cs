@@ -82,6 +82,7 @@ namespace Dallelin.Droid
             // Every property change first resets the colour, so the disabled colour must be
             // applied again below.
             Control.SetTextColor(button.TextColor.ToAndroid());
+            SetSpecialTextColor(button);
             
             if (e.PropertyName == "ImageVisible" && Element is DallelinButtonWithImage)
             {
