@@ -66,11 +66,12 @@ namespace Dallelin.Droid
         }
 
         /// <summary>
-        /// Base UpdateValue is never called, so this handler applies no other mapped properties
-        /// (visibility, opacity and so on).
+        /// Base UpdateValue runs first, so the other mapped properties (visibility, opacity and so
+        /// on) are still applied.
         /// </summary>
         public override void UpdateValue(string property)
         {
+            base.UpdateValue(property);
             if (property == "Title")
             {
                 // Updates can arrive before CreatePlatformView; those are skipped, and the values
