@@ -56,7 +56,7 @@ namespace Dallelin.Droid
         /// Looks the name up as a drawable in the app package and does no check that the lookup
         /// found anything.
         /// </summary>
-        public string LeftImageName { get { return _leftimgName; } set { if (value != _leftimgName) { _leftimgName = value; if (leftimageView != null) { int resourceId = this.Context.Resources.GetIdentifier(_leftimgName, "drawable", this.Context.PackageName); Drawable image = this.Context.GetDrawable(resourceId); leftimageView.SetImageDrawable(image); } } } }
+        public string LeftImageName { get { return _leftimgName; } set { if (value != _leftimgName) { _leftimgName = value; if (leftimageView != null) { if (string.IsNullOrEmpty(_leftimgName)) leftimageView.SetImageDrawable(null); else { int resourceId = this.Context.Resources.GetIdentifier(_leftimgName, "drawable", this.Context.PackageName); Drawable image = this.Context.GetDrawable(resourceId); leftimageView.SetImageDrawable(image); } } } } }
         private string _rightimgName;
         /// <summary>
         /// An empty name keeps the previous drawable but still shows the icon, because
