@@ -40,14 +40,16 @@ namespace Dallelin
 
         public static readonly BindableProperty SelectedItemProperty =
             BindableProperty.Create("SelectedItem", typeof(T),
-                typeof(DynamicPicker<T>), default(T), BindingMode.OneWay, null,
+                typeof(DynamicPicker<T>), default(T), BindingMode.TwoWay, null,
                     new BindableProperty.BindingPropertyChangedDelegate(SelectedItemPropertyChanged));
 
         private static void SelectedItemPropertyChanged(BindableObject sender, object oldValue, object newValue)
         {
             var thisObject = (DynamicPicker<T>)sender;
             // If the value is not in ItemsSource, IndexOf gives -1, which clears the selection.
-            // This handler throws if ItemsSource is null.
+            // Nothing is selected while ItemsSource is null.
+            if (thisObject.ItemsSource == null)
+                return;
             thisObject.SelectedIndex = thisObject.ItemsSource.IndexOf((T)newValue);
         }
 
