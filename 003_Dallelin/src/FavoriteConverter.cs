@@ -13,8 +13,15 @@
  	  {
  		    public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
  		    {
+ 			      // The name label binds the template's Name, a string, so this mode is tested before
+ 			      // the value is taken as a BasicSearch.
+ 			      if ((FavoriteConvert)parameter == FavoriteConvert.NameVisible)
+ 			      {
+ 				        return !string.IsNullOrWhiteSpace(value as string);
+ 			      }
+ 
  			      var search = value as BasicSearch;
- 			      // A null or non-BasicSearch value gives an empty string for every mode.
+ 			      // A null or non-BasicSearch value gives an empty string for every other mode.
  			      if (search == null) return "";
  
  			      if ((FavoriteConvert)parameter == FavoriteConvert.FromTo)
@@ -34,13 +41,6 @@
  			      {
  				        if (search.MinFreeSpaces == 0) return "-";
  				        return string.Format("{0}", search.MinFreeSpaces);
- 			      }
- 
- 			      if ((FavoriteConvert)parameter == FavoriteConvert.NameVisible)
- 			      {
- 				        // This tests the value as a string, but a BasicSearch value has already
- 				        // passed the null check above, so this gives false whenever it is reached.
- 				        return !string.IsNullOrWhiteSpace(value as string);
  			      }
  
  			      if ((FavoriteConvert)parameter == FavoriteConvert.DriverName)
