@@ -54,10 +54,9 @@ namespace Dallelin
                 {
                     foreach (string alt in ap.Alternates)
                     {
-                        // The alternate must be a prefix of the query, and the query must also
-                        // occur inside the city name. For example, alternate "bp" with query "bp"
-                        // requires "bp" to appear in the city.
-                        if (lowerQueryy.StartsWith(alt.ToLower()) && cityy.ToLower().Contains(lowerQueryy))
+                        // The alternate must be a prefix of the query. For example, alternate
+                        // "bp" matches query "bp" even when "bp" does not appear in the city.
+                        if (lowerQueryy.StartsWith(alt.ToLower()))
                         {
                             SimpleLocationOrPlace sloap = new SimpleLocationOrPlace(ap, query);
                             list.Insert(0, sloap);

@@ -19,7 +19,12 @@ namespace Dallelin.Tests
             using var app = Guest();
             app.Tap("Search");
             // The city pages suggest as typed; the swap turns the route round.
-            City(app, "[place] From", "Pé", "Pécs");
+            app.Tap("[place] From");
+            // A place is also found by its other name.
+            app.Type("[entry]", "Ferihegy");
+            Assert.Contains("[row] Budapest Airport", app.Screen);
+            app.Type("[entry]", "Pé");
+            app.Tap("Pécs, Hungary");
             City(app, "[place] To", "Sze", "Szeged");
             // The suggestions are the map vendor's web autocomplete, asked with its key.
             Assert.Matches(@"GET /v1/autocomplete\?q=Sze&limit=\d+&apiKey=\w", AppSession.ServerLog);
