@@ -332,7 +332,7 @@ namespace Dallelin
 
                 try
                 {
-                    using (Stream stream = await OpenFileAsync(globalSettingsFileName))
+                    using (Stream stream = await OpenFileWithFolderAsync(publicFolder, globalSettingsFileName))
                     {
                         using (StreamReader r = new StreamReader(stream))
                         {
@@ -358,9 +358,22 @@ namespace Dallelin
                 }
 
                 // SaveGlobalSettings also stores the language in preferences.
-                await SaveFavouritesAsync();
-                await SaveRecentsAsync();
+                var cacheFolder = await privateCacheFolder;
+                await SaveObjectOrThrowAsync(cacheFolder, favoritesFileName, Favourites);
+                await SaveObjectOrThrowAsync(cacheFolder, recentsFileName, Recents);
                 await SaveGlobalSettings();
+                await SaveObjectOrThrowAsync(cacheFolder, globalSettingsFileName, GlobalSettings);
+            }
+        }
+
+        private static async Task SaveObjectOrThrowAsync(IFolder folder, string filename, object obj)
+        {
+            using (Stream stream = await CreateFileAsync(folder, filename))
+            {
+                using (StreamWriter w = new StreamWriter(stream))
+                {
+                    await w.WriteAsync(JsonConvert.SerializeObject(obj));
+                }
             }
         }
 
