@@ -73,9 +73,9 @@ namespace Dallelin
 
 		public bool Equals(Coordinate other)
 		{
-			// Relative tolerance of 0.1%; a zero latitude or longitude divides by zero, so those
-			// coordinates never compare equal.
-			return Math.Abs(this.Latitude - other.Latitude) / Math.Abs(this.Latitude) < 0.001 && Math.Abs(this.Longitude - other.Longitude) / Math.Abs(this.Longitude) < 0.001;
+			// Relative tolerance of 0.1%; identical values always compare equal, including a zero
+			// latitude or longitude.
+			return (this.Latitude == other.Latitude || Math.Abs(this.Latitude - other.Latitude) / Math.Abs(this.Latitude) < 0.001) && (this.Longitude == other.Longitude || Math.Abs(this.Longitude - other.Longitude) / Math.Abs(this.Longitude) < 0.001);
 		}
 
 		public double TwoNorm()
