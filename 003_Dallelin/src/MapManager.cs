@@ -51,8 +51,15 @@ namespace Dallelin
             var tcs = new TaskCompletionSource<ILocationOrPlace>();
             LocationManager.Instance.GetLocation(async (loc) =>
                 {
-                    var result = await mapService.GetReverseGeocode(loc);
-                    tcs.SetResult(result);
+                    try
+                    {
+                        var result = await mapService.GetReverseGeocode(loc);
+                        tcs.TrySetResult(result);
+                    }
+                    catch (Exception ex)
+                    {
+                        tcs.TrySetException(ex);
+                    }
 
                 }, () =>
                 {
