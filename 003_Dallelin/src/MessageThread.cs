@@ -69,11 +69,11 @@ namespace Dallelin
             if(packetOffer) {
                 luggageData = null;
 
-                if(this != null)
+                if(GetRelevantDeliveryMessage() != null)
                 {
                     lastPacketMessage = GetRelevantDeliveryMessage();
                     // Both ref outputs come from the last message carrying LuggageData. If there
-                    // is none, luggageData is null and the status check below throws.
+                    // is none, the state is NewDeliveryRequest.
                     luggageData = GetRelevantLuggageData();
 
                     if(luggageData.Status == DeliveryMessageStatus.DO_OFFER_NEW)
