@@ -51,7 +51,9 @@ namespace Dallelin
 
             refreshingNow = true;
 
-            // If GetPageData throws, refreshingNow stays true and every later refresh is skipped.
+            try
+            {
+            // If GetPageData throws, the finally block still clears refreshingNow.
             var result = await GetPageData(reset);
 
 			IsPullRefreshing = false;
@@ -67,7 +69,7 @@ namespace Dallelin
 			List<Passenger> passengerList = new List<Passenger>();
 
 			// A null Data list counts as empty, so on reset the list is cleared.
-			if (result.ResultList.Data != null)
+			if (result.ResultList?.Data != null)
 				passengerList.AddRange(result.ResultList.Data);
 
 			if (reset)
@@ -80,9 +82,12 @@ namespace Dallelin
 			OnPropertyChanged(nameof(ShowList));
             OnPropertyChanged(nameof(ShowEmptyLabel));
 
-            refreshingNow = false;
-
 			return true;
+            }
+            finally
+            {
+                refreshingNow = false;
+            }
 		}
 
 		public bool ShowEmptyLabel => !IsLoading && Passengers.Count == 0;
