@@ -81,7 +81,7 @@
  		    public async Task<bool> LoadMore()
  		    {
  			      // Stops at maxPage, which is set only after a successful load.
- 			      if (currentPage < maxPage)
+ 			      if (currentPage < maxPage && !refreshingNow)
  			      {
  				        currentPage++;
  				        return await Refresh(false, false);
