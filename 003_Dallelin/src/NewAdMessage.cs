@@ -97,11 +97,12 @@ namespace Dallelin
 		public int GetPartFeeIndex(int fromstop, int tostop)
 		{
 			int counter = 0;
+			int numOfStops = PartFeeTo[PartFeeTo.Count - 1] + 1;
 			for (int i = 0; i < fromstop; i++)
 			{
-				counter += PartFees.Count - i;
+				counter += numOfStops - 1 - i;
 			}
-			return counter + tostop;
+			return counter + tostop - fromstop - 1;
 		}
 		/// <summary>
 		/// Builds three parallel lists with one entry per stop pair (i, j) where i &lt; j; entries
