@@ -27,7 +27,7 @@ namespace Dallelin
 
         public void CancelButtonClicked(object sender, System.EventArgs args)
         {
-            Navigation.PopModalAsync();
+            Navigation.PopAsync();
         }
 
         public async void OnDeleteClicked(object sender, EventArgs args)
@@ -106,7 +106,7 @@ namespace Dallelin
             // it is -1 when the selection is cleared to null.
             var selectedIndex = Items.IndexOf(selectedItem);
             _onNewIndexSelected(selectedIndex);
-            // This pops the navigation stack, while Cancel pops the modal stack.
+            // This pops the navigation stack, as Cancel does.
             navigation.PopAsync();
         }
 

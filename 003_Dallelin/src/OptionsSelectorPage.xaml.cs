@@ -19,7 +19,7 @@ namespace Dallelin
 
         public void CancelButtonClicked(object sender, System.EventArgs args)
         {
-            this.Navigation.PopModalAsync();
+            this.Navigation.PopAsync();
         }
     }
 }
