@@ -81,7 +81,7 @@ namespace Dallelin
             {
                 // The offer amount is required only when the driver can accept and is not
                 // rejecting; a reject needs no amount.
-                success |= this.OfferEntry.HasError = viewModel.OfferAmount == "" ? true : false;
+                success |= this.OfferEntry.HasError = String.IsNullOrWhiteSpace(viewModel.OfferAmount) ? true : false;
             }
 
             // Returns true only when no field was flagged.
