@@ -24,23 +24,24 @@ namespace Dallelin
     {
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            // A value that is not an AcceptedEnum, including null, displays as 0, the same as an
+            // The radio group's index 0 is the negative button and 1 the positive one. A value that
+            // is not an AcceptedEnum, including null, displays as -1 (no button), the same as an
             // undecided contract.
             if (value is AcceptedEnum)
             {
                 switch ((AcceptedEnum)value)
                 {
                     case AcceptedEnum.NotAccepted:
-                        return -1;
+                        return 0;
                     case AcceptedEnum.Accepted:
                         return 1;
                     default:
-                        return 0;
+                        return -1;
                     
                 }
             }
 
-            return 0;
+            return -1;
             
         }
 

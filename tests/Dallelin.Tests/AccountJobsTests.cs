@@ -166,6 +166,8 @@ namespace Dallelin.Tests
             using var app = Guest();
             LogIn(app, login, password);
             app.Wait("CONTINUE TO APP");
+            // No answer stands chosen before the user gives one.
+            Assert.Contains("[toggle] ( ) Not now", app.Screen);
             app.Tap("CONTINUE TO APP");
             Assert.Contains("You have to accept the terms to continue!", app.Screen);
             app.Tap("OK");
