@@ -237,6 +237,11 @@ namespace Dallelin
         {
             // By the time this handler runs, me.Rating already returns newValue.
             RatingView me = bindable as RatingView;
+            Rating oldRating = oldvalue as Rating;
+            if (oldRating != null)
+            {
+                oldRating.PropertyChanged -= me.Rating_PropertyChanged;
+            }
             if (me.Rating != null)
             {
                 // Removing before adding keeps exactly one handler when the same Rating instance
