@@ -202,9 +202,9 @@ namespace Dallelin
                     Grid.SetRow(DeleteButton, 5);
                 }
             }
-            else if (!PayButton.IsVisible)
+            else
             {
-                Grid.SetRow(DeleteButton, 6);
+                Grid.SetRow(DeleteButton, PayButton.IsVisible ? 7 : 6);
             }
 
             // A disabled Pay button keeps a readable colour only when the reservation has a
