@@ -573,6 +573,7 @@ namespace Dallelin
 
                 LocalSettingsManager.Instance.GlobalSettings.ValidateCalendar();
                 selectedCalendar = LocalSettingsManager.Instance.GlobalSettings.CalendarToUse;
+                OnPropertyChanged("SelectedCalendar");
             }
         }
 
