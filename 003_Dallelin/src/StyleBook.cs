@@ -160,12 +160,12 @@ namespace Dallelin
 
         public static void IsAddressChanged(BindableObject bindable, object oldvalue, object newValue)
         {
-            var c = (BoldBiLabel)bindable;
+            var c = (BiLabel)bindable;
         }
 
         public static void AddressVisibleChanged(BindableObject bindable, object oldvalue, object newValue)
         {
-            var c = (BoldBiLabel)bindable;
+            var c = (BiLabel)bindable;
         }
 
         public string VernacularText
