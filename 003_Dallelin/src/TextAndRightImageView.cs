@@ -89,7 +89,7 @@ namespace Dallelin
 		public static void TextPropertyChanged(BindableObject bindable, object oldValue, object newValue)
 		{
 			var control = bindable as TextAndRightImageView;
-			control.label.Text = (string)newValue;
+			control.label.Text = (string)newValue ?? "";
 			control.CheckFont ();
 		}
 
