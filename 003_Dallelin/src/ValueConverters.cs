@@ -18,11 +18,11 @@ namespace Dallelin
 				// For tracked rides the Date slot holds a label and the Time slot holds the
 				// distance, so one layout can show either kind of ride. Full and ArrivalTime
 				// return an empty string here.
-				if ((DateTimeConvertType)(parameter) == DateTimeConvertType.Date)
+				if (parameter != null && (DateTimeConvertType)(parameter) == DateTimeConvertType.Date)
 				{
 					return Catalog.GetString("My distance:");
 				}
-				else if ((DateTimeConvertType)(parameter) == DateTimeConvertType.Time)
+				else if (parameter != null && (DateTimeConvertType)(parameter) == DateTimeConvertType.Time)
 				{
 					return coffer.Distance;
 				}
