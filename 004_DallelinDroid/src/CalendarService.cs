@@ -154,7 +154,7 @@ namespace Dallelin.Droid
             eventValues.Put(global::Android.Provider.CalendarContract.Events.InterfaceConsts.Dtend, endMillis);
 
             // HasAlarm must be set for the reminder row inserted below to fire.
-            eventValues.Put(global::Android.Provider.CalendarContract.Events.InterfaceConsts.HasAlarm, "1");
+            eventValues.Put(global::Android.Provider.CalendarContract.Events.InterfaceConsts.HasAlarm, setReminder ? "1" : "0");
             eventValues.Put(global::Android.Provider.CalendarContract.Events.InterfaceConsts.HasAttendeeData, 1);
             if (recurringRule != null)
             {
@@ -170,13 +170,16 @@ namespace Dallelin.Droid
             // The new event id is the last segment of the returned URI; the reminder row needs it.
             long eventId = long.Parse(eventUri.LastPathSegment);
 
-            // Insert the reminder
-            ContentValues reminders = new global::Android.Content.ContentValues();
-            // Seconds become whole minutes: 1800 gives 30, 90 gives 1.
-            reminders.Put(global::Android.Provider.CalendarContract.Reminders.InterfaceConsts.Minutes, (int)(reminderOffset / 60.0));
-            reminders.Put(global::Android.Provider.CalendarContract.Reminders.InterfaceConsts.EventId, eventId);
-            reminders.Put(global::Android.Provider.CalendarContract.Reminders.InterfaceConsts.Method, (int)RemindersMethod.Alert);
-            contentResolver.Insert(global::Android.Provider.CalendarContract.Reminders.ContentUri, reminders);
+            if (setReminder)
+            {
+                // Insert the reminder
+                ContentValues reminders = new global::Android.Content.ContentValues();
+                // Seconds become whole minutes: 1800 gives 30, 90 gives 1.
+                reminders.Put(global::Android.Provider.CalendarContract.Reminders.InterfaceConsts.Minutes, (int)(reminderOffset / 60.0));
+                reminders.Put(global::Android.Provider.CalendarContract.Reminders.InterfaceConsts.EventId, eventId);
+                reminders.Put(global::Android.Provider.CalendarContract.Reminders.InterfaceConsts.Method, (int)RemindersMethod.Alert);
+                contentResolver.Insert(global::Android.Provider.CalendarContract.Reminders.ContentUri, reminders);
+            }
 
             return true;
         }
