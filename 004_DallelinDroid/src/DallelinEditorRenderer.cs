@@ -73,11 +73,10 @@ namespace Dallelin.Droid
         {
 			base.OnElementPropertyChanged(sender, e);
 
-			// Assumes the element is an ExpandableEditor that is also a DallelinEditor when
-			// HasError changes.
+			// HasError belongs to every DallelinEditor, not only the ExpandableEditor.
 			if (e.PropertyName == "HasError")
 			{
-				SetBg(((Element as ExpandableEditor) as DallelinEditor).HasError);
+				SetBg((Element as DallelinEditor)?.HasError ?? false);
 			}
 		}
     }

@@ -82,9 +82,8 @@ namespace Dallelin.Droid
             base.OnElementPropertyChanged(sender, e);
             if (e.PropertyName == "HasError")
             {
-                // Assumes only an ExpandableEditor raises HasError; for another editor the cast
-                // yields null and this throws.
-                this.SetBg((this.Element as ExpandableEditor).HasError);
+                // HasError belongs to every DallelinEditor, not only the ExpandableEditor.
+                this.SetBg((this.Element as DallelinEditor)?.HasError ?? false);
             }
         }
     }
