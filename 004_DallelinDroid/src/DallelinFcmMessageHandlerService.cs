@@ -213,6 +213,7 @@ namespace Dallelin.Droid
 
         async Task DisplayNotificationAsync(IDictionary<string, string> dataDict)
         {
+            bool semaphoreTaken = false;
             try
             {
                 // If the semaphore is held (another push is being shown or a reset is running),
@@ -250,6 +251,7 @@ namespace Dallelin.Droid
                 string messageBody = notificationData.GetDisplayMessage();
 
                 await semaphore.WaitAsync();
+                semaphoreTaken = true;
 
                 ++pendingMessageCount;
 
@@ -308,12 +310,15 @@ namespace Dallelin.Droid
                 Notification notification = notificationBuilder.Build();
 
                 notificationManager.Notify(notificationId, notification);
-
-                semaphore.Release();
             }
             catch (Exception exception)
             {
                 Logger.LogException<DefaultLogFilter>(exception, "DisplayNotificationAsync");
+            }
+            finally
+            {
+                if (semaphoreTaken)
+                    semaphore.Release();
             }
         }
 

@@ -352,6 +352,7 @@ namespace Dallelin.Droid
 
         public static async Task DisplayNotificationAsync(Context cnt, IDictionary<string, string> dataDict)
         {
+            bool semaphoreTaken = false;
             try
             {
                 lock (locker)
@@ -406,6 +407,7 @@ namespace Dallelin.Droid
                 // displays and with ResetNotificationInfoAsync, so pendingMessageCount matches
                 // what is on screen.
                 await semaphore.WaitAsync();
+                semaphoreTaken = true;
                 pendingMessageCount++;
 
                 var mBuilder = GetNotificationBuilderCompat(cnt, notificationBundle);
@@ -429,12 +431,15 @@ namespace Dallelin.Droid
                 var notification = mBuilder.Build();
 
                 notificationManager.Notify(notificationId, notification);
-
-                semaphore.Release();
             }
             catch (Exception ex)
             {
                 Logger.LogException<DefaultLogFilter>(ex);
+            }
+            finally
+            {
+                if (semaphoreTaken)
+                    semaphore.Release();
             }
         }
     }
