@@ -39,6 +39,8 @@ namespace Dallelin.Droid
         protected override void OnElementPropertyChanged(object sender,
             PropertyChangedEventArgs e)
         {
+            base.OnElementPropertyChanged(sender, e);
+
             if (e.PropertyName == "HasError")
             {
                 // Same rule as in OnElementChanged; keep the two in step.

@@ -31,12 +31,10 @@ namespace Dallelin.Droid
             }
         }
 
-        /// <summary>
-        /// Base OnElementPropertyChanged is not called, so no other property changes reach the base
-        /// renderer.
-        /// </summary>
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            base.OnElementPropertyChanged(sender, e);
+
             if (e.PropertyName == "HasError")
             {
                 if ((this.Element as DallelinRadioGroup).HasError)
