@@ -49,9 +49,9 @@ namespace Dallelin.Droid
 
         void SetTimeText(TimeSpan time)
         {
-            // Element.Format is used as a TimeSpan format string. A standard DateTime pattern such
-            // as "t" throws FormatException here.
-            Control.MainText = time.ToString(Element.Format);
+            // Element.Format is a DateTime pattern, such as the picker's default "t", so it formats
+            // the time of day.
+            Control.MainText = DateTime.Today.Add(time).ToString(Element.Format);
         }
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)

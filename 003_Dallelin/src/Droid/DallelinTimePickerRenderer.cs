@@ -51,9 +51,9 @@ namespace Dallelin.Droid
 
         private void SetTimeText(TimeSpan time)
         {
-            // Element.Format must be a valid TimeSpan format string; DateTime-style patterns such
-            // as "HH:mm" throw here.
-            Control.MainText = time.ToString(Element.Format);
+            // Element.Format is a DateTime pattern, such as the picker's default "t", so it formats
+            // the time of day.
+            Control.MainText = DateTime.Today.Add(time).ToString(Element.Format);
         }
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
