@@ -243,7 +243,7 @@ namespace Dallelin.Droid
                             $"/position/{_CurrentlyTrackedOfferGroupId}"));
                     LogCatLog("position has been sent.");
                 }
-                else if (cutofftime < DateTime.Now && _CurrentlyTrackedOfferGroupId == 0)
+                else if (cutofftime < DateTime.Now && (_CurrentlyTrackedOfferGroupId == 0 || MainActivity.MainDallelinActivity == null))
                 {
                     StopSelf();
                 }

@@ -219,12 +219,12 @@ namespace Dallelin.Droid
                 // Parameters are reloaded for every fix, so a trip started or stopped in the app
                 // takes effect without restarting the service.
                 RefreshParameters();
-                // The service stops only when no trip is tracked and end date plus the
-                // after-arrival interval has passed. Example: no trip saved at 14:00 with an
-                // interval of 2 hours stops on the first fix after 16:00.
+                // The service stops once end date plus the after-arrival interval has passed and
+                // no trip is tracked or the app is gone. Example: end date 14:00 with an interval
+                // of 2 hours stops on the first fix after 16:00.
                 if (_endDate.AddHours(App.TrackingOfferIntervalAfterHours) < DateTime.Now)
                 {
-                    if (_CurrentlyTrackedOfferGroupId == 0)
+                    if (_CurrentlyTrackedOfferGroupId == 0 || MainActivity.MainDallelinActivity == null)
                     {
                         this.StopSelf();
                     }
