@@ -193,7 +193,7 @@ namespace Dallelin.Droid
                                 // after mIdx[i] up to and including maneuverIndex; for example
                                 // with mIdx[i]=2 and maneuverIndex=5 the legs of maneuvers 3, 4
                                 // and 5 are summed.
-                                var distance = route.Maneuvers.Skip(mIdx[i]).Take(maneuverIndex - mIdx[i])
+                                var distance = route.Maneuvers.Skip(mIdx[i] + 1).Take(maneuverIndex - mIdx[i])
                                     .Sum(m => m.DistanceFromPreviousManeuver);
                                 var st = route.Maneuvers[maneuverIndex].StartTime;
                                 var st2 = route.Maneuvers[mIdx[i]].StartTime;
