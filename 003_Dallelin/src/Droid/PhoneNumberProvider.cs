@@ -30,12 +30,14 @@ namespace Dallelin.Droid
                     string fullnumber = telephonyClass.Line1Number;
                     if (!string.IsNullOrEmpty(fullnumber))
                     {
-                        // Assumes the number begins with the country code; a shorter number
-                        // throws, which is logged and reported as false.
+                        // Without "+", the country code is cut off only when the number starts
+                        // with it; otherwise the number is kept as it is.
                         if (fullnumber.StartsWith("+"))
                             number = fullnumber.Substring(1 + countryCode.Length);
-                        else
+                        else if (fullnumber.StartsWith(countryCode))
                             number = fullnumber.Substring(countryCode.Length);
+                        else
+                            number = fullnumber;
                     }                        
                     else
                         number = null;
