@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Dallelin.Tests
 {
-    // Issue #11: start, account and consent jobs (J01-J09), run through the app as MainActivity starts it.
+    // Start, account and consent jobs, run through the app as MainActivity starts it.
     public class AccountJobsTests
     {
         [Fact]

@@ -8,11 +8,10 @@ using static Dallelin.Tests.AppSession;
 
 namespace Dallelin.Tests
 {
-    // Issue #15: a driver posts and runs ride ads (J31-J37), through the app as MainActivity starts it. Every test has
+    // A driver posts and runs ride ads, through the app as MainActivity starts it. Every test has
     // its own driver (and passenger), registered on the server directly as another phone would.
     public class DriverJobsTests
     {
-        // J31
         [Fact]
         public void NewAdFromTemplateWithStopAndFeeDetailsIsStoredAndFoundBySearch()
         {
@@ -70,7 +69,7 @@ namespace Dallelin.Tests
             Assert.Contains("Total cost / passenger:  (error)", app.Screen);
         }
 
-        // J31: a regular ad, and the server's refusal for an unvalidated phone.
+        // A regular ad, and the server's refusal for an unvalidated phone.
         public class Posting
         {
             [Fact]
@@ -114,7 +113,7 @@ namespace Dallelin.Tests
             }
         }
 
-        // J32 and J33: the ad just published, then the driver's lists.
+        // The ad just published, then the driver's lists.
         public class AfterPublishing
         {
             [Fact]
@@ -194,7 +193,7 @@ namespace Dallelin.Tests
             }
         }
 
-        // J34, and J36b (the passenger side of a driver's position)
+        // An ad's details, and the passenger side of a driver's position
         public class Details
         {
             [Fact]
@@ -278,7 +277,6 @@ namespace Dallelin.Tests
             }
         }
 
-        // J35
         public class Tracking
         {
             [Fact]
@@ -357,7 +355,6 @@ namespace Dallelin.Tests
 
         }
 
-        // J36
         public class PassengerList
         {
             [Fact]

@@ -7,7 +7,7 @@ using static Dallelin.Tests.AppSession;
 
 namespace Dallelin.Tests
 {
-    // Issue #12: a passenger finds and books rides (J10-J19b), run through the app as MainActivity starts it.
+    // A passenger finds and books rides, run through the app as MainActivity starts it.
     public class PassengerJobsTests
     {
         [Fact]
@@ -114,7 +114,7 @@ namespace Dallelin.Tests
             Assert.Contains("== Login ==", app.Screen);
         }
 
-        // The booking jobs (J15, J16, J19, J19b), a test class of their own so that they run beside the search jobs.
+        // The booking jobs, a test class of their own so that they run beside the search jobs.
         public class Booking
         {
             [Fact]
@@ -228,7 +228,7 @@ namespace Dallelin.Tests
             }
         }
 
-        // The waiting list and parcel jobs (J17, J18), run beside the others.
+        // The waiting list and parcel jobs, run beside the others.
         public class Requests
         {
             [Fact]

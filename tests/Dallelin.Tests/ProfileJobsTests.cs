@@ -9,7 +9,7 @@ using static Dallelin.Tests.AppSession;
 
 namespace Dallelin.Tests
 {
-    // Issue #14: profiles, pictures, phone validation and vehicles (J27-J30), run through the app as MainActivity starts it.
+    // Profiles, pictures, phone validation and vehicles, run through the app as MainActivity starts it.
     public class ProfileJobsTests : IClassFixture<ProfileJobsTests.Phone>
     {
         static readonly HttpClient http = new HttpClient();

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dallelin.Tests
 {
-    // The rules under the jobs: deep links (J07, J10, J13) and the server's error texts (every error path).
+    // The rules under the jobs: deep links and the server's error texts (every error path).
     public class RulesTests
     {
         [Theory]

@@ -12,8 +12,7 @@ using Xunit;
 
 namespace Dallelin.Tests
 {
-    // Issue #16: premium, settings, links, push, rating the app and branding (J38-J45), run through the app as
-    // MainActivity starts it.
+    // Premium, settings, links, push, rating the app and branding, run through the app as MainActivity starts it.
     public class SettingsJobsTests
     {
         // One user logged in once on a phone; the tests that only need some logged-in user start a copy of that phone.

@@ -9,12 +9,12 @@ using Xunit;
 
 namespace Dallelin.Tests
 {
-    // Issue #13: messages, reports, ratings, alerts, calls, favourites and ad templates (J20-J26), run through the app as
+    // Messages, reports, ratings, alerts, calls, favourites and ad templates, run through the app as
     // MainActivity starts it. Users are registered on the server directly; the seeded past trip of anna (driver) and
     // bela (passenger) is the only one that can still be rated, and csilla is the seeded user with the message contract open.
     public class SocialJobsTests
     {
-        // J20: the server lists the message contract to csilla, so writing waits until she accepts it; the message
+        // The server lists the message contract to csilla, so writing waits until she accepts it; the message
         // written on the compose page then reaches the addressee's inbox.
         [Fact]
         public void NewMessageAfterTheMessageContractReachesTheAddressee()
@@ -37,7 +37,7 @@ namespace Dallelin.Tests
             Assert.Contains("Do you go to Szeged on Friday?", Get("/messagethread/" + thread["message_thread_id"], to, toPassword));
         }
 
-        // J20: the addressee opens the thread, an empty answer is refused, the answer is sent and a message deleted.
+        // The addressee opens the thread, an empty answer is refused, the answer is sent and a message deleted.
         [Fact]
         public void ThreadIsAnsweredAndAMessageDeleted()
         {
@@ -61,7 +61,7 @@ namespace Dallelin.Tests
             Assert.DoesNotContain("Is there a seat left?", Get("/messagethread/" + threadId, reader, password));
         }
 
-        // J21: the report page refuses a description under 10 characters; a report with blocking reaches the server,
+        // The report page refuses a description under 10 characters; a report with blocking reaches the server,
         // which then refuses the reported user's messages and marks the thread as not answerable.
         [Fact]
         public void ReportIsCheckedThenBlocksTheSender()
@@ -88,7 +88,7 @@ namespace Dallelin.Tests
             Assert.All(JArray.Parse(Get("/messagethread/" + threadId, sender, senderPassword)), m => Assert.Equal(512, (int)m["message_status_id"] & 512));
         }
 
-        // J21: the report page asks for a reason first, then for a description of at least 10 characters.
+        // The report page asks for a reason first, then for a description of at least 10 characters.
         [Theory]
         [InlineData(-1, true, "Please choose the reason for your report and describe it (at least 10 charachters)")]
         [InlineData(3, false, "Please fill in the fields marked red correctly!")]
@@ -100,7 +100,7 @@ namespace Dallelin.Tests
             Assert.Equal(expected, shown);
         }
 
-        // J22: bela rates his driver anna for the seeded past trip: with no face chosen it is refused; the rating is
+        // Bela rates his driver anna for the seeded past trip: with no face chosen it is refused; the rating is
         // stored with its text and the trip leaves the list of ratings to write.
         [Fact]
         public void PassengerRatesTheDriverOfAPastTrip()
@@ -120,7 +120,7 @@ namespace Dallelin.Tests
             Assert.Contains("Safe driver, right on time.", Get($"/feedback/{anna}/?page=0", "bela", "bela1234"));
         }
 
-        // J22: the passenger answers, on his own profile, the neutral rating his driver gave him.
+        // The passenger answers, on his own profile, the neutral rating his driver gave him.
         [Fact]
         public void RatedUserRepliesOnHisProfile()
         {
@@ -143,7 +143,7 @@ namespace Dallelin.Tests
             Assert.Contains("Sorry, my bus was late.", Get($"/feedback/{bela}/?page=0", "bela", "bela1234"));
         }
 
-        // J23: an alert saved on the alert page is listed, and deleted on the server too.
+        // An alert saved on the alert page is listed, and deleted on the server too.
         [Fact]
         public void AlertIsSavedListedAndDeleted()
         {
@@ -167,7 +167,7 @@ namespace Dallelin.Tests
             Assert.Equal("[]", Get("/newsalert/", login, password));
         }
 
-        // J23: a guest creates the alert from the search results; it needs an e-mail address.
+        // A guest creates the alert from the search results; it needs an e-mail address.
         [Fact]
         public void GuestAlertFromResultsNeedsAnEmail()
         {
@@ -187,7 +187,7 @@ namespace Dallelin.Tests
             Assert.Contains("You have successfully saved the alert!", app.Screen);
         }
 
-        // J24: the passenger's Call button hands the driver's number to the phone's dialer.
+        // The passenger's Call button hands the driver's number to the phone's dialer.
         [Fact]
         public void CallButtonDialsTheDriver()
         {
@@ -202,7 +202,7 @@ namespace Dallelin.Tests
             Assert.Contains("[button] CALL", app.Screen);
         }
 
-        // J25: a search saved as favourite is listed with the recents, kept after a restart, opened again and deleted.
+        // A search saved as favourite is listed with the recents, kept after a restart, opened again and deleted.
         [Fact]
         public void FavouriteSearchIsKeptOpenedAndDeleted()
         {
@@ -236,7 +236,7 @@ namespace Dallelin.Tests
             }
         }
 
-        // J26: an ad template fills the new ad; deleting it asks first and removes it on the server.
+        // An ad template fills the new ad; deleting it asks first and removes it on the server.
         [Fact]
         public void AdTemplateIsAppliedAndDeletedAfterConfirmation()
         {

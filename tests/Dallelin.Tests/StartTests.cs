@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Dallelin.Tests
 {
-    // The harness itself: the app starts on the stand-in Android host against the replacement server (J01).
+    // The harness itself: the app starts on the stand-in Android host against the replacement server.
     public class StartTests
     {
         [Fact]
