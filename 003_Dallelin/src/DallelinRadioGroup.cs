@@ -265,18 +265,18 @@ namespace Dallelin
         /// </summary>
         public static void SelectedIndexPropertyChanged(BindableObject bindable, object oldValueRaw, object newValueRaw)
         {
-            var ochooser = bindable as DallelinRadioGroup;
-            if (ochooser.itemButtons.Count > 0)
+            var radioGroup = bindable as DallelinRadioGroup;
+            if (radioGroup.itemButtons.Count > 0)
             {
                 var newValue = (int)newValueRaw;
                 var oldValue = (int)oldValueRaw;
-                if (oldValue >= 0 && oldValue < ochooser.itemButtons.Count)
+                if (oldValue >= 0 && oldValue < radioGroup.itemButtons.Count)
                 {
-                    ochooser.itemButtons[oldValue].IsPressed = false;
+                    radioGroup.itemButtons[oldValue].IsPressed = false;
                 }
                 if (newValue >= 0)
                 {
-                    ochooser.itemButtons[newValue].IsPressed = true;
+                    radioGroup.itemButtons[newValue].IsPressed = true;
                 }
             }
         }
@@ -301,16 +301,16 @@ namespace Dallelin
 
         public static void SelectedIndicesPropertyChanged(BindableObject bindable, object oldValue, object newValueRaw)
         {
-            var ochooser = bindable as DallelinRadioGroup;
+            var radioGroup = bindable as DallelinRadioGroup;
 
             // A null list is ignored, so every button keeps its current pressed state.
             if (newValueRaw != null)
             {
                 var newValues = newValueRaw as List<int>;
 
-                for (int i = 0; i < ochooser.itemButtons.Count; i++)
+                for (int i = 0; i < radioGroup.itemButtons.Count; i++)
                 {
-                    ochooser.itemButtons[i].IsPressed = newValues.Contains(i);
+                    radioGroup.itemButtons[i].IsPressed = newValues.Contains(i);
 
                 }
             }
@@ -339,16 +339,16 @@ namespace Dallelin
         /// </summary>
         public static void UseCapitalsPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            var ochooser = bindable as DallelinRadioGroup;
-            for (int i = 0; i < ochooser.itemButtons.Count; i++)
+            var radioGroup = bindable as DallelinRadioGroup;
+            for (int i = 0; i < radioGroup.itemButtons.Count; i++)
             {
                 if ((bool)newValue)
                 {
-                    ochooser.itemButtons[i].VernacularText = ochooser.Items[i].VernacularText;
+                    radioGroup.itemButtons[i].VernacularText = radioGroup.Items[i].VernacularText;
                 }
                 else
                 {
-                    ochooser.itemButtons[i].Text = Vernacular.Catalog.GetString(ochooser.Items[i].VernacularText);
+                    radioGroup.itemButtons[i].Text = Vernacular.Catalog.GetString(radioGroup.Items[i].VernacularText);
                 }
 
             }
