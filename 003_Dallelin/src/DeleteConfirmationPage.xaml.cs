@@ -16,7 +16,7 @@ namespace Dallelin
 
 			BindingContext = (viewModel = new DeleteConfirmationViewModel (ErrorReturned, this.Navigation, Validate, type, anyName, urgent, offerid));
 			InitializeComponent ();
-			(BindingContext as BaseViewModel).PropertyChanged += eop;
+			(BindingContext as BaseViewModel).PropertyChanged += ViewModel_PropertyChanged;
 			// Fill after InitializeComponent, since the named items exist only then.
 			FillReasons ();
 		}
@@ -50,7 +50,7 @@ namespace Dallelin
 			RGroup.RebuildItems ();
 		}
 
-		void eop(object sender, PropertyChangedEventArgs e)
+		void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			if (e.PropertyName == "ReasonText")
 				FillReasons ();

@@ -18,7 +18,7 @@ namespace Dallelin
 
             InitializeComponent();
 
-            (BindingContext as BaseViewModel).PropertyChanged += esh;
+            (BindingContext as BaseViewModel).PropertyChanged += ViewModel_PropertyChanged;
 
             // Runs after InitializeComponent because the five reason items are created by the
             // XAML.
@@ -52,7 +52,7 @@ namespace Dallelin
             RGroup.RebuildItems();
         }
 
-        void esh(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        void ViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             // Refills the items whenever the view model replaces its reason texts.
             if (e.PropertyName == "ReasonText")
