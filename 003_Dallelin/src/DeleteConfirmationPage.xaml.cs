@@ -11,10 +11,10 @@ namespace Dallelin
     public partial class DeleteConfirmationPage : DallelinPage
     {
 		DeleteConfirmationViewModel viewModel;
-		public  DeleteConfirmationPage (DeletionType type, string anyName, DateTime urgent, int offerid)
+		public  DeleteConfirmationPage (DeletionType type, string driverName, DateTime offerTime, int offerid)
 		{
 
-			BindingContext = (viewModel = new DeleteConfirmationViewModel (ErrorReturned, this.Navigation, Validate, type, anyName, urgent, offerid));
+			BindingContext = (viewModel = new DeleteConfirmationViewModel (ErrorReturned, this.Navigation, Validate, type, driverName, offerTime, offerid));
 			InitializeComponent ();
 			(BindingContext as BaseViewModel).PropertyChanged += ViewModel_PropertyChanged;
 			// Fill after InitializeComponent, since the named items exist only then.

@@ -10,11 +10,11 @@ namespace Dallelin
     {
         DeletePassengerConfirmationViewModel viewModel;
 
-        public DeletePassengerConfirmationPage(DeletionType type, string anyName, DateTime urgent, int offerid)
+        public DeletePassengerConfirmationPage(DeletionType type, string passengerName, DateTime offerTime, int offerid)
         {
             // The view model must exist before InitializeComponent so the XAML bindings find their
             // context at once.
-            BindingContext = viewModel = new DeletePassengerConfirmationViewModel(ErrorReturned, Navigation, Validate, type, anyName, urgent, offerid);
+            BindingContext = viewModel = new DeletePassengerConfirmationViewModel(ErrorReturned, Navigation, Validate, type, passengerName, offerTime, offerid);
 
             InitializeComponent();
 
