@@ -25,11 +25,11 @@ namespace Dallelin
 			return await PrepareServerData(async () =>
 			{
 				AdDetailsPageData data = new AdDetailsPageData();
-				var t1 = AdManager.Instance.GetCarOfferDetails(carofferid);
-				var t2 = AdManager.Instance.GetPassengers();
-				await Task.WhenAll(t1, t2);
-				data.Offer = t1.Result;
-				data.Passengers = FilterPassengers(data.Offer, t2.Result.Data);
+				var offerTask = AdManager.Instance.GetCarOfferDetails(carofferid);
+				var passengersTask = AdManager.Instance.GetPassengers();
+				await Task.WhenAll(offerTask, passengersTask);
+				data.Offer = offerTask.Result;
+				data.Passengers = FilterPassengers(data.Offer, passengersTask.Result.Data);
 				return data;
 			});
 		}
