@@ -20,7 +20,7 @@ namespace Dallelin
         /// <summary>
         /// Defaults to false, so the first change handler runs only when it becomes true.
         /// </summary>
-        public static readonly BindableProperty IsPressedProperty = BindableProperty.Create("IsPressed", typeof(bool), typeof(CheckBox), (bool)false, BindingMode.OneWay, propertyChanged: IsPressedPropertyChanged);
+        public static readonly BindableProperty IsPressedProperty = BindableProperty.Create("IsPressed", typeof(bool), typeof(CheckBox), false, BindingMode.OneWay, propertyChanged: IsPressedPropertyChanged);
 
         public static void IsPressedPropertyChanged(BindableObject bindable,
             object oldValue, object newValue)

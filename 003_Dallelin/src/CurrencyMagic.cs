@@ -112,7 +112,7 @@ namespace Dallelin
 				int roundingMultiplier = (int)Math.Pow(10, CostRounding_HUF);
 				// The value is rounded to the nearest whole step after dividing.
 				// So 665.5 / 100 = 6.655 becomes 7, giving 700.
-				int roundedValue = (int)Math.Round((double)cost / roundingMultiplier, MidpointRounding.AwayFromZero) * roundingMultiplier;
+				int roundedValue = (int)Math.Round(cost / roundingMultiplier, MidpointRounding.AwayFromZero) * roundingMultiplier;
 				if (roundedValue < MinimalTripCost_HUF)
 					roundedValue = MinimalTripCost_HUF;
 				return roundedValue;
@@ -121,7 +121,7 @@ namespace Dallelin
 			{
 				int roundingMultiplier = (int)Math.Pow(10, CostRounding_EUR);
 				// With a multiplier of 1, 3.96 rounds to 4.0 and gives 4.
-				int roundedValue = (int)Math.Round((double)cost / roundingMultiplier, MidpointRounding.AwayFromZero) * roundingMultiplier;
+				int roundedValue = (int)Math.Round(cost / roundingMultiplier, MidpointRounding.AwayFromZero) * roundingMultiplier;
 				if (roundedValue < MinimalTripCost_EUR)
 					roundedValue = MinimalTripCost_EUR;
 				return roundedValue;
@@ -129,7 +129,7 @@ namespace Dallelin
 			else if (AppCurrencies.CurrencyGhanaianCedi.Equals(currency))
 			{
 				int roundingMultiplier = (int)Math.Pow(10, CostRounding_GHC);
-				int roundedValue = (int)Math.Round((double)cost / roundingMultiplier, MidpointRounding.AwayFromZero) * roundingMultiplier;
+				int roundedValue = (int)Math.Round(cost / roundingMultiplier, MidpointRounding.AwayFromZero) * roundingMultiplier;
 				if (roundedValue < MinimalTripCost_GHC)
 					roundedValue = MinimalTripCost_GHC;
 				return roundedValue;
