@@ -40,12 +40,12 @@ namespace Dallelin
         /// </summary>
         static public void AddMissingPois(string query, List<ILocationOrPlace> list, List<AutoSuggestionPOI> autoSuggestionPOIs)
         {
-            string lowerQueryy = query.ToLower();
+            string lowerQuery = query.ToLower();
             foreach (AutoSuggestionPOI ap in autoSuggestionPOIs)
             {
-                var cityy = ap.GetCityOnly();
+                var city = ap.GetCityOnly();
                 // An empty query matches every POI, because every string starts with "".
-                if (cityy.ToLower().StartsWith(lowerQueryy))
+                if (city.ToLower().StartsWith(lowerQuery))
                 {
                     SimpleLocationOrPlace sloap = new SimpleLocationOrPlace(ap, query);
                     list.Insert(0, sloap);
@@ -56,7 +56,7 @@ namespace Dallelin
                     {
                         // The alternate must be a prefix of the query. For example, alternate
                         // "bp" matches query "bp" even when "bp" does not appear in the city.
-                        if (lowerQueryy.StartsWith(alt.ToLower()))
+                        if (lowerQuery.StartsWith(alt.ToLower()))
                         {
                             SimpleLocationOrPlace sloap = new SimpleLocationOrPlace(ap, query);
                             list.Insert(0, sloap);
