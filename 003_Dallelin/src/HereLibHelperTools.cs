@@ -101,16 +101,16 @@ namespace Dallelin
         /// Wraps the first case-insensitive occurrence of the query in bold tags, keeping the
         /// original casing of the matched text.
         /// </summary>
-        private static string MakeHtmlBold(string original, string queryied)
+        private static string MakeHtmlBold(string original, string query)
         {
             string infooSub = original; // is String
-            string querySub = queryied.ToLower(); // is String
+            string querySub = query.ToLower(); // is String
             int indexOfQuery = infooSub.ToLower().IndexOf(querySub);
             if (indexOfQuery >= 0)
             {
                 // The cut length comes from the query, so this relies on ToLower not changing
                 // string lengths. Otherwise the index and the length could point past the text.
-                int querySize = queryied.Length;
+                int querySize = query.Length;
                 // At index 0 there is no leading part; the else branch does the same splice
                 // without it.
                 if (indexOfQuery > 0)
