@@ -103,9 +103,8 @@ namespace Dallelin
         /// </summary>
         private static string MakeHtmlBold(string original, string query)
         {
-            string infooSub = original; // is String
             string querySub = query.ToLower(); // is String
-            int indexOfQuery = infooSub.ToLower().IndexOf(querySub);
+            int indexOfQuery = original.ToLower().IndexOf(querySub);
             if (indexOfQuery >= 0)
             {
                 // The cut length comes from the query, so this relies on ToLower not changing
