@@ -55,8 +55,8 @@ namespace Dallelin
         {
         }
 
-        public OffersGroupedClass(IList<FindCarListHeader> preVlist)
-            : base(preVlist)
+        public OffersGroupedClass(IList<FindCarListHeader> list)
+            : base(list)
         {
         }
 
