@@ -85,13 +85,13 @@ namespace Dallelin
 					}
 					await navigation.PushAsync(new PrivacyPage(false, () =>
 					{
-						DependencyService.Get<IAppleSignInProvider>().StartAppleSignin(this.OneAppleLogin, this.GotPassword, this.OnError);
+						DependencyService.Get<IAppleSignInProvider>().StartAppleSignin(this.OnAppleLogin, this.GotPassword, this.OnError);
 					}));
 				
 			}, () => { return !IsLoading; });
 		}
 
-		private void OneAppleLogin(Zen.Auth.Apple.AppleSignInData data)
+		private void OnAppleLogin(Zen.Auth.Apple.AppleSignInData data)
 		{
 			// Fire-and-forget; errors are handled inside StartAppleLogin.
 			this.StartAppleLogin(data).Forget();
