@@ -233,8 +233,8 @@ namespace Dallelin
 																"/messagethread/" + threadid);
 
 			// Convert the results
-			List<Message> threadList = ServerCommunicator.DeserializeServerResponse<ServerErrorResponseType1, List<Message>>(response);
-			return threadList;
+			List<Message> messages = ServerCommunicator.DeserializeServerResponse<ServerErrorResponseType1, List<Message>>(response);
+			return messages;
 		}
 
 		/// <summary>
@@ -252,8 +252,8 @@ namespace Dallelin
 																"/lastmessagesent/" + msgtype);
 
 			// Convert the results
-			LastMessageReply threadList = ServerCommunicator.DeserializeServerResponse<ServerErrorResponseType1, LastMessageReply>(response);
-			return threadList;
+			LastMessageReply lastMessage = ServerCommunicator.DeserializeServerResponse<ServerErrorResponseType1, LastMessageReply>(response);
+			return lastMessage;
 		}
 
 		/// <summary>
