@@ -8,7 +8,7 @@ namespace Dallelin
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
 			var p = (int)value;
-			if (p == -1)
+			if (p == FeeMatrixIntType.InvalidValue)
 			{
 				return "";
 			}
@@ -24,7 +24,7 @@ namespace Dallelin
 				// Cast truncates toward zero, so 12.9 saves as 12 and -0.5 as 0.
 				return (int)price;
 			}
-			return -1;
+			return FeeMatrixIntType.InvalidValue;
 		}
 	}
 }
