@@ -298,7 +298,7 @@ namespace Dallelin
 			// unavailable cover comes last to lie on top of the result row. Moving it earlier
 			// would hide it behind the opaque white grids.
 			return new ViewCell {
-				Height = 140,
+				Height = RowHeightConverterFC.OfferRowHeight,
 				View = new AbsoluteLayout {
 					BackgroundColor = Color.White,
 					Children = {
