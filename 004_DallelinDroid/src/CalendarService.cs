@@ -50,7 +50,7 @@ namespace Dallelin.Droid
 
         public List<string> GetCalendars()
         {
-            LoadCalendars(((Context)MainActivity.Instance).ContentResolver, MainActivity.Instance);
+            LoadCalendars(MainActivity.Instance.ContentResolver, MainActivity.Instance);
             return Calendars;
         }
 
@@ -66,7 +66,7 @@ namespace Dallelin.Droid
         /// </summary>
         public bool CreateNewEvent(string eventTitle, DateTime startDate, DateTime endDate, float reminderOffset, bool setReminder, List<int> recurrenceDaysOfWeek = null)
         {
-            LoadCalendars(((Context)MainActivity.Instance).ContentResolver, MainActivity.Instance);
+            LoadCalendars(MainActivity.Instance.ContentResolver, MainActivity.Instance);
             if (Calendars == null || Calendars.Count == 0)
             {
                 return false;

@@ -60,7 +60,7 @@ namespace Dallelin.Droid
 
                 if (e.NewElement is ExpandableEditor)
 				{
-					SetBg(((e.NewElement as ExpandableEditor) as DallelinEditor).HasError);
+					SetBg((e.NewElement as ExpandableEditor).HasError);
 				}else
 				{
 					SetBg(false);

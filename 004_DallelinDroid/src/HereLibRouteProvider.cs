@@ -202,7 +202,7 @@ namespace Dallelin.Droid
                                 var dur = JavaDateToSysDate(st) - JavaDateToSysDate(st2);
                                 var time = (int) dur.TotalSeconds;
                                 trip.TripDistancesInKm.Add(new FeeMatrixKey(allCities[i], allCities[j]), (int) (distance / 1000f));
-                                var tt = new TimeSpan(0, 0, (int) time);
+                                var tt = new TimeSpan(0, 0, time);
                                 trip.TripTimes.Add(new FeeMatrixKey(allCities[i], allCities[j]), tt);
                             }
                             else

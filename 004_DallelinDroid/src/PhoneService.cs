@@ -24,7 +24,7 @@ namespace Dallelin.Droid
 
             Intent intent = new Intent(Intent.ActionView, uri);
 
-            ((Context)MainActivity.Instance).StartActivity(intent);
+            MainActivity.Instance.StartActivity(intent);
             // Returns true even though the started activity's outcome is not checked.
             return true;
         }

@@ -129,7 +129,7 @@ namespace Dallelin.Droid
                     if (Build.VERSION.SdkInt < BuildVersionCodes.Tiramisu) return;
 
                     string[] permissions = new string[1] { Android.Manifest.Permission.PostNotifications };
-                    bool hasNoPostNotiPermission = ((Context)cnt).CheckSelfPermission(Android.Manifest.Permission.PostNotifications) != Permission.Granted;
+                    bool hasNoPostNotiPermission = cnt.CheckSelfPermission(Android.Manifest.Permission.PostNotifications) != Permission.Granted;
                     // request for permission for the Notification scope on android 13+
                     if (hasNoPostNotiPermission)
                     {
