@@ -26,10 +26,10 @@ namespace Dallelin.Droid
 			{
 				if (hasError)
 				{
-					Control.SetBackgroundResource(2131230875);
+					Control.SetBackgroundResource(Resource.Drawable.EditorWithErrorBackground);
 				}
 				else {
-					Control.SetBackgroundResource(2131230880);
+					Control.SetBackgroundResource(Resource.Drawable.EntryBackground);
 				}
 			}
 			else {

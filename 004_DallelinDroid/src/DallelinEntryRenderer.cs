@@ -61,11 +61,11 @@ namespace Dallelin.Droid
             // Assumes the element is a DallelinEntry; any other Entry type makes this cast null.
             if ((element as DallelinEntry).HasError)
             {
-                Control.SetBackgroundResource(2131230881);
+                Control.SetBackgroundResource(Resource.Drawable.EntryWithErrorBackground);
             }
             else
             {
-                Control.SetBackgroundResource(2131230880);
+                Control.SetBackgroundResource(Resource.Drawable.EntryBackground);
             }
         }
 

@@ -36,7 +36,7 @@ namespace Dallelin.Droid
                 // elevation.
                 Control.OutlineProvider = ViewOutlineProvider.Bounds;
                 Control.StateListAnimator = null;
-                Control.Elevation = Resources.GetDimensionPixelSize(2131165266);
+                Control.Elevation = Resources.GetDimensionPixelSize(Resource.Dimension.toggleButtonElevation);
                 // A null transformation method keeps the text case as given instead of all caps.
                 Control.TransformationMethod = null;
                 Control.Text = e.NewElement.Text;
