@@ -21,18 +21,18 @@ namespace Dallelin.Droid
                 if (telephonyManager != null)
                 {
                     countryCode = GetCountryZipCode(telephonyManager);
-                    string number2 = telephonyManager.Line1Number;
+                    string fullNumber = telephonyManager.Line1Number;
 
                     // The country prefix is cut off by length. For example, "+4912345" with code
                     // "49" gives "12345". Without "+", the code is cut off only when the number
                     // starts with it; otherwise the number is kept as it is.
-                    if (!string.IsNullOrEmpty(number2))
-                        if (number2.StartsWith("+"))
-                            number = number2.Substring((1 + countryCode.Length));
-                        else if (number2.StartsWith(countryCode))
-                            number = number2.Substring((countryCode.Length));
+                    if (!string.IsNullOrEmpty(fullNumber))
+                        if (fullNumber.StartsWith("+"))
+                            number = fullNumber.Substring((1 + countryCode.Length));
+                        else if (fullNumber.StartsWith(countryCode))
+                            number = fullNumber.Substring((countryCode.Length));
                         else
-                            number = number2;
+                            number = fullNumber;
                     else
                         number = null;
 
