@@ -42,7 +42,7 @@ namespace Dallelin.Droid
 			base.OnElementChanged(e);
 			if (e.NewElement != null)
 			{
-				var nativeEntry = e.NewElement as DallelinEditor;
+				var dallelinEditor = e.NewElement as DallelinEditor;
 				FontUtils.SetFont(Control);
                 Control.TextSize = (float)e.NewElement.FontSize;
 
@@ -53,9 +53,9 @@ namespace Dallelin.Droid
                 Control.SetTextColor(StyleGuide.AndroidEntryMainColor.ToAndroid());
                 Control.SetHintTextColor(StyleGuide.EntryHintColor.ToAndroid());
 
-                if (nativeEntry != null)
+                if (dallelinEditor != null)
                 {
-                    Control.Hint = nativeEntry.Placeholder;
+                    Control.Hint = dallelinEditor.Placeholder;
                 }
 
                 if (e.NewElement is ExpandableEditor)
