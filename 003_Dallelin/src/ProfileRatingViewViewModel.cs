@@ -295,21 +295,21 @@ namespace Dallelin
             try
             {
                 // The three page-0 requests run concurrently. Only each result's Count is used.
-                Task<RatingResultList> p1 = RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Positive, 0);
-                Task<RatingResultList> p2 = RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Neutral, 0);
-                Task<RatingResultList> p3 = RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Negative, 0);            
+                Task<RatingResultList> positiveTask = RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Positive, 0);
+                Task<RatingResultList> neutralTask = RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Neutral, 0);
+                Task<RatingResultList> negativeTask = RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Negative, 0);            
 
-                await Task.WhenAll(p1, p2, p3);
+                await Task.WhenAll(positiveTask, neutralTask, negativeTask);
 
                 // Counts are stored only when all three results are present. Otherwise
                 // ratingCounts keeps its previous value.
-                if (p1.Result != null && p2.Result != null && p3.Result != null)
+                if (positiveTask.Result != null && neutralTask.Result != null && negativeTask.Result != null)
                 {
                     this.ratingCounts = new UserProfileRatingCounts
                     {
-                        Positive = p1.Result.Count,
-                        Neutral = p2.Result.Count,
-                        Negative = p3.Result.Count
+                        Positive = positiveTask.Result.Count,
+                        Neutral = neutralTask.Result.Count,
+                        Negative = negativeTask.Result.Count
                     };
                 }
             }
