@@ -56,13 +56,13 @@ namespace Dallelin
 		{
 			Children.Clear();
 
-			List<Action<View>> onMageTaps = new List<Action<View>>();
-			onMageTaps.Add((obj) => { Rating = 1; });
-			onMageTaps.Add((obj) => { Rating = 2; });
-			onMageTaps.Add((obj) => { Rating = 3; });
-			onMageTaps.Add((obj) => { Rating = 4; });
-			onMageTaps.Add((obj) => { Rating = 5; });
-            onMageTaps.Add((obj) => { Rating = 6; });
+			List<Action<View>> onImageTaps = new List<Action<View>>();
+			onImageTaps.Add((obj) => { Rating = 1; });
+			onImageTaps.Add((obj) => { Rating = 2; });
+			onImageTaps.Add((obj) => { Rating = 3; });
+			onImageTaps.Add((obj) => { Rating = 4; });
+			onImageTaps.Add((obj) => { Rating = 5; });
+            onImageTaps.Add((obj) => { Rating = 6; });
 
 			int clickIndex = 0;
 
@@ -74,20 +74,20 @@ namespace Dallelin
                 double stars = Math.Floor(rating / 2);
 				for (int i = 0; i < stars; i++)
 				{
-                    Children.Add(GetPictogram("star.png", IsClickable ? onMageTaps[clickIndex] : null));
+                    Children.Add(GetPictogram("star.png", IsClickable ? onImageTaps[clickIndex] : null));
 					clickIndex++;
 				}
 
 				if (stars != rating / 2)
 				{
-                    Children.Add(GetPictogram("star_half.png", IsClickable ? onMageTaps[clickIndex] : null));
+                    Children.Add(GetPictogram("star_half.png", IsClickable ? onImageTaps[clickIndex] : null));
 					clickIndex++;
                     stars ++;
 				}
 
                 for (int i = (int)stars; i < 5; i++)
 				{
-					Children.Add(GetPictogram("star_empty.png", IsClickable ? onMageTaps[clickIndex] : null));
+					Children.Add(GetPictogram("star_empty.png", IsClickable ? onImageTaps[clickIndex] : null));
 					clickIndex++;
 				}
 
@@ -95,9 +95,9 @@ namespace Dallelin
                 {
                     if (Rating > 0)
                     {
-                        Action<View> onDelMageTap = null;
-                        onDelMageTap = (obj) => { Rating = 0; };
-                        var delPicto = GetPictogram("delete_rating.png", IsClickable ? onDelMageTap : null);
+                        Action<View> onDelImageTap = null;
+                        onDelImageTap = (obj) => { Rating = 0; };
+                        var delPicto = GetPictogram("delete_rating.png", IsClickable ? onDelImageTap : null);
                         delPicto.Margin = new Thickness(6, 0, 0, 0);
                         Children.Add(delPicto);
                     }
