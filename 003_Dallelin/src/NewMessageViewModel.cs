@@ -403,10 +403,10 @@ namespace Dallelin
 		async Task<NewMessageMessage> SendUserMessage(NewMessagePageAction myaction)
 		{
 			//cardoffer id wether filled in packet thread, or carofferdata
-			int cardOfferID = carofferData != null ? carofferData.CarOfferID : -1;
+			int carOfferID = carofferData != null ? carofferData.CarOfferID : -1;
 			if (packetMessageThread != null)
 			{
-				cardOfferID = packetMessageThread.CarOfferID;
+				carOfferID = packetMessageThread.CarOfferID;
 			}
 
 			string messagebody = MessageBody;
@@ -414,7 +414,7 @@ namespace Dallelin
 			NewMessageMessage message;
 			if (myaction == NewMessagePageAction.SendMessageOnly)
 			{
-				message = new NewMessageMessage(Receiver, messagebody, cardOfferID)
+				message = new NewMessageMessage(Receiver, messagebody, carOfferID)
 				{
 					ThreadID = this.threadID,
 				};
@@ -428,7 +428,7 @@ namespace Dallelin
 					OfferAmount = "";
 				}
 
-				message = new NewMessageMessage(Receiver, messagebody, cardOfferID)
+				message = new NewMessageMessage(Receiver, messagebody, carOfferID)
 				{
 					ThreadID = this.threadID,
 					OfferAmount = OfferAmount,
