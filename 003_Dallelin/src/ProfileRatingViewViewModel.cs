@@ -222,7 +222,7 @@ namespace Dallelin
                     res = await RatingManager.Instance.GetRatings(this.currentPage, this.user.ID);
                     newList.AddRange(res.Data);
                     // 10 is the page size used for every page count in this class.
-                    this.maxPage = GUIHelperTools.SearchResultCountToPageCount((int)res.Count, 10);
+                    this.maxPage = GUIHelperTools.SearchResultCountToPageCount(res.Count, 10);
 
                     // Counts are fetched once and then reused. If the fetch fails they stay null,
                     // and the next unfiltered reload tries again.
@@ -250,21 +250,21 @@ namespace Dallelin
                     {
                         res = await RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Positive, this.currentPage);
                         newList.AddRange(res.Data);
-                        this.posMaxPage = GUIHelperTools.SearchResultCountToPageCount((int)res.Count, 10);
+                        this.posMaxPage = GUIHelperTools.SearchResultCountToPageCount(res.Count, 10);
                     }
 
                     if (this.filterOn[1] && this.currentPage <= this.neuMaxPage)
                     {
                         res = await RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Neutral, this.currentPage);
                         newList.AddRange(res.Data);
-                        this.neuMaxPage = GUIHelperTools.SearchResultCountToPageCount((int)res.Count, 10);
+                        this.neuMaxPage = GUIHelperTools.SearchResultCountToPageCount(res.Count, 10);
                     }
 
                     if (this.filterOn[2] && this.currentPage <= this.negMaxPage)
                     {
                         res = await RatingManager.Instance.GetRatingsByType(this.user.ID, RatingValueEnum.Negative, this.currentPage);
                         newList.AddRange(res.Data);
-                        this.negMaxPage = GUIHelperTools.SearchResultCountToPageCount((int)res.Count, 10);
+                        this.negMaxPage = GUIHelperTools.SearchResultCountToPageCount(res.Count, 10);
                     }
 
                     // Takes the largest per-kind limit, so LoadMore continues while any active
