@@ -1,6 +1,6 @@
 // Stand-in for the phone's screen and touch: prints the page on top as numbered lines and carries out typed commands
 // on those elements (tap, type, pick): Xamarin.Forms' own views as its Android platform handles them, and the app's
-// custom controls as their Android renderers (004_DallelinDroid/src/*Renderer.cs) draw and handle them; on top come
+// custom controls as their Android renderers (Dallelin.Droid/src/*Renderer.cs) draw and handle them; on top come
 // Android's dialogs (Dialog.Showing), the app's alerts and action sheets, and the side menu.
 using System;
 using System.Collections;

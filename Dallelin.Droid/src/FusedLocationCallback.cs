@@ -3,7 +3,7 @@ using Android.Gms.Location;
 
 namespace Dallelin.Droid
 {
-    // Moved here from 003_Dallelin/src/Droid/FusedLocationBackgroundService.cs, whose service class is the later
+    // Moved here from Dallelin/src/Droid/FusedLocationBackgroundService.cs, whose service class is the later
     // (.NET MAUI) head's.
     /// <summary>
     /// FusedLocationProvider's Callback method. We have to override this to process new locations
