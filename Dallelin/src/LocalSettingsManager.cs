@@ -477,15 +477,7 @@ namespace Dallelin
         {
             try
             {
-                using (Stream stream = await CreateFileAsync(folder, filename))
-                {
-                    using (StreamWriter w = new StreamWriter(stream))
-                    {
-                        string data = JsonConvert.SerializeObject(obj);
-
-                        await w.WriteAsync(data);
-                    }
-                }
+                await SaveObjectOrThrowAsync(folder, filename, obj);
             }
             catch (Exception ex)
             {
