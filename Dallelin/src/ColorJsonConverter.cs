@@ -14,12 +14,7 @@ namespace Dallelin
 
 		public override void WriteJson (JsonWriter writer, object value, JsonSerializer serializer)
 		{
-			JToken token = JToken.FromObject (value);
-			if (token.Type != JTokenType.Boolean || !(value is Color)) {
-				token.WriteTo (writer);
-			} else {
-				writer.WriteRawValue (((Color)value).ToString ());
-			}
+			JToken.FromObject (value).WriteTo (writer);
 		}
 
 		public override object ReadJson (JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
