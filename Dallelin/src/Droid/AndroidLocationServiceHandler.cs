@@ -142,7 +142,7 @@ namespace Dallelin.Droid
         {
             Log.Debug(logTag, "StopLocationService");
 
-            if (locationServiceConnection != null && (serviceBound == true || bindRequested))
+            if (locationServiceConnection != null && bindRequested)
             {
                 Log.Debug(logTag, "Unbinding from LocationService");
                 bindRequested = false;
