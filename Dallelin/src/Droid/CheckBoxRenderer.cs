@@ -36,7 +36,7 @@ namespace Dallelin.Droid
                     checkBox.CompoundDrawablePadding = 0;
 
 
-                    var checkBoxColorStateList = AppCompatResources.GetColorStateList(Context, 2131230857);
+                    var checkBoxColorStateList = AppCompatResources.GetColorStateList(Context, Resource.Color.CheckBoxSelectionColors);
                     checkBox.SupportButtonTintList = checkBoxColorStateList;
 
                     SetNativeControl(checkBox);

@@ -49,7 +49,7 @@ namespace Dallelin.Droid
                 }
                 else if (e.NewElement is DallelinButtonWithImage && (e.NewElement as DallelinButtonWithImage).ImageVisible)
                 {
-                    Control.SetBackgroundResource(2131230855);
+                    Control.SetBackgroundResource(Resource.Drawable.button_base_highlightable);
                 }
                 
                 // Runs last so a disabled colour overrides the TextColor set above.
@@ -88,7 +88,7 @@ namespace Dallelin.Droid
             {
                 if ((Element as DallelinButtonWithImage).ImageVisible)
                 {
-                    Control.SetBackgroundResource(2131230855);
+                    Control.SetBackgroundResource(Resource.Drawable.button_base_highlightable);
                 }
                 else
                 {
