@@ -96,8 +96,9 @@ namespace Dallelin
 
         public async Task<bool> LoadMore()
         {
-            // Past the last page, nothing is requested and true is still returned.
-            if (currentPage < maxPage)
+            // Pages are zero-based: once the last page (maxPage - 1) is loaded, nothing is
+            // requested and true is still returned.
+            if (currentPage < maxPage - 1)
             {
                 currentPage++;
                 return await ResetList(false);

@@ -87,6 +87,9 @@ namespace Dallelin.Tests
             Assert.DoesNotContain($"{driver} / 16:00", app.Screen);
             app.Tap("[scroll to the end]");
             Assert.Contains($"{driver} / 17:00", app.Screen);
+            // The last page is loaded: scrolling again neither asks for more nor adds a second alert row.
+            app.Tap("[scroll to the end]");
+            Assert.Single(app.Screen.Split('\n'), line => line.Contains("CREATE ALERT"));
             NewOffer(driver, "Kecskemét", "Debrecen", day, 1, 5);
             app.Tap("[pull to refresh]");
             Assert.Contains($"{driver} / 05:00", app.Screen);
