@@ -215,8 +215,13 @@ namespace Dallelin
                     });
                 }
                 int promotedCount = CarOffersGrouped.AllOffers.Count(x => x.IsPromoted);
-                // The jump button appears only with more than 6 promoted offers. On load-more it
-                // is updated only if it is already visible, so paging never brings it back.
+                // The jump button appears only with more than 6 promoted offers. A reset hides it
+                // first; on load-more it is updated only if it is already visible, so paging never
+                // brings it back.
+                if (reset)
+                {
+                    OtherNonPromotedOffersButtonVisible = false;
+                }
                 if (promotedCount > 6)
                 {
                     int nonPromotedCount = CarOffersGrouped.TotalCount - promotedCount;

@@ -75,8 +75,9 @@ namespace Dallelin.Tests
         {
             var driver = NewUser(true);
             var day = DateTime.Today.AddDays(27);
+            // The first seven are promoted (highlighted).
             for (int hour = 6; hour < 18; hour++)
-                NewOffer(driver, "Kecskemét", "Debrecen", day, 1, hour);
+                NewOffer(driver, "Kecskemét", "Debrecen", day, 1, hour, hour < 13 ? 16 : 0);
             using var app = Guest();
             app.Tap("Search");
             City(app, "[place] From", "Kecs", "Kecskemét");
@@ -85,6 +86,7 @@ namespace Dallelin.Tests
             app.Tap("SEARCH");
             Assert.Contains($"{driver} / 15:00", app.Screen);
             Assert.DoesNotContain($"{driver} / 16:00", app.Screen);
+            Assert.Contains("NON-PROMOTED ADS", app.Screen);
             app.Tap("[scroll to the end]");
             Assert.Contains($"{driver} / 17:00", app.Screen);
             // The last page is loaded: scrolling again neither asks for more nor adds a second alert row.
@@ -94,6 +96,10 @@ namespace Dallelin.Tests
             app.Tap("[pull to refresh]");
             Assert.Contains($"{driver} / 05:00", app.Screen);
             Assert.Contains($"{driver} / 14:00", app.Screen);
+            Assert.Contains("NON-PROMOTED ADS", app.Screen);
+            // The next day has no ride, so the jump to the other ads goes with the promoted ones.
+            app.Tap("(step_forward)");
+            Assert.DoesNotContain("NON-PROMOTED ADS", app.Screen);
         }
 
         [Fact]
@@ -330,8 +336,8 @@ namespace Dallelin.Tests
 
         static string NewUser(bool withPhone) => AppSession.NewUser(withPhone: withPhone);
 
-        // A ride of the driver (with a new car of its own) at 10:00 on the day, posted as the driver's phone would.
-        static int NewOffer(string driver, string from, string to, DateTime day, int seats, int hour = 10)
+        // A ride of the driver (with a new car of its own) at 10:00 on the day, with the given offer flags, posted as the driver's phone would.
+        static int NewOffer(string driver, string from, string to, DateTime day, int seats, int hour = 10, int flag = 0)
         {
             string plate = "T-" + driver.Substring(1, 6);
             var car = new JObject
@@ -346,7 +352,7 @@ namespace Dallelin.Tests
                 ["caroffer_departure"] = new JObject { ["city"] = from, ["country_code"] = "hu", ["hour"] = hour, ["minute"] = 0 },
                 ["caroffer_arrival"] = new JObject { ["city"] = to, ["country_code"] = "hu", ["hour"] = hour + 2, ["minute"] = 0 },
                 ["vehicle"] = new JObject { ["vehicle_plate_number"] = plate },
-                ["caroffer_free_place_count"] = seats, ["caroffer_fee"] = 2000, ["caroffer_comment"] = "Test ride.",
+                ["caroffer_free_place_count"] = seats, ["caroffer_fee"] = 2000, ["caroffer_flag"] = flag, ["caroffer_comment"] = "Test ride.",
                 ["date"] = new JArray(day.ToString("yyyy-MM-dd"))
             };
             Send(HttpMethod.Post, "/caroffer/", driver, ad.ToString());
