@@ -75,9 +75,9 @@ namespace Dallelin.Tests
         {
             var driver = NewUser(true);
             var day = DateTime.Today.AddDays(27);
-            // The first seven are promoted (highlighted).
+            // The first seven are promoted.
             for (int hour = 6; hour < 18; hour++)
-                NewOffer(driver, "Kecskemét", "Debrecen", day, 1, hour, hour < 13 ? 16 : 0);
+                NewOffer(driver, "Kecskemét", "Debrecen", day, 1, hour, hour < 13 ? (int)CarOfferFlag.HIGHLIGHT : 0);
             using var app = Guest();
             app.Tap("Search");
             City(app, "[place] From", "Kecs", "Kecskemét");
